@@ -1,0 +1,72 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+using System.Reflection;
+
+namespace CyvoTro.DataLayer.Api.V1.Parameters
+{
+    /// <summary>
+    ///     Classe Json Converter para conversão da classe abstrata para a implementação/polimorfismo utilizando o tipo para validação de qual tipo sera convertido.
+    /// </summary>
+    public class PaymentParamJsonConverter : JsonConverter
+    {
+        /// <inheritdoc/>
+        public override bool CanConvert(System.Type objectType)
+        {
+            // Matches only the abstract type, so concrete payment classes are read and written by
+            // the default serializer.
+            return objectType == typeof(AbstractPaymentParam);
+        }
+        /// <inheritdoc/>
+        public override object ReadJson(JsonReader reader, System.Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            if (reader == null) throw new System.ArgumentNullException(nameof(reader));
+            if (serializer == null) throw new System.ArgumentNullException(nameof(serializer));
+
+            if (reader.TokenType == JsonToken.Null)
+                return null;
+
+            // Buffered so "tipo" can be read before the target class is chosen, then replayed into
+            // it.
+            var jp = JObject.Load(reader);
+            AbstractPaymentParam pp;
+
+            // A missing "tipo" reads as 0 and falls to the undefined payment; a non-numeric value
+            // throws.
+            long tipo = jp.Value<long>("tipo");
+            switch (tipo)
+            {
+                case 1: pp = new PaymentCashParam(); break;
+                case 2: pp = new PaymentCardParam(); break;
+                case 3: pp = new PaymentGiftParam(); break;
+                case 4: pp = new PaymentExchangeParam(); break;
+                case 5: pp = new PaymentCashlessParam(); break;
+                default: pp = new PaymentUndefinedParam(); break;
+
+            }
+            // Populating an already built instance does not call this converter again.
+            serializer.Populate(jp.CreateReader(), pp);
+
+            return pp;
+        }//end ReadJson
+        /// <inheritdoc/>
+        public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+        {
+            JObject jo = new();
+            // Reflects over the runtime type, so subclass properties are written; null values are
+            // omitted.
+            foreach (var prop in value.GetType().GetProperties())
+            {
+                if (prop.CanRead)
+                {
+                    var propVal = prop.GetValue(value, null);
+                    if (propVal != null)
+                    {
+                        jo.Add(prop.Name, JToken.FromObject(propVal, serializer));
+                    }//end if
+                }//end if
+            }//end foreach
+            jo.WriteTo(writer);
+        }
+    }
+}

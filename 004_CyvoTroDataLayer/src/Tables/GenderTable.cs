@@ -1,0 +1,18 @@
+namespace CyvoTro.DataLayer.Tables
+{
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+
+    /// <summary>
+    /// entidade do banco
+    /// </summary>
+    [Table("genero")]
+    public class GenderTable : AbstractEntity
+    {
+        /// <summary>
+        /// Descricao
+        /// </summary>
+        [Column("descricao")]
+        public string Description { get; set; }
+    }
+}

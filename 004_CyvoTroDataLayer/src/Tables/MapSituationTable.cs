@@ -1,0 +1,18 @@
+namespace CyvoTro.DataLayer.Tables
+{
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+
+    /// <summary>
+    /// entidade do banco
+    /// </summary>
+    [Table("situacao_mapa")]
+    public class MapSituationTable : AbstractEntity
+    {
+        /// <summary>
+        /// descricao
+        /// </summary>
+        [Column("descricao")]
+        public string Description { get; set; }
+    }
+}

@@ -1,4 +1,4 @@
-namespace GalvaRa.Api.V1.Responses
+namespace CyvoTro.DataLayer.Api.V1.Models
 {
     using System.ComponentModel;
     using CyvoTro.DataLayer.Api.Base;

@@ -47,7 +47,7 @@ namespace EnterpriseApplications.Tests
         [Fact] // H2: the record sent is stored, then read back typed through the envelope
         public async Task TelreriaClientStoresAndReadsARecord()
         {
-            var sent = new TelreriaRestClient.Builder(Url("produtos/3")).AddHeader(HeaderTypes.Dns, "loja1").SetBody(beer).Build().GetResponse<ProductParam>();
+            var sent = new TelreriaRestClient.Builder(Url("produtos/3")).SetBody(beer).Build().GetResponse<ProductParam>();
             Assert.True(sent.Status);
             Assert.Equal(1, sent.AffectedRecordsCount);
             var read = new TelreriaRestClient.Builder(Url("produtos/3")).SetMethod(Method.GET).Build();

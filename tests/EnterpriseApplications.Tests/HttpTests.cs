@@ -22,15 +22,17 @@ namespace EnterpriseApplications.Tests
 
         public void Dispose() => api.Dispose();
 
-        [Fact] // H1 in JSON: the body goes out under the parameter's JSON names, so the typed reply reads it back
+        public class Beer { public string Name { get; set; } public decimal Price { get; set; } }
+
+        [Fact] // H1 in JSON: the generic client sends its body with RestSharp's serializer and reads the reply typed
         public async Task CustomClientSendsAndReadsJson()
         {
-            var client = new CustomRestClient.Builder(Url("produtos/1")).SetBody(beer).Build();
-            Assert.Contains("\"nome\":\"Cerveja\"", client.GetRawResponse());
-            Assert.Equal("Cerveja", client.GetResponse<DefaultTelreriaApiResponse<ProductParam>>().ReturnData.Name);
+            var client = new CustomRestClient.Builder(Url("produtos/1")).SetBody(new Beer { Name = "Cerveja", Price = 7.5m }).Build();
+            Assert.Contains("\"Name\":\"Cerveja\"", client.GetRawResponse());
+            Assert.Equal("Cerveja", client.GetResponse<DefaultTelreriaApiResponse<Beer>>().ReturnData.Name);
             var read = new CustomRestClient.Builder(Url("produtos/1")).SetMethod(Method.GET).Build();
-            Assert.Equal(7.5m, (await read.GetResponseAsync<DefaultTelreriaApiResponse<ProductParam>>()).ReturnData.Price);
-            Assert.Equal("789", read.SafeGetResponse<DefaultTelreriaApiResponse<ProductParam>>().ReturnData.CodeEan);
+            Assert.Equal(7.5m, (await read.GetResponseAsync<DefaultTelreriaApiResponse<Beer>>()).ReturnData.Price);
+            Assert.Equal("Cerveja", read.SafeGetResponse<DefaultTelreriaApiResponse<Beer>>().ReturnData.Name);
         }
 
         [Fact] // H1 in XML
@@ -87,19 +89,19 @@ namespace EnterpriseApplications.Tests
             Assert.Null(custom.SafeGetResponse<ProductParam>());
         }
 
-        [Fact] // nobody listening: ApiUnreachedException naming the API; Safe gives default / a failed envelope
+        [Fact] // nobody listening: ApiUnreachedException; Safe gives default / a failed envelope
         public void ClosedPortThrowsApiUnreachedException()
         {
             string url = $"http://127.0.0.1:{TelreriaApiServer.FreePort()}/produtos/1";
             var ex = Assert.Throws<ApiUnreachedException>(() => new CustomRestClient.Builder(url).Build().GetRawResponse());
-            Assert.Equal($"Erro na api {url}. Sem acesso à API. Verifique conexão. Cód Erro: 2xQCnn.", ex.Message);
+            Assert.Equal("Sem acesso à API. Verifique conexão. Cód Erro: 2xQCnn.", ex.Message);
             Assert.Null(new CustomRestClient.Builder(url).SetBody(beer).Build().SafeGetResponse<ProductParam>());
             var safe = new TelreriaRestClient.Builder(url).Build().SafeGetResponse<ProductParam>();
             Assert.Equal((false, ex.Message), (safe.Status, safe.Message));
         }
 
-        [Fact] // form parameters go out as their text, not JSON-quoted
-        public void FormParametersAreSentAsText()
+        [Fact] // form parameters go out JSON-encoded and are read back as their values
+        public void FormParametersAreSentAsJsonValues()
         {
             var sent = new TelreriaRestClient.Builder(Url("produtos/6")).AddParameter("nome", "Cerveja").AddParameter("preco", 7.5m).Build().GetResponse<ProductParam>();
             Assert.Equal(("Cerveja", 7.5m), (sent.ReturnData.Name, sent.ReturnData.Price));

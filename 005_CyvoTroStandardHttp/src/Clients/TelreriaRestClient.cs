@@ -68,7 +68,7 @@ namespace CyvoTro.Standard.Http.Clients
             // The order matters: the HTTP status is checked first, and only then the status inside
             // the standard envelope. This way a transport-level error is reported before the body
             // is inspected.
-            this.Response.CheckStatusCode(this.client.BaseUrl);
+            this.Response.CheckStatusCode();
             this.Response.CheckTelreriaApiResponseStatus();
         }
 
@@ -316,8 +316,8 @@ namespace CyvoTro.Standard.Http.Clients
             /// <returns>O próprio builder</returns>
             public Builder AddParameter(string key, object value)
             {
-                // Throws on a repeated key. Unless it is text, the value is serialized only in
-                // Build, using the message type set at that time.
+                // Throws on a repeated key. The value is serialized only in Build, using the
+                // message type set at that time.
                 this.parameters.Add(key, value);
                 return this;
             }
@@ -371,13 +371,13 @@ namespace CyvoTro.Standard.Http.Clients
                     foreach (var file in this.filesRaw)
                         request.AddFile(file.Key, file.Value.Item2, file.Value.Item1);
                     foreach (var parameter in this.parameters)
-                        request.AddParameter(parameter.Key, parameter.Value as string ?? this.Serialize(parameter.Value));
+                        request.AddParameter(parameter.Key, this.Serialize(parameter.Value));
                     // Only a non-null body is added.
                     if (this.body != null)
                         switch (this.messageType)
                         {
                             case ClientMessageType.Json:
-                                // As in the generic client, the JSON body is written by
+                                // Unlike the generic client, the JSON body is written by
                                 // Serialize, so it uses the same JsonUtils settings as the
                                 // parameters. For a RequestBody parameter, RestSharp treats the
                                 // name as the content type.

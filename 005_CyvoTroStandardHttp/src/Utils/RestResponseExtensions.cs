@@ -14,11 +14,10 @@ namespace CyvoTro.Standard.Utils
         /// <summary>
         /// Lança ApiUnreachedException quando a API não foi alcançada e ApiResponseException quando o status HTTP não é de sucesso
         /// </summary>
-        /// <param name="apiUri">Endereço da API, citado quando a resposta não o traz (falha de transporte)</param>
-        public static void CheckStatusCode(this IRestResponse response, System.Uri apiUri = null)
+        public static void CheckStatusCode(this IRestResponse response)
         {
             if (response.ResponseStatus != ResponseStatus.Completed || response.StatusCode == 0)
-                throw new ApiUnreachedException(response.ResponseUri ?? apiUri);
+                throw new ApiUnreachedException(response.ResponseUri);
             if (!response.IsSuccessful)
                 throw new ApiResponseException(response.StatusCode, response.Content, "HSC", response.ResponseUri); // Http Status Code
         }

@@ -22,14 +22,14 @@ namespace CyvoTro.DataLayer.Exceptions
         }
         /// <summary>
         /// Expects a JSON body with a "mensagem" field. A null response or unparsable text gives
-        /// the fixed generic message. Valid JSON without the field gives null.
+        /// the fixed generic message, as does valid JSON without the field.
         /// </summary>
         public static string GetMessage(object response)
         {
             var strResponse = response != null ? response.ToString() : null;
             try
             {
-                return JsonConvert.DeserializeObject<MessageResponse>(strResponse).Message;
+                return JsonConvert.DeserializeObject<MessageResponse>(strResponse)?.Message ?? "Erro na resposta do webservice.";
             }
             catch
             {

@@ -4,6 +4,7 @@ using CyvoTro.DataLayer.Tables;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using Microsoft.EntityFrameworkCore.Storage;
 using Newtonsoft.Json.Linq;
+using System.Linq;
 
 namespace CyvoTro.DataLayer.Persistence
 {
@@ -129,6 +130,9 @@ namespace CyvoTro.DataLayer.Persistence
 
             //Relationships 1 - 1
             modelBuilder.Entity<TerminalTable>().HasOne<TerminalConfigTable>(a => a.Config).WithOne(b => b.Terminal).HasForeignKey<TerminalConfigTable>(b => b.Id);
+            // A row that shares its Id with its principal (config, person and payment/occurrence subtypes) takes that Id, not a generated one.
+            foreach (var id in modelBuilder.Model.GetEntityTypes().SelectMany(e => e.FindPrimaryKey().Properties).Where(p => p.IsForeignKey()))
+                id.ValueGenerated = Microsoft.EntityFrameworkCore.Metadata.ValueGenerated.Never;
 
             //Indexes
             modelBuilder.Entity<CityTable>().HasIndex(a => a.CodeIbge).HasName("city.cod_ibge_UNIQUE").IsUnique(); //Unique

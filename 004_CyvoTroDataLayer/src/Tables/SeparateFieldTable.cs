@@ -17,12 +17,8 @@ namespace CyvoTro.DataLayer.Tables
         [Column("descricao")]
         public string Description { get; set; }
 
-        /// <summary>
-        /// Type is typed as MapTypeTable, not SeparateFieldTypeTable, so navigation resolves
-        /// through that mapping.
-        /// </summary>
         [ForeignKey("IdSeparateFieldType")]
-        public virtual MapTypeTable Type { get; set; }
+        public virtual SeparateFieldTypeTable Type { get; set; }
         [ForeignKey("IdEstablishment")]
         public virtual EstablishmentTable Establishment { get; set; }
         public virtual ICollection<ProductTypeHasSeparateFieldTable> Types { get; set; }

@@ -18,11 +18,7 @@ namespace CyvoTro.DataLayer.Tables
         [ForeignKey("IdEstablishment")]
         public virtual EstablishmentTable Establishment { get; set; }
         public virtual ICollection<UserHasUserGroupTable> Users { get; set; }
-        /// <summary>
-        /// Typed as UserHasPermissionTable, which has no group key, so these rows do not come from
-        /// UserGroupHasPermissionTable.
-        /// </summary>
-        public virtual ICollection<UserHasPermissionTable> Permissions { get; set; }
+        public virtual ICollection<UserGroupHasPermissionTable> Permissions { get; set; }
         #endregion Properties
 
     }

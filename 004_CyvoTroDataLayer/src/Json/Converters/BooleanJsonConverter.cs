@@ -38,7 +38,7 @@ namespace CyvoTro.DataLayer.Json.Converters
         public override bool CanWrite => true;
         public override void WriteJson(JsonWriter writer, object value, Newtonsoft.Json.JsonSerializer serializer)
         {
-            serializer.Serialize(writer, value);
+            writer.WriteValue(value);
         }
     }
 }

@@ -13,8 +13,8 @@ namespace CyvoTro.DataLayer.Api.V1.Parameters
         /// <inheritdoc/>
         public override bool CanConvert(System.Type objectType)
         {
-            // Matches only the abstract type, so concrete payment classes are read and written by
-            // the default serializer.
+            // Matches only the abstract type; the concrete payment classes inherit its attribute,
+            // so they are read and written through this converter too.
             return objectType == typeof(AbstractPaymentParam);
         }
         /// <inheritdoc/>
@@ -62,7 +62,7 @@ namespace CyvoTro.DataLayer.Api.V1.Parameters
                     var propVal = prop.GetValue(value, null);
                     if (propVal != null)
                     {
-                        jo.Add(prop.Name, JToken.FromObject(propVal, serializer));
+                        jo.Add(prop.GetCustomAttribute<JsonPropertyAttribute>().PropertyName, JToken.FromObject(propVal, serializer));
                     }//end if
                 }//end if
             }//end foreach

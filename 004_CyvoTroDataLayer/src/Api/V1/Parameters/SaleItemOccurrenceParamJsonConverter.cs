@@ -16,7 +16,7 @@ namespace CyvoTro.DataLayer.Api.V1.Parameters
         /// <inheritdoc/>
         public override bool CanConvert(System.Type objectType)
         {
-            // Exact match only; the four concrete occurrence classes use default serialization.
+            // Exact match only; the four concrete occurrence classes inherit the attribute and come here too.
             return objectType == typeof(AbstractSaleItemOccurrenceParam);
         }
         /// <inheritdoc/>
@@ -62,7 +62,7 @@ namespace CyvoTro.DataLayer.Api.V1.Parameters
                     var propVal = prop.GetValue(value, null);
                     if (propVal != null)
                     {
-                        jo.Add(prop.Name, JToken.FromObject(propVal, serializer));
+                        jo.Add(prop.GetCustomAttribute<JsonPropertyAttribute>().PropertyName, JToken.FromObject(propVal, serializer));
                     }//end if
                 }//end if
             }//end foreach

@@ -101,6 +101,15 @@ namespace Java.Lang
 		public override string ToString () => Handle == IntPtr.Zero ? base.ToString () : Jvm.JavaToString (Jvm.ObjectOf (Handle));
 	}
 
+	/// <summary>java.lang.System's properties.</summary>
+	[Register ("java/lang/System", DoNotGenerateAcw = true)]
+	public sealed class JavaSystem : Object
+	{
+		internal JavaSystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public static string GetProperty (string key) => JSystem.getProperty (key);
+		public static string SetProperty (string key, string value) => JSystem.setProperty (key, value);
+	}
+
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract class Enum : Object
 	{

@@ -1,4 +1,4 @@
-// Stands for the Java side of the Android framework classes the bindings and stand-ins meet (Binder, Bundle, Parcel, Intent, Context, Bitmap, Throwable).
+// Stands for the Java side of the Android and Java classes the bindings and stand-ins meet (System, Binder, Bundle, Parcel, Intent, Context, Bitmap, Throwable).
 using System;
 using System.Collections.Generic;
 
@@ -11,6 +11,25 @@ namespace JavaWorld
 		public JThrowable (string message) : base (message) { }
 		public string getMessage () => Message;
 		public override string ToString () => Jvm.ClassOf (this).Name.Replace ('/', '.') + (Message == null ? "" : ": " + Message);
+	}
+
+	/// <summary>java.lang.System: the system properties.</summary>
+	[JavaClass ("java/lang/System")]
+	public static class JSystem
+	{
+		static readonly Dictionary<string, string> properties = new Dictionary<string, string> ();
+
+		public static string getProperty (string key) { lock (properties) return properties.TryGetValue (key, out var v) ? v : null; }
+		public static string getProperty (string key, string def) => getProperty (key) ?? def;
+
+		public static string setProperty (string key, string value)
+		{
+			lock (properties) {
+				var old = getProperty (key);
+				properties [key] = value;
+				return old;
+			}
+		}
 	}
 
 	/// <summary>android.os.Binder: base of Java-side service and device objects.</summary>

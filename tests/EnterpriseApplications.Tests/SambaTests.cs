@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using Android.Runtime;
+using BR.Com.Telreria.Printtest;
+using JavaWorld;
+using Jcifs.Netbios;
+using Jcifs.Smb;
+using Xunit;
+
+namespace EnterpriseApplications.Tests
+{
+    public class SambaTests
+    {
+        static readonly string Lmhosts = Path.Combine(Path.GetTempPath(), "samba-tests-lmhosts-" + Guid.NewGuid().ToString("N"));
+
+        static void WriteLmhosts(DateTime stamp, params string[] lines)
+        {
+            File.WriteAllLines(Lmhosts, lines);
+            File.SetLastWriteTimeUtc(Lmhosts, stamp);
+            Java.Lang.JavaSystem.SetProperty("jcifs.netbios.lmhosts", Lmhosts);
+        }
+
+        sealed class NullOnlyFilter : Java.Lang.Object, ISmbFileFilter
+        {
+            public int Calls;
+            public bool Accept(SmbFile p0) { Calls++; return p0 == null; }
+        }
+
+        [Fact]
+        public void S1_Lmhosts_resolves_the_hosts_of_the_file_it_is_pointed_at()
+        {
+            WriteLmhosts(new DateTime(2026, 1, 1), "127.0.0.1  FILESERVER  #PRE", "# 127.0.0.9 HIDDEN", "127.0.0.2 printhost", "not-an-ip OTHER");
+
+            Assert.Equal("FILESERVER<20>/127.0.0.1", Jcifs.Netbios.Lmhosts.GetByName("fileserver").ToString());
+            Assert.Equal("PRINTHOST<20>/127.0.0.2", Jcifs.Netbios.Lmhosts.GetByName("PRINTHOST").ToString());
+            Assert.Null(Jcifs.Netbios.Lmhosts.GetByName("hidden"));
+            Assert.Null(Jcifs.Netbios.Lmhosts.GetByName("other"));
+
+            WriteLmhosts(new DateTime(2026, 1, 2), "127.0.0.3 FILESERVER");
+            Assert.Equal("FILESERVER<20>/127.0.0.3", Jcifs.Netbios.Lmhosts.GetByName("fileserver").ToString());
+            Assert.Null(Jcifs.Netbios.Lmhosts.GetByName("printhost"));
+        }
+
+        [Fact]
+        public void S2_Name_fields_are_read_and_written_on_the_java_object()
+        {
+            var name = new Name("fileserver", 0x20, "corp");
+            Assert.Equal(("fileserver", 0x20, "corp"), (name.NewName, name.HexCode, name.Scope));
+
+            name.NewName = "PDC";
+            name.HexCode = 0x1B;
+            name.Scope = null;
+
+            Assert.Equal(("PDC", 0x1B, (string)null), (name.NewName, name.HexCode, name.Scope));
+            Assert.Equal("PDC<1B>", name.ToString());
+        }
+
+        [Fact]
+        public void S3_BuildConfig_reads_debug_from_java()
+        {
+            Assert.Equal("debug", BuildConfig.BuildType);
+            Assert.True(BuildConfig.Debug);
+        }
+
+        [Fact]
+        public void Arrays_cross_as_copies_and_copy_back()
+        {
+            var bytes = new byte[] { 1, 2, 3 };
+            IntPtr array = JNIEnv.NewArray(bytes);
+            bytes[0] = 9;
+            Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])JNIEnv.GetArray(array, JniHandleOwnership.DoNotTransfer, typeof(byte)));
+
+            JNIEnv.CopyArray(new byte[] { 7, 8, 9 }, array);
+            var back = new byte[3];
+            JNIEnv.CopyArray(array, back);
+            Assert.Equal(new byte[] { 7, 8, 9 }, back);
+        }
+
+        [Fact]
+        public void A_java_call_reaches_a_managed_implementation_through_its_register_connector()
+        {
+            var filter = new NullOnlyFilter();
+            object java = Jvm.ObjectOf(filter.Handle);
+
+            Assert.True(Jvm.IsInstanceOf(java, "jcifs/smb/SmbFileFilter"));
+            Assert.Equal(true, Jvm.Call(java, "accept", "(Ljcifs/smb/SmbFile;)Z", new object[] { null }));
+            Assert.Equal(1, filter.Calls);
+            Assert.Same(filter, Java.Lang.Object.GetObject<ISmbFileFilter>(filter.Handle, JniHandleOwnership.DoNotTransfer));
+        }
+
+        [Fact]
+        public void Peers_are_found_again_and_compare_on_the_java_side()
+        {
+            WriteLmhosts(new DateTime(2026, 2, 1), "127.0.0.1 FILESERVER");
+            var first = Jcifs.Netbios.Lmhosts.GetByName("fileserver");
+
+            Assert.Same(first, Jcifs.Netbios.Lmhosts.GetByName("FileServer"));
+            Assert.Same(first, Java.Lang.Object.GetObject<NbtAddress>(first.Handle, JniHandleOwnership.DoNotTransfer));
+
+            var a = new Name("host", 0x20, null);
+            var b = new Name("HOST", 0x20, null);
+            Assert.NotEqual(a.Handle, b.Handle);
+            Assert.Equal(a, b);
+            Assert.Equal(a.GetHashCode(), b.GetHashCode());
+            Assert.NotEqual(a, new Name("host", 0x1B, null));
+            Assert.Throws<InvalidCastException>(() => a.JavaCast<ISmbFileFilter>());
+        }
+    }
+}

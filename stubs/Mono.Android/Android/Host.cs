@@ -137,7 +137,7 @@ namespace Android.Content
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public class Context : Java.Lang.Object
 	{
-		static readonly Dictionary<IServiceConnection, object> bound = new Dictionary<IServiceConnection, object> ();
+		static readonly Dictionary<IServiceConnection, object> bound = new Dictionary<IServiceConnection, object> (ReferenceEqualityComparer.Instance);
 
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

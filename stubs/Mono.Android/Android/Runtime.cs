@@ -122,10 +122,10 @@ namespace Android.Runtime
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null);
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Jvm.ConvertPrim (Call (jobject, jmethod, null), typeof (int));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Jvm.ConvertPrim (Call (jobject, jmethod, parms), typeof (int));
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null);
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Jvm.ConvertPrim (Call (jobject, jmethod, null), typeof (bool));
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Jvm.ConvertPrim (Call (jobject, jmethod, parms), typeof (bool));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Jvm.HandleOf (Call (jobject, jmethod, null));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jvm.HandleOf (Call (jobject, jmethod, parms));
 
@@ -156,8 +156,19 @@ namespace Android.Runtime
 			return dest;
 		}
 
-		static void CopyIn (Array src, IntPtr dest) { if (src != null) Array.Copy (src, (Array) Jvm.ObjectOf (dest), src.Length); }
-		static void CopyOut (IntPtr src, Array dest) { if (dest != null) Array.Copy ((Array) Jvm.ObjectOf (src), dest, dest.Length); }
+		static void CopyIn (Array src, IntPtr dest)
+		{
+			var java = (Array) Jvm.ObjectOf (dest);
+			if (src != null && java != null)
+				Array.Copy (src, java, Math.Min (src.Length, java.Length));
+		}
+
+		static void CopyOut (IntPtr src, Array dest)
+		{
+			var java = (Array) Jvm.ObjectOf (src);
+			if (dest != null && java != null)
+				Array.Copy (java, dest, Math.Min (java.Length, dest.Length));
+		}
 
 		public static void CopyArray (byte[] src, IntPtr dest) => CopyIn (src, dest);
 		public static void CopyArray (int[] src, IntPtr dest) => CopyIn (src, dest);

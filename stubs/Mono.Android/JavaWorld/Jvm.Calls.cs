@@ -294,10 +294,10 @@ namespace JavaWorld
 				if (reg != null && reg.Managed)
 					return CallConnector (p, reg, sig, args);
 			}
-			if (p.Base != null && p.Base.GetType ().GetMethods ().Any (m => m.Name == name))
-				return CallObject (p.Base, name, sig, args);
 			if (name == "asBinder" && args.Length == 0)
 				return p;
+			if (p.Base != null && p.Base.GetType ().GetMethods ().Any (m => m.Name == name))
+				return CallObject (p.Base, name, sig, args);
 			if (ObjectMethod (p, name, sig, args, out var r))
 				return r;
 			throw new MissingMethodException ($"AbstractMethodError: {p.Class.Name}.{name}{sig} is not implemented by {p.ManagedType}");
@@ -405,7 +405,7 @@ namespace JavaWorld
 			lock (sync) {
 				if (!peers.TryGetValue (handle, out var l))
 					peers [handle] = l = new List<IJavaObject> ();
-				if (!l.Contains (peer))
+				if (!l.Exists (x => ReferenceEquals (x, peer)))
 					l.Add (peer);
 				if (o is JavaPeer p && p.Managed == null)
 					p.Managed = peer;
@@ -416,7 +416,7 @@ namespace JavaWorld
 		{
 			lock (sync)
 				if (peers.TryGetValue (handle, out var l))
-					l.Remove (peer);
+					l.RemoveAll (x => ReferenceEquals (x, peer));
 		}
 
 		/// <summary>The managed object owning the handle that is a T, or a new peer: a bound class through its

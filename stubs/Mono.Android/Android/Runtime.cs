@@ -210,6 +210,10 @@ namespace Android.Runtime
 
 	public static class JavaDictionary<K, V>
 	{
+		/// <summary>A copy of the java.util.Map's entries, keys and values converted.</summary>
+		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			(IDictionary<K, V>) Jvm.FromJava (Jvm.ObjectOf (handle), typeof (IDictionary<K, V>));
+
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) => Jvm.HandleOf (Jvm.ToJava (dictionary));
 	}
 

@@ -5,7 +5,7 @@ using Java.Interop;
 // Metadata.xml XPath class reference: path="/api/package[@name='com.usdk.apiservice.aidl.algorithm']/class[@name='AlgError']"
 namespace Com.Usdk.Apiservice.Aidl.Algorithm {
 	[global::Android.Runtime.Register ("com/usdk/apiservice/aidl/algorithm/AlgError", DoNotGenerateAcw=true)]
-	public partial class AlgError : global::Com.Usdk.Apiservice.Aidl.Algorithm.BaseError {
+	public partial class AlgError : global::Com.Usdk.Apiservice.Aidl.BaseError {
 		/// <summary>
 		/// One peer-member table per Java class; it resolves the JNI class and caches field and
 		/// method IDs for every instance and static access below.

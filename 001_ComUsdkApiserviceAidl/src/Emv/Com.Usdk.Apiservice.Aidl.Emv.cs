@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Usdk.Apiservice.Aidl.Emv {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.usdk.apiservice.aidl.emv']/class[@name='EMVError']"
 	[global::Android.Runtime.Register("com/usdk/apiservice/aidl/emv/EMVError", DoNotGenerateAcw=true)]
-	public class EMVError : global::Com.Usdk.Apiservice.Aidl.Emv.BaseError {
+	public class EMVError : global::Com.Usdk.Apiservice.Aidl.BaseError {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.usdk.apiservice.aidl.emv']/class[@name='EMVError']/field[@name='EMV_RESULT_AMOUNT_EMPTY']"
 		[Obsolete ("deprecated")]
 		[global::Android.Runtime.Register ("EMV_RESULT_AMOUNT_EMPTY")]

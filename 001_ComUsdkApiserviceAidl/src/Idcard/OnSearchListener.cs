@@ -5,13 +5,6 @@ using System;
 
 namespace Com.Usdk.Apiservice.Aidl.Idcard
 {
-	public partial interface IOnSearchListener : IInterface
-	{
-		void OnCardPass (byte[] p0);
-
-		void OnFail (int p0);
-	}
-	
 	/// <summary>
 	/// Managed wrapper for a Java object that implements OnSearchListener. No Java callable wrapper
 	/// is generated for it, so it only forwards calls to an existing Java instance.

@@ -6,36 +6,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.usdk.apiservice.aidl.magreader']/interface[@name='UMagReader']"
 	[global::Android.Runtime.Register ("com/usdk/apiservice/aidl/magreader/UMagReader", DoNotGenerateAcw=true)]
-	public interface IUMagReader : global::Android.OS.IInterface
-	{
-
-		/// <summary>
-		/// The third Register argument is "connector:type, assembly". The runtime finds the handler
-		/// on IUMagReaderInvoker in EasyMobile.Apos.Library, so renaming either one breaks managed
-		/// implementations of this interface.
-		/// </summary>
-		[global::Android.Runtime.Register ("disableTrack", "(I)V", "GetDisableTrack_IHandler:Com.Usdk.Apiservice.Aidl.Magreader.IUMagReaderInvoker, EasyMobile.Apos.Library")]
-		void DisableTrack (int p0);
-
-		[global::Android.Runtime.Register ("enableTrack", "(I)V", "GetEnableTrack_IHandler:Com.Usdk.Apiservice.Aidl.Magreader.IUMagReaderInvoker, EasyMobile.Apos.Library")]
-		void EnableTrack (int p0);
-
-		[global::Android.Runtime.Register ("searchCard", "(ILcom/usdk/apiservice/aidl/magreader/OnSwipeListener;)V", "GetSearchCard_ILcom_usdk_apiservice_aidl_magreader_OnSwipeListener_Handler:Com.Usdk.Apiservice.Aidl.Magreader.IUMagReaderInvoker, EasyMobile.Apos.Library")]
-		void SearchCard (int p0, global::Com.Usdk.Apiservice.Aidl.Magreader.IOnSwipeListener p1);
-
-		[global::Android.Runtime.Register ("setLRCCheckEnabled", "(Z)V", "GetSetLRCCheckEnabled_ZHandler:Com.Usdk.Apiservice.Aidl.Magreader.IUMagReaderInvoker, EasyMobile.Apos.Library")]
-		void SetLRCCheckEnabled (bool p0);
-
-		[global::Android.Runtime.Register ("setTrackType", "(I)V", "GetSetTrackType_IHandler:Com.Usdk.Apiservice.Aidl.Magreader.IUMagReaderInvoker, EasyMobile.Apos.Library")]
-		void SetTrackType (int p0);
-
-		[global::Android.Runtime.Register ("stopSearch", "()V", "GetStopSearchHandler:Com.Usdk.Apiservice.Aidl.Magreader.IUMagReaderInvoker, EasyMobile.Apos.Library")]
-		void StopSearch ();
-
-	}
-
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.usdk.apiservice.aidl.magreader']/interface[@name='UMagReader']"
-	[global::Android.Runtime.Register ("com/usdk/apiservice/aidl/magreader/UMagReader", DoNotGenerateAcw=true)]
 	internal class IUMagReaderInvoker : global::Java.Lang.Object, IUMagReader {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/usdk/apiservice/aidl/magreader/UMagReader", typeof (IUMagReaderInvoker));

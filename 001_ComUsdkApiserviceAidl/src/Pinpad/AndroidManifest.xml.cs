@@ -12,7 +12,7 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad
     {
         /// <java-name>asBinder</java-name>
         [Register("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
-        public virtual global::Android.OS.IBinder AsBinder()
+        public virtual unsafe global::Android.OS.IBinder AsBinder()
         {
             // The id is the Java method name, a dot, then its JNI signature. It must match the
             // Java class exactly, or the lookup fails when the method is called.

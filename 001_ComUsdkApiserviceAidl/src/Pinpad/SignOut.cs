@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Usdk.Apiservice.Aidl.Pinpad {
+
+	[global::Android.Runtime.Register ("com/usdk/apiservice/aidl/pinpad/SignOut", DoNotGenerateAcw=true)]
+	public partial class SignOut : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/usdk/apiservice/aidl/pinpad/SignOut", typeof (SignOut));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected SignOut (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -35,7 +35,7 @@ namespace Android.OS
 		ReturnValue = 1,
 	}
 
-	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	[Register ("android/os/Parcelable")]
 	public interface IParcelable : IJavaObject, IDisposable, IJavaPeerable
 	{
 		int DescribeContents ();

@@ -187,12 +187,16 @@ namespace JavaWorld
 		/// <summary>Reads a Java field: of the instance, or static of the class when target is a class name.</summary>
 		public static object GetField (object target, string className, string name)
 		{
+			if (target is JavaPeer p)
+				target = p.Base ?? throw new MissingFieldException ($"NoSuchFieldError: {p.Class.Name}.{name}");
 			var f = FieldOf (target?.GetType () ?? StandIn (className), name, target == null);
 			return f is FieldInfo fi ? fi.GetValue (target) : ((PropertyInfo) f).GetValue (target);
 		}
 
 		public static void SetField (object target, string className, string name, object value)
 		{
+			if (target is JavaPeer p)
+				target = p.Base ?? throw new MissingFieldException ($"NoSuchFieldError: {p.Class.Name}.{name}");
 			var f = FieldOf (target?.GetType () ?? StandIn (className), name, target == null);
 			if (f is FieldInfo fi)
 				fi.SetValue (target, ConvertPrim (value, fi.FieldType));

@@ -130,7 +130,9 @@ namespace JavaWorld
 		static readonly Dictionary<string, Type> services = new Dictionary<string, Type> ();
 		static readonly Dictionary<string, object> serviceInstances = new Dictionary<string, object> ();
 		static long next = 0x10000;
+		static readonly object startLock = new object ();
 		static bool started;
+		static volatile bool ready;
 
 		/// <summary>Stands for the JNIEnv* passed to every handler.</summary>
 		public static readonly IntPtr Env = new IntPtr (0x7e57);
@@ -139,11 +141,19 @@ namespace JavaWorld
 
 		static void Start ()
 		{
-			lock (sync) {
+			if (ready)
+				return;
+			lock (startLock) {
 				if (started)
 					return;
 				started = true;
+				Load ();
+				ready = true;
 			}
+		}
+
+		static void Load ()
+		{
 			var seen = new HashSet<string> ();
 			var list = new List<Assembly> ();
 			void Add (Assembly a)

@@ -1,0 +1,12 @@
+internal delegate int _JniMarshal_PPIII_I (nint jnienv, nint klass, int p0, int p1, int p2);
+internal delegate int _JniMarshal_PPII_I (nint jnienv, nint klass, int p0, int p1);
+internal delegate nint _JniMarshal_PPII_L (nint jnienv, nint klass, int p0, int p1);
+internal delegate int _JniMarshal_PPILZI_I (nint jnienv, nint klass, int p0, nint p1, bool p2, int p3);
+internal delegate int _JniMarshal_PPILZ_I (nint jnienv, nint klass, int p0, nint p1, bool p2);
+internal delegate void _JniMarshal_PPLIL_V (nint jnienv, nint klass, nint p0, int p1, nint p2);
+internal delegate int _JniMarshal_PPLI_I (nint jnienv, nint klass, nint p0, int p1);
+internal delegate nint _JniMarshal_PPLL_L (nint jnienv, nint klass, nint p0, nint p1);
+internal delegate bool _JniMarshal_PPLZ_Z (nint jnienv, nint klass, nint p0, bool p1);
+internal delegate nint _JniMarshal_PPL_L (nint jnienv, nint klass, nint p0);
+internal delegate bool _JniMarshal_PPZ_Z (nint jnienv, nint klass, bool p0);
+internal delegate long _JniMarshal_PP_J (nint jnienv, nint klass);

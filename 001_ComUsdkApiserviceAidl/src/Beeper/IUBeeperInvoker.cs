@@ -56,7 +56,6 @@ namespace Com.Usdk.Apiservice.Aidl.Beeper {
 		}
 
 		static Delegate cb_startBeep_I;
-#pragma warning disable 0169
 		static Delegate GetStartBeep_IHandler ()
 		{
 			if (cb_startBeep_I == null)
@@ -66,10 +65,9 @@ namespace Com.Usdk.Apiservice.Aidl.Beeper {
 
 		static void n_StartBeep_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Beeper.IUBeeper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUBeeper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StartBeep (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_startBeep_I;
 		public unsafe void StartBeep (int p0)
@@ -82,7 +80,6 @@ namespace Com.Usdk.Apiservice.Aidl.Beeper {
 		}
 
 		static Delegate cb_stopBeep;
-#pragma warning disable 0169
 		static Delegate GetStopBeepHandler ()
 		{
 			if (cb_stopBeep == null)
@@ -92,10 +89,9 @@ namespace Com.Usdk.Apiservice.Aidl.Beeper {
 
 		static void n_StopBeep (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Beeper.IUBeeper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUBeeper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StopBeep ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_stopBeep;
 		public unsafe void StopBeep ()
@@ -106,7 +102,6 @@ namespace Com.Usdk.Apiservice.Aidl.Beeper {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -116,10 +111,9 @@ namespace Com.Usdk.Apiservice.Aidl.Beeper {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Beeper.IUBeeper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUBeeper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

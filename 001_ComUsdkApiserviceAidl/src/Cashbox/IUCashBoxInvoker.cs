@@ -56,7 +56,6 @@ namespace Com.Usdk.Apiservice.Aidl.Cashbox {
 		}
 
 		static Delegate cb_open_Lcom_usdk_apiservice_aidl_cashbox_OnBoxListener_;
-#pragma warning disable 0169
 		static Delegate GetOpen_Lcom_usdk_apiservice_aidl_cashbox_OnBoxListener_Handler ()
 		{
 			if (cb_open_Lcom_usdk_apiservice_aidl_cashbox_OnBoxListener_ == null)
@@ -66,11 +65,10 @@ namespace Com.Usdk.Apiservice.Aidl.Cashbox {
 
 		static void n_Open_Lcom_usdk_apiservice_aidl_cashbox_OnBoxListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Cashbox.IUCashBox> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUCashBox> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<IOnBoxListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Open (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_open_Lcom_usdk_apiservice_aidl_cashbox_OnBoxListener_;
 		public unsafe void Open (IOnBoxListener p0)
@@ -83,7 +81,6 @@ namespace Com.Usdk.Apiservice.Aidl.Cashbox {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -93,10 +90,9 @@ namespace Com.Usdk.Apiservice.Aidl.Cashbox {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Cashbox.IUCashBox> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUCashBox> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

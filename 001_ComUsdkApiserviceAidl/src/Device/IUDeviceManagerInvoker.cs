@@ -58,7 +58,6 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		}
 
 		static Delegate cb_getAppKapIdList;
-#pragma warning disable 0169
 		static Delegate GetGetAppKapIdListHandler ()
 		{
 			if (cb_getAppKapIdList == null)
@@ -68,10 +67,9 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 
 		static IntPtr n_GetAppKapIdList (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Device.IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaList<KAPId>.ToLocalJniHandle (__this.AppKapIdList);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getAppKapIdList;
 		public unsafe IList<KAPId> AppKapIdList {
@@ -83,7 +81,6 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		}
 
 		static Delegate cb_getDeviceInfo;
-#pragma warning disable 0169
 		static Delegate GetGetDeviceInfoHandler ()
 		{
 			if (cb_getDeviceInfo == null)
@@ -93,10 +90,9 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 
 		static IntPtr n_GetDeviceInfo (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Device.IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.DeviceInfo);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getDeviceInfo;
 		public unsafe DeviceInfo DeviceInfo {
@@ -108,7 +104,6 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		}
 
 		static Delegate cb_getSystemModulesVersion_Ljava_util_List_;
-#pragma warning disable 0169
 		static Delegate GetGetSystemModulesVersion_Ljava_util_List_Handler ()
 		{
 			if (cb_getSystemModulesVersion_Ljava_util_List_ == null)
@@ -118,11 +113,10 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 
 		static IntPtr n_GetSystemModulesVersion_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Device.IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetSystemModulesVersion (p0));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getSystemModulesVersion_Ljava_util_List_;
 		public unsafe Bundle GetSystemModulesVersion (IList<string> p0)
@@ -138,7 +132,6 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		}
 
 		static Delegate cb_getTUSN_IarrayB;
-#pragma warning disable 0169
 		static Delegate GetGetTUSN_IarrayBHandler ()
 		{
 			if (cb_getTUSN_IarrayB == null)
@@ -148,14 +141,13 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 
 		static IntPtr n_GetTUSN_IarrayB (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Device.IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.ToLocalJniHandle (__this.GetTUSN (p0, p1));
 			if (p1 != null)
 				JNIEnv.CopyArray (p1, native_p1);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getTUSN_IarrayB;
 		public unsafe TusnData GetTUSN (int p0, byte[] p1)
@@ -175,7 +167,6 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		}
 
 		static Delegate cb_reboot;
-#pragma warning disable 0169
 		static Delegate GetRebootHandler ()
 		{
 			if (cb_reboot == null)
@@ -185,10 +176,9 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 
 		static void n_Reboot (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Device.IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Reboot ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_reboot;
 		public unsafe void Reboot ()
@@ -199,7 +189,6 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		}
 
 		static Delegate cb_updateSystemDatetime_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetUpdateSystemDatetime_Ljava_lang_String_Handler ()
 		{
 			if (cb_updateSystemDatetime_Ljava_lang_String_ == null)
@@ -209,11 +198,10 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 
 		static bool n_UpdateSystemDatetime_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Device.IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.UpdateSystemDatetime (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_updateSystemDatetime_Ljava_lang_String_;
 		public unsafe bool UpdateSystemDatetime (string p0)
@@ -229,7 +217,6 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -239,10 +226,9 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Device.IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUDeviceManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -56,7 +56,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_onTimeout;
-#pragma warning disable 0169
 		static Delegate GetOnTimeoutHandler ()
 		{
 			if (cb_onTimeout == null)
@@ -66,10 +65,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_OnTimeout (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnTimeout ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onTimeout;
 		public unsafe void OnTimeout ()
@@ -80,7 +78,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_onError_ILjava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetOnError_ILjava_lang_String_Handler ()
 		{
 			if (cb_onError_ILjava_lang_String_ == null)
@@ -90,11 +87,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_OnError_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.OnError (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onError_ILjava_lang_String_;
 		public unsafe void OnError (int p0, string p1)
@@ -110,7 +106,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_onCardInsert;
-#pragma warning disable 0169
 		static Delegate GetOnCardInsertHandler ()
 		{
 			if (cb_onCardInsert == null)
@@ -120,10 +115,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_OnCardInsert (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnCardInsert ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onCardInsert;
 		public unsafe void OnCardInsert ()
@@ -134,7 +128,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_onCardSwiped_Landroid_os_Bundle_;
-#pragma warning disable 0169
 		static Delegate GetOnCardSwiped_Landroid_os_Bundle_Handler ()
 		{
 			if (cb_onCardSwiped_Landroid_os_Bundle_ == null)
@@ -144,11 +137,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_OnCardSwiped_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnCardSwiped (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onCardSwiped_Landroid_os_Bundle_;
 		public unsafe void OnCardSwiped (Bundle p0)
@@ -161,7 +153,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_onCardPass_I;
-#pragma warning disable 0169
 		static Delegate GetOnCardPass_IHandler ()
 		{
 			if (cb_onCardPass_I == null)
@@ -171,10 +162,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_OnCardPass_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnCardPass (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onCardPass_I;
 		public unsafe void OnCardPass (int p0)
@@ -187,7 +177,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -197,10 +186,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<ISearchCardListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

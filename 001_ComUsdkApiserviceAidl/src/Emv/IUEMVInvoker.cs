@@ -57,7 +57,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_getBalance;
-#pragma warning disable 0169
 		static Delegate GetGetBalanceHandler ()
 		{
 			if (cb_getBalance == null)
@@ -67,10 +66,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static long n_GetBalance (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Balance;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getBalance;
 		public unsafe long Balance {
@@ -82,7 +80,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_getDOL_I;
-#pragma warning disable 0169
 		static Delegate GetGetDOL_IHandler ()
 		{
 			if (cb_getDOL_I == null)
@@ -92,10 +89,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static IntPtr n_GetDOL_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.GetDOL (p0));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getDOL_I;
 		public unsafe string GetDOL (int p0)
@@ -108,7 +104,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_getDataAPDU_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetGetDataAPDU_Ljava_lang_String_Handler ()
 		{
 			if (cb_getDataAPDU_Ljava_lang_String_ == null)
@@ -118,11 +113,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static IntPtr n_GetDataAPDU_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.GetDataAPDU (p0));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getDataAPDU_Ljava_lang_String_;
 		public unsafe string GetDataAPDU (string p0)
@@ -138,7 +132,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_getECCLog_arrayBLjava_util_List_;
-#pragma warning disable 0169
 		static Delegate GetGetECCLog_arrayBLjava_util_List_Handler ()
 		{
 			if (cb_getECCLog_arrayBLjava_util_List_ == null)
@@ -148,7 +141,7 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_GetECCLog_arrayBLjava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var p1 = global::Android.Runtime.JavaList<global::Com.Usdk.Apiservice.Aidl.Emv.ECCardLog>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			var __ret = __this.GetECCLog (p0, p1);
@@ -156,7 +149,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getECCLog_arrayBLjava_util_List_;
 		public unsafe int GetECCLog (byte[] p0, IList<global::Com.Usdk.Apiservice.Aidl.Emv.ECCardLog> p1)
@@ -178,7 +170,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_getICCLog_arrayBLjava_util_List_;
-#pragma warning disable 0169
 		static Delegate GetGetICCLog_arrayBLjava_util_List_Handler ()
 		{
 			if (cb_getICCLog_arrayBLjava_util_List_ == null)
@@ -188,7 +179,7 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_GetICCLog_arrayBLjava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var p1 = global::Android.Runtime.JavaList<global::Com.Usdk.Apiservice.Aidl.Emv.ICCardLog>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			var __ret = __this.GetICCLog (p0, p1);
@@ -196,7 +187,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getICCLog_arrayBLjava_util_List_;
 		public unsafe int GetICCLog (byte[] p0, IList<global::Com.Usdk.Apiservice.Aidl.Emv.ICCardLog> p1)
@@ -218,7 +208,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_getTLV_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetGetTLV_Ljava_lang_String_Handler ()
 		{
 			if (cb_getTLV_Ljava_lang_String_ == null)
@@ -228,11 +217,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static IntPtr n_GetTLV_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.GetTLV (p0));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getTLV_Ljava_lang_String_;
 		public unsafe string GetTLV (string p0)
@@ -248,7 +236,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_halt;
-#pragma warning disable 0169
 		static Delegate GetHaltHandler ()
 		{
 			if (cb_halt == null)
@@ -258,10 +245,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_Halt (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Halt ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_halt;
 		public unsafe void Halt ()
@@ -272,7 +258,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_manageAID_ILjava_lang_String_Z;
-#pragma warning disable 0169
 		static Delegate GetManageAID_ILjava_lang_String_ZHandler ()
 		{
 			if (cb_manageAID_ILjava_lang_String_Z == null)
@@ -282,11 +267,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_ManageAID_ILjava_lang_String_Z (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, bool p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.ManageAID (p0, p1, p2);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_manageAID_ILjava_lang_String_Z;
 		public unsafe int ManageAID (int p0, string p1, bool p2)
@@ -304,7 +288,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_manageAIDEx_ILjava_lang_String_ZI;
-#pragma warning disable 0169
 		static Delegate GetManageAIDEx_ILjava_lang_String_ZIHandler ()
 		{
 			if (cb_manageAIDEx_ILjava_lang_String_ZI == null)
@@ -314,11 +297,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_ManageAIDEx_ILjava_lang_String_ZI (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, bool p2, int p3)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.ManageAIDEx (p0, p1, p2, p3);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_manageAIDEx_ILjava_lang_String_ZI;
 		public unsafe int ManageAIDEx (int p0, string p1, bool p2, int p3)
@@ -337,7 +319,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_manageRecCert_ILcom_usdk_apiservice_aidl_emv_RecoverCert_;
-#pragma warning disable 0169
 		static Delegate GetManageRecCert_ILcom_usdk_apiservice_aidl_emv_RecoverCert_Handler ()
 		{
 			if (cb_manageRecCert_ILcom_usdk_apiservice_aidl_emv_RecoverCert_ == null)
@@ -347,11 +328,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_ManageRecCert_ILcom_usdk_apiservice_aidl_emv_RecoverCert_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.RecoverCert> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.ManageRecCert (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_manageRecCert_ILcom_usdk_apiservice_aidl_emv_RecoverCert_;
 		public unsafe int ManageRecCert (int p0, global::Com.Usdk.Apiservice.Aidl.Emv.RecoverCert p1)
@@ -365,7 +345,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_respondCard;
-#pragma warning disable 0169
 		static Delegate GetRespondCardHandler ()
 		{
 			if (cb_respondCard == null)
@@ -375,10 +354,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_RespondCard (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.RespondCard ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_respondCard;
 		public unsafe void RespondCard ()
@@ -389,7 +367,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_respondEvent_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetRespondEvent_Ljava_lang_String_Handler ()
 		{
 			if (cb_respondEvent_Ljava_lang_String_ == null)
@@ -399,11 +376,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_RespondEvent_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.RespondEvent (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_respondEvent_Ljava_lang_String_;
 		public unsafe int RespondEvent (string p0)
@@ -419,7 +395,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_responseEvent_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetResponseEvent_Ljava_lang_String_Handler ()
 		{
 			if (cb_responseEvent_Ljava_lang_String_ == null)
@@ -429,11 +404,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_ResponseEvent_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.ResponseEvent (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_responseEvent_Ljava_lang_String_;
 		public unsafe int ResponseEvent (string p0)
@@ -449,7 +423,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_searchCard_Landroid_os_Bundle_ILcom_usdk_apiservice_aidl_emv_SearchCardListener_;
-#pragma warning disable 0169
 		static Delegate GetSearchCard_Landroid_os_Bundle_ILcom_usdk_apiservice_aidl_emv_SearchCardListener_Handler ()
 		{
 			if (cb_searchCard_Landroid_os_Bundle_ILcom_usdk_apiservice_aidl_emv_SearchCardListener_ == null)
@@ -459,12 +432,11 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_SearchCard_Landroid_os_Bundle_ILcom_usdk_apiservice_aidl_emv_SearchCardListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.ISearchCardListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.SearchCard (p0, p1, p2);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_searchCard_Landroid_os_Bundle_ILcom_usdk_apiservice_aidl_emv_SearchCardListener_;
 		public unsafe void SearchCard (global::Android.OS.Bundle p0, int p1, global::Com.Usdk.Apiservice.Aidl.Emv.ISearchCardListener p2)
@@ -479,7 +451,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_setCAPubKey_Lcom_usdk_apiservice_aidl_emv_CAPublicKey_;
-#pragma warning disable 0169
 		static Delegate GetSetCAPubKey_Lcom_usdk_apiservice_aidl_emv_CAPublicKey_Handler ()
 		{
 			if (cb_setCAPubKey_Lcom_usdk_apiservice_aidl_emv_CAPublicKey_ == null)
@@ -489,11 +460,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_SetCAPubKey_Lcom_usdk_apiservice_aidl_emv_CAPublicKey_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.CAPublicKey> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.SetCAPubKey (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setCAPubKey_Lcom_usdk_apiservice_aidl_emv_CAPublicKey_;
 		public unsafe int SetCAPubKey (global::Com.Usdk.Apiservice.Aidl.Emv.CAPublicKey p0)
@@ -506,7 +476,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_setCardHandle_Landroid_os_Bundle_;
-#pragma warning disable 0169
 		static Delegate GetSetCardHandle_Landroid_os_Bundle_Handler ()
 		{
 			if (cb_setCardHandle_Landroid_os_Bundle_ == null)
@@ -516,11 +485,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_SetCardHandle_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.SetCardHandle (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setCardHandle_Landroid_os_Bundle_;
 		public unsafe int SetCardHandle (global::Android.OS.Bundle p0)
@@ -533,7 +501,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_setDOL_ILjava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetSetDOL_ILjava_lang_String_Handler ()
 		{
 			if (cb_setDOL_ILjava_lang_String_ == null)
@@ -543,11 +510,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_SetDOL_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.SetDOL (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setDOL_ILjava_lang_String_;
 		public unsafe int SetDOL (int p0, string p1)
@@ -564,7 +530,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_setSMCAPubKey_Lcom_usdk_apiservice_aidl_emv_SMCAPublicKey_;
-#pragma warning disable 0169
 		static Delegate GetSetSMCAPubKey_Lcom_usdk_apiservice_aidl_emv_SMCAPublicKey_Handler ()
 		{
 			if (cb_setSMCAPubKey_Lcom_usdk_apiservice_aidl_emv_SMCAPublicKey_ == null)
@@ -574,11 +539,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_SetSMCAPubKey_Lcom_usdk_apiservice_aidl_emv_SMCAPublicKey_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.SMCAPublicKey> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.SetSMCAPubKey (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setSMCAPubKey_Lcom_usdk_apiservice_aidl_emv_SMCAPublicKey_;
 		public unsafe int SetSMCAPubKey (global::Com.Usdk.Apiservice.Aidl.Emv.SMCAPublicKey p0)
@@ -591,7 +555,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_setTLV_ILjava_lang_String_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetSetTLV_ILjava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_setTLV_ILjava_lang_String_Ljava_lang_String_ == null)
@@ -601,12 +564,11 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_SetTLV_ILjava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			return __this.SetTLV (p0, p1, p2);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setTLV_ILjava_lang_String_Ljava_lang_String_;
 		public unsafe int SetTLV (int p0, string p1, string p2)
@@ -626,7 +588,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_setTLVList_ILjava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetSetTLVList_ILjava_lang_String_Handler ()
 		{
 			if (cb_setTLVList_ILjava_lang_String_ == null)
@@ -636,11 +597,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_SetTLVList_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.SetTLVList (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setTLVList_ILjava_lang_String_;
 		public unsafe int SetTLVList (int p0, string p1)
@@ -657,7 +617,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_startEMV_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_;
-#pragma warning disable 0169
 		static Delegate GetStartEMV_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_Handler ()
 		{
 			if (cb_startEMV_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_ == null)
@@ -667,12 +626,11 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_StartEMV_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IEMVEventHandler> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.StartEMV (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_startEMV_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_;
 		public unsafe int StartEMV (global::Android.OS.Bundle p0, global::Com.Usdk.Apiservice.Aidl.Emv.IEMVEventHandler p1)
@@ -686,7 +644,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_startProcess_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_;
-#pragma warning disable 0169
 		static Delegate GetStartProcess_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_Handler ()
 		{
 			if (cb_startProcess_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_ == null)
@@ -696,12 +653,11 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_StartProcess_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IEMVEventHandler> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.StartProcess (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_startProcess_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_;
 		public unsafe void StartProcess (global::Android.OS.Bundle p0, global::Com.Usdk.Apiservice.Aidl.Emv.IEMVEventHandler p1)
@@ -715,7 +671,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_stopEMV;
-#pragma warning disable 0169
 		static Delegate GetStopEMVHandler ()
 		{
 			if (cb_stopEMV == null)
@@ -725,10 +680,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_StopEMV (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.StopEMV ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_stopEMV;
 		public unsafe int StopEMV ()
@@ -739,7 +693,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_stopProcess;
-#pragma warning disable 0169
 		static Delegate GetStopProcessHandler ()
 		{
 			if (cb_stopProcess == null)
@@ -749,10 +702,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_StopProcess (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.StopProcess ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_stopProcess;
 		public unsafe int StopProcess ()
@@ -763,7 +715,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_stopSearch;
-#pragma warning disable 0169
 		static Delegate GetStopSearchHandler ()
 		{
 			if (cb_stopSearch == null)
@@ -773,10 +724,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_StopSearch (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StopSearch ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_stopSearch;
 		public unsafe void StopSearch ()
@@ -787,7 +737,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_transfer_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetTransfer_Ljava_lang_String_Handler ()
 		{
 			if (cb_transfer_Ljava_lang_String_ == null)
@@ -797,11 +746,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static int n_Transfer_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.Transfer (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_transfer_Ljava_lang_String_;
 		public unsafe int Transfer (string p0)
@@ -817,7 +765,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_updateCallBack_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_;
-#pragma warning disable 0169
 		static Delegate GetUpdateCallBack_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_Handler ()
 		{
 			if (cb_updateCallBack_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_ == null)
@@ -827,11 +774,10 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static void n_UpdateCallBack_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IEMVEventHandler> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateCallBack (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_updateCallBack_Lcom_usdk_apiservice_aidl_emv_EMVEventHandler_;
 		public unsafe void UpdateCallBack (global::Com.Usdk.Apiservice.Aidl.Emv.IEMVEventHandler p0)
@@ -844,7 +790,6 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -854,10 +799,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Emv.IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUEMV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

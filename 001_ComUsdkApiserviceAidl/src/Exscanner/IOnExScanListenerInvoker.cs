@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 		}
 
 		static Delegate cb_onError_I;
-#pragma warning disable 0169
 		static Delegate GetOnError_IHandler ()
 		{
 			if (cb_onError_I == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 
 		static void n_OnError_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Exscanner.IOnExScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnExScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnError (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onError_I;
 		public unsafe void OnError (int p0)
@@ -81,7 +79,6 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 		}
 
 		static Delegate cb_onSuccess_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetOnSuccess_Ljava_lang_String_Handler ()
 		{
 			if (cb_onSuccess_Ljava_lang_String_ == null)
@@ -91,11 +88,10 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 
 		static void n_OnSuccess_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Exscanner.IOnExScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnExScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnSuccess (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onSuccess_Ljava_lang_String_;
 		public unsafe void OnSuccess (string p0)
@@ -110,7 +106,6 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -120,10 +115,9 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Exscanner.IOnExScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnExScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

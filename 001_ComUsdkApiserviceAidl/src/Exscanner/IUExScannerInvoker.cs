@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 		}
 
 		static Delegate cb_startScan_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_exscanner_OnExScanListener_;
-#pragma warning disable 0169
 		static Delegate GetStartScan_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_exscanner_OnExScanListener_Handler ()
 		{
 			if (cb_startScan_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_exscanner_OnExScanListener_ == null)
@@ -65,12 +64,11 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 
 		static void n_StartScan_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_exscanner_OnExScanListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Exscanner.IUExScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUExScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Exscanner.IOnExScanListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.StartScan (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_startScan_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_exscanner_OnExScanListener_;
 		public unsafe void StartScan (global::Android.OS.Bundle p0, global::Com.Usdk.Apiservice.Aidl.Exscanner.IOnExScanListener p1)
@@ -84,7 +82,6 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 		}
 
 		static Delegate cb_stopScan;
-#pragma warning disable 0169
 		static Delegate GetStopScanHandler ()
 		{
 			if (cb_stopScan == null)
@@ -94,10 +91,9 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 
 		static bool n_StopScan (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Exscanner.IUExScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUExScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.StopScan ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_stopScan;
 		public unsafe bool StopScan ()
@@ -108,7 +104,6 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -118,10 +113,9 @@ namespace Com.Usdk.Apiservice.Aidl.Exscanner {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Exscanner.IUExScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUExScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 		}
 
 		static Delegate cb_onError_I;
-#pragma warning disable 0169
 		static Delegate GetOnError_IHandler ()
 		{
 			if (cb_onError_I == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 
 		static void n_OnError_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Felicareader.ICommandListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<ICommandListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnError (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onError_I;
 		public unsafe void OnError (int p0)
@@ -81,7 +79,6 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 		}
 
 		static Delegate cb_onSuccess_arrayB;
-#pragma warning disable 0169
 		static Delegate GetOnSuccess_arrayBHandler ()
 		{
 			if (cb_onSuccess_arrayB == null)
@@ -91,13 +88,12 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 
 		static void n_OnSuccess_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Felicareader.ICommandListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<ICommandListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			__this.OnSuccess (p0);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onSuccess_arrayB;
 		public unsafe void OnSuccess (byte[] p0)
@@ -115,7 +111,6 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -125,10 +120,9 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Felicareader.ICommandListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<ICommandListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

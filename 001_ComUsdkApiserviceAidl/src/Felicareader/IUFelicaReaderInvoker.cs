@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 		}
 
 		static Delegate cb_close;
-#pragma warning disable 0169
 		static Delegate GetCloseHandler ()
 		{
 			if (cb_close == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 
 		static int n_Close (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Felicareader.IUFelicaReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUFelicaReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Close ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_close;
 		public unsafe int Close ()
@@ -79,7 +77,6 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 		}
 
 		static Delegate cb_commandAsyn_IarrayBLcom_usdk_apiservice_aidl_felicareader_CommandListener_;
-#pragma warning disable 0169
 		static Delegate GetCommandAsyn_IarrayBLcom_usdk_apiservice_aidl_felicareader_CommandListener_Handler ()
 		{
 			if (cb_commandAsyn_IarrayBLcom_usdk_apiservice_aidl_felicareader_CommandListener_ == null)
@@ -89,14 +86,13 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 
 		static void n_CommandAsyn_IarrayBLcom_usdk_apiservice_aidl_felicareader_CommandListener_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Felicareader.IUFelicaReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUFelicaReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Felicareader.ICommandListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.CommandAsyn (p0, p1, p2);
 			if (p1 != null)
 				JNIEnv.CopyArray (p1, native_p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_commandAsyn_IarrayBLcom_usdk_apiservice_aidl_felicareader_CommandListener_;
 		public unsafe void CommandAsyn (int p0, byte[] p1, global::Com.Usdk.Apiservice.Aidl.Felicareader.ICommandListener p2)
@@ -116,7 +112,6 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 		}
 
 		static Delegate cb_commandSyn_IarrayBLcom_usdk_apiservice_aidl_data_BytesValue_;
-#pragma warning disable 0169
 		static Delegate GetCommandSyn_IarrayBLcom_usdk_apiservice_aidl_data_BytesValue_Handler ()
 		{
 			if (cb_commandSyn_IarrayBLcom_usdk_apiservice_aidl_data_BytesValue_ == null)
@@ -126,7 +121,7 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 
 		static int n_CommandSyn_IarrayBLcom_usdk_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Felicareader.IUFelicaReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUFelicaReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.BytesValue> (native_p2, JniHandleOwnership.DoNotTransfer);
 			var __ret = __this.CommandSyn (p0, p1, p2);
@@ -134,7 +129,6 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 				JNIEnv.CopyArray (p1, native_p1);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_commandSyn_IarrayBLcom_usdk_apiservice_aidl_data_BytesValue_;
 		public unsafe int CommandSyn (int p0, byte[] p1, global::Com.Usdk.Apiservice.Aidl.Data.BytesValue p2)
@@ -155,7 +149,6 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 		}
 
 		static Delegate cb_open;
-#pragma warning disable 0169
 		static Delegate GetOpenHandler ()
 		{
 			if (cb_open == null)
@@ -165,10 +158,9 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 
 		static int n_Open (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Felicareader.IUFelicaReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUFelicaReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Open ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_open;
 		public unsafe int Open ()
@@ -179,7 +171,6 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -189,10 +180,9 @@ namespace Com.Usdk.Apiservice.Aidl.Felicareader {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Felicareader.IUFelicaReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUFelicaReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

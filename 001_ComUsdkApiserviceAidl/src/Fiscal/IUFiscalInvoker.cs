@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Fiscal {
 		}
 
 		static Delegate cb_close;
-#pragma warning disable 0169
 		static Delegate GetCloseHandler ()
 		{
 			if (cb_close == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Fiscal {
 
 		static int n_Close (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Fiscal.IUFiscal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUFiscal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Close ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_close;
 		public unsafe int Close ()
@@ -79,7 +77,6 @@ namespace Com.Usdk.Apiservice.Aidl.Fiscal {
 		}
 
 		static Delegate cb_open_I;
-#pragma warning disable 0169
 		static Delegate GetOpen_IHandler ()
 		{
 			if (cb_open_I == null)
@@ -89,10 +86,9 @@ namespace Com.Usdk.Apiservice.Aidl.Fiscal {
 
 		static int n_Open_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Fiscal.IUFiscal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUFiscal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Open (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_open_I;
 		public unsafe int Open (int p0)
@@ -105,7 +101,6 @@ namespace Com.Usdk.Apiservice.Aidl.Fiscal {
 		}
 
 		static Delegate cb_readData_ILcom_usdk_apiservice_aidl_data_BytesValue_;
-#pragma warning disable 0169
 		static Delegate GetReadData_ILcom_usdk_apiservice_aidl_data_BytesValue_Handler ()
 		{
 			if (cb_readData_ILcom_usdk_apiservice_aidl_data_BytesValue_ == null)
@@ -115,11 +110,10 @@ namespace Com.Usdk.Apiservice.Aidl.Fiscal {
 
 		static int n_ReadData_ILcom_usdk_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Fiscal.IUFiscal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUFiscal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.BytesValue> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.ReadData (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_readData_ILcom_usdk_apiservice_aidl_data_BytesValue_;
 		public unsafe int ReadData (int p0, global::Com.Usdk.Apiservice.Aidl.Data.BytesValue p1)
@@ -133,7 +127,6 @@ namespace Com.Usdk.Apiservice.Aidl.Fiscal {
 		}
 
 		static Delegate cb_writeData_arrayB;
-#pragma warning disable 0169
 		static Delegate GetWriteData_arrayBHandler ()
 		{
 			if (cb_writeData_arrayB == null)
@@ -143,14 +136,13 @@ namespace Com.Usdk.Apiservice.Aidl.Fiscal {
 
 		static int n_WriteData_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Fiscal.IUFiscal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUFiscal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.WriteData (p0);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_writeData_arrayB;
 		public unsafe int WriteData (byte[] p0)
@@ -169,7 +161,6 @@ namespace Com.Usdk.Apiservice.Aidl.Fiscal {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -179,10 +170,9 @@ namespace Com.Usdk.Apiservice.Aidl.Fiscal {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Fiscal.IUFiscal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUFiscal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_onCalculate_arrayBarrayB;
-#pragma warning disable 0169
 		static Delegate GetOnCalculate_arrayBarrayBHandler ()
 		{
 			if (cb_onCalculate_arrayBarrayB == null)
@@ -65,7 +64,7 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static IntPtr n_OnCalculate_arrayBarrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IGcCalculator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IGcCalculator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.NewArray (__this.OnCalculate (p0, p1));
@@ -75,7 +74,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 				JNIEnv.CopyArray (p1, native_p1);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onCalculate_arrayBarrayB;
 		public unsafe byte[] OnCalculate (byte[] p0, byte[] p1)
@@ -100,7 +98,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -110,10 +107,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IGcCalculator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IGcCalculator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

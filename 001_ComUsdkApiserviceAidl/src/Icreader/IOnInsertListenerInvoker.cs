@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_onCardInsert;
-#pragma warning disable 0169
 		static Delegate GetOnCardInsertHandler ()
 		{
 			if (cb_onCardInsert == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static void n_OnCardInsert (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IOnInsertListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnInsertListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnCardInsert ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onCardInsert;
 		public unsafe void OnCardInsert ()
@@ -79,7 +77,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_onFail_I;
-#pragma warning disable 0169
 		static Delegate GetOnFail_IHandler ()
 		{
 			if (cb_onFail_I == null)
@@ -89,10 +86,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static void n_OnFail_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IOnInsertListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnInsertListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnFail (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onFail_I;
 		public unsafe void OnFail (int p0)
@@ -105,7 +101,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -115,10 +110,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IOnInsertListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnInsertListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -56,7 +56,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_powerDown;
-#pragma warning disable 0169
 		static Delegate GetPowerDownHandler ()
 		{
 			if (cb_powerDown == null)
@@ -66,10 +65,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static int n_PowerDown (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUAT24CxxReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUAT24CxxReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.PowerDown ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_powerDown;
 		public unsafe int PowerDown ()
@@ -80,7 +78,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_powerUp_I;
-#pragma warning disable 0169
 		static Delegate GetPowerUp_IHandler ()
 		{
 			if (cb_powerUp_I == null)
@@ -90,10 +87,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static int n_PowerUp_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUAT24CxxReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUAT24CxxReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.PowerUp (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_powerUp_I;
 		public unsafe int PowerUp (int p0)
@@ -106,7 +102,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_read_IILcom_usdk_apiservice_aidl_data_BytesValue_;
-#pragma warning disable 0169
 		static Delegate GetRead_IILcom_usdk_apiservice_aidl_data_BytesValue_Handler ()
 		{
 			if (cb_read_IILcom_usdk_apiservice_aidl_data_BytesValue_ == null)
@@ -116,11 +111,10 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static int n_Read_IILcom_usdk_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUAT24CxxReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUAT24CxxReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<BytesValue> (native_p2, JniHandleOwnership.DoNotTransfer);
 			return __this.Read (p0, p1, p2);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_read_IILcom_usdk_apiservice_aidl_data_BytesValue_;
 		public unsafe int Read (int p0, int p1, BytesValue p2)
@@ -135,7 +129,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_write_IarrayB;
-#pragma warning disable 0169
 		static Delegate GetWrite_IarrayBHandler ()
 		{
 			if (cb_write_IarrayB == null)
@@ -145,14 +138,13 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static int n_Write_IarrayB (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUAT24CxxReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUAT24CxxReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Write (p0, p1);
 			if (p1 != null)
 				JNIEnv.CopyArray (p1, native_p1);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_write_IarrayB;
 		public unsafe int Write (int p0, byte[] p1)
@@ -172,7 +164,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -182,10 +173,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUAT24CxxReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUAT24CxxReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -56,7 +56,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_exchangeApdu_arrayB;
-#pragma warning disable 0169
 		static Delegate GetExchangeApdu_arrayBHandler ()
 		{
 			if (cb_exchangeApdu_arrayB == null)
@@ -66,14 +65,13 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static IntPtr n_ExchangeApdu_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.ToLocalJniHandle (__this.ExchangeApdu (p0));
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_exchangeApdu_arrayB;
 		public unsafe ApduResponse ExchangeApdu (byte[] p0)
@@ -92,7 +90,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_incomingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_arrayBLcom_usdk_apiservice_aidl_icreader_APDUResp_;
-#pragma warning disable 0169
 		static Delegate GetIncomingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_arrayBLcom_usdk_apiservice_aidl_icreader_APDUResp_Handler ()
 		{
 			if (cb_incomingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_arrayBLcom_usdk_apiservice_aidl_icreader_APDUResp_ == null)
@@ -102,7 +99,7 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static int n_IncomingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_arrayBLcom_usdk_apiservice_aidl_icreader_APDUResp_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm> (native_p0, JniHandleOwnership.DoNotTransfer);
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp> (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -111,7 +108,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 				JNIEnv.CopyArray (p1, native_p1);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_incomingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_arrayBLcom_usdk_apiservice_aidl_icreader_APDUResp_;
 		public unsafe int IncomingApdu (global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm p0, byte[] p1, global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp p2)
@@ -132,7 +128,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_initModule_II;
-#pragma warning disable 0169
 		static Delegate GetInitModule_IIHandler ()
 		{
 			if (cb_initModule_II == null)
@@ -142,10 +137,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static int n_InitModule_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.InitModule (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_initModule_II;
 		public unsafe int InitModule (int p0, int p1)
@@ -159,7 +153,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_outgoingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_Lcom_usdk_apiservice_aidl_icreader_APDUResp_Lcom_usdk_apiservice_aidl_data_BytesValue_;
-#pragma warning disable 0169
 		static Delegate GetOutgoingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_Lcom_usdk_apiservice_aidl_icreader_APDUResp_Lcom_usdk_apiservice_aidl_data_BytesValue_Handler ()
 		{
 			if (cb_outgoingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_Lcom_usdk_apiservice_aidl_icreader_APDUResp_Lcom_usdk_apiservice_aidl_data_BytesValue_ == null)
@@ -169,13 +162,12 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static int n_OutgoingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_Lcom_usdk_apiservice_aidl_icreader_APDUResp_Lcom_usdk_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp> (native_p1, JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<BytesValue> (native_p2, JniHandleOwnership.DoNotTransfer);
 			return __this.OutgoingApdu (p0, p1, p2);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_outgoingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_Lcom_usdk_apiservice_aidl_icreader_APDUResp_Lcom_usdk_apiservice_aidl_data_BytesValue_;
 		public unsafe int OutgoingApdu (global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm p0, global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp p1, BytesValue p2)
@@ -190,7 +182,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_powerDown;
-#pragma warning disable 0169
 		static Delegate GetPowerDownHandler ()
 		{
 			if (cb_powerDown == null)
@@ -200,10 +191,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static int n_PowerDown (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.PowerDown ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_powerDown;
 		public unsafe int PowerDown ()
@@ -214,7 +204,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_powerUp_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_IntValue_;
-#pragma warning disable 0169
 		static Delegate GetPowerUp_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_IntValue_Handler ()
 		{
 			if (cb_powerUp_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_IntValue_ == null)
@@ -224,12 +213,11 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static int n_PowerUp_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_IntValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<BytesValue> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<IntValue> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.PowerUp (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_powerUp_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_IntValue_;
 		public unsafe int PowerUp (BytesValue p0, IntValue p1)
@@ -243,7 +231,6 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -253,10 +240,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPSamReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 		}
 
 		static Delegate cb_setOnScanListener_Lcom_usdk_apiservice_aidl_innerscanner_OnInnerScanListener_;
-#pragma warning disable 0169
 		static Delegate GetSetOnScanListener_Lcom_usdk_apiservice_aidl_innerscanner_OnInnerScanListener_Handler ()
 		{
 			if (cb_setOnScanListener_Lcom_usdk_apiservice_aidl_innerscanner_OnInnerScanListener_ == null)
@@ -65,11 +64,10 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 
 		static void n_SetOnScanListener_Lcom_usdk_apiservice_aidl_innerscanner_OnInnerScanListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Innerscanner.IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Innerscanner.IOnInnerScanListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetOnScanListener (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setOnScanListener_Lcom_usdk_apiservice_aidl_innerscanner_OnInnerScanListener_;
 		public unsafe void SetOnScanListener (global::Com.Usdk.Apiservice.Aidl.Innerscanner.IOnInnerScanListener p0)
@@ -82,7 +80,6 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 		}
 
 		static Delegate cb_setParameter_arrayB;
-#pragma warning disable 0169
 		static Delegate GetSetParameter_arrayBHandler ()
 		{
 			if (cb_setParameter_arrayB == null)
@@ -92,14 +89,13 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 
 		static int n_SetParameter_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Innerscanner.IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.SetParameter (p0);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setParameter_arrayB;
 		public unsafe int SetParameter (byte[] p0)
@@ -118,7 +114,6 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 		}
 
 		static Delegate cb_startScan_I;
-#pragma warning disable 0169
 		static Delegate GetStartScan_IHandler ()
 		{
 			if (cb_startScan_I == null)
@@ -128,10 +123,9 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 
 		static void n_StartScan_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Innerscanner.IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StartScan (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_startScan_I;
 		public unsafe void StartScan (int p0)
@@ -144,7 +138,6 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 		}
 
 		static Delegate cb_stopListener;
-#pragma warning disable 0169
 		static Delegate GetStopListenerHandler ()
 		{
 			if (cb_stopListener == null)
@@ -154,10 +147,9 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 
 		static void n_StopListener (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Innerscanner.IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StopListener ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_stopListener;
 		public unsafe void StopListener ()
@@ -168,7 +160,6 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 		}
 
 		static Delegate cb_stopScan;
-#pragma warning disable 0169
 		static Delegate GetStopScanHandler ()
 		{
 			if (cb_stopScan == null)
@@ -178,10 +169,9 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 
 		static void n_StopScan (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Innerscanner.IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StopScan ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_stopScan;
 		public unsafe void StopScan ()
@@ -192,7 +182,6 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -202,10 +191,9 @@ namespace Com.Usdk.Apiservice.Aidl.Innerscanner {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Innerscanner.IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUInnerScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Led {
 		}
 
 		static Delegate cb_turnOff_I;
-#pragma warning disable 0169
 		static Delegate GetTurnOff_IHandler ()
 		{
 			if (cb_turnOff_I == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Led {
 
 		static void n_TurnOff_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Led.IULed> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IULed> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.TurnOff (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_turnOff_I;
 		public unsafe void TurnOff (int p0)
@@ -81,7 +79,6 @@ namespace Com.Usdk.Apiservice.Aidl.Led {
 		}
 
 		static Delegate cb_turnOn_I;
-#pragma warning disable 0169
 		static Delegate GetTurnOn_IHandler ()
 		{
 			if (cb_turnOn_I == null)
@@ -91,10 +88,9 @@ namespace Com.Usdk.Apiservice.Aidl.Led {
 
 		static void n_TurnOn_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Led.IULed> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IULed> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.TurnOn (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_turnOn_I;
 		public unsafe void TurnOn (int p0)
@@ -107,7 +103,6 @@ namespace Com.Usdk.Apiservice.Aidl.Led {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -117,10 +112,9 @@ namespace Com.Usdk.Apiservice.Aidl.Led {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Led.IULed> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IULed> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Lki {
 		}
 
 		static Delegate cb_onResult_I;
-#pragma warning disable 0169
 		static Delegate GetOnResult_IHandler ()
 		{
 			if (cb_onResult_I == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Lki {
 
 		static void n_OnResult_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Lki.IOnLKIResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnLKIResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnResult (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onResult_I;
 		public unsafe void OnResult (int p0)
@@ -81,7 +79,6 @@ namespace Com.Usdk.Apiservice.Aidl.Lki {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -91,10 +88,9 @@ namespace Com.Usdk.Apiservice.Aidl.Lki {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Lki.IOnLKIResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnLKIResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

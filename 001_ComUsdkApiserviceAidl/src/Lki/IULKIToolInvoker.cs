@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Lki {
 		}
 
 		static Delegate cb_cancelInjection;
-#pragma warning disable 0169
 		static Delegate GetCancelInjectionHandler ()
 		{
 			if (cb_cancelInjection == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Lki {
 
 		static int n_CancelInjection (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Lki.IULKITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IULKITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.CancelInjection ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_cancelInjection;
 		public unsafe int CancelInjection ()
@@ -79,7 +77,6 @@ namespace Com.Usdk.Apiservice.Aidl.Lki {
 		}
 
 		static Delegate cb_injectLKey_Lcom_usdk_apiservice_aidl_lki_OnLKIResultListener_;
-#pragma warning disable 0169
 		static Delegate GetInjectLKey_Lcom_usdk_apiservice_aidl_lki_OnLKIResultListener_Handler ()
 		{
 			if (cb_injectLKey_Lcom_usdk_apiservice_aidl_lki_OnLKIResultListener_ == null)
@@ -89,11 +86,10 @@ namespace Com.Usdk.Apiservice.Aidl.Lki {
 
 		static void n_InjectLKey_Lcom_usdk_apiservice_aidl_lki_OnLKIResultListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Lki.IULKITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IULKITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Lki.IOnLKIResultListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.InjectLKey (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_injectLKey_Lcom_usdk_apiservice_aidl_lki_OnLKIResultListener_;
 		public unsafe void InjectLKey (global::Com.Usdk.Apiservice.Aidl.Lki.IOnLKIResultListener p0)
@@ -106,7 +102,6 @@ namespace Com.Usdk.Apiservice.Aidl.Lki {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -116,10 +111,9 @@ namespace Com.Usdk.Apiservice.Aidl.Lki {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Lki.IULKITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IULKITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

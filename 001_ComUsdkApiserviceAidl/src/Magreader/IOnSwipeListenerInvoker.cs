@@ -56,7 +56,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader {
 		}
 
 		static Delegate cb_onError_I;
-#pragma warning disable 0169
 		static Delegate GetOnError_IHandler ()
 		{
 			if (cb_onError_I == null)
@@ -66,10 +65,9 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader {
 
 		static void n_OnError_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.IOnSwipeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnSwipeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnError (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onError_I;
 		public unsafe void OnError (int p0)
@@ -82,7 +80,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader {
 		}
 
 		static Delegate cb_onSuccess_Landroid_os_Bundle_;
-#pragma warning disable 0169
 		static Delegate GetOnSuccess_Landroid_os_Bundle_Handler ()
 		{
 			if (cb_onSuccess_Landroid_os_Bundle_ == null)
@@ -92,11 +89,10 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader {
 
 		static void n_OnSuccess_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.IOnSwipeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnSwipeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnSuccess (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onSuccess_Landroid_os_Bundle_;
 		public unsafe void OnSuccess (global::Android.OS.Bundle p0)
@@ -109,7 +105,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader {
 		}
 
 		static Delegate cb_onTimeout;
-#pragma warning disable 0169
 		static Delegate GetOnTimeoutHandler ()
 		{
 			if (cb_onTimeout == null)
@@ -119,10 +114,9 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader {
 
 		static void n_OnTimeout (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.IOnSwipeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnSwipeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnTimeout ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onTimeout;
 		public unsafe void OnTimeout ()
@@ -133,7 +127,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -143,10 +136,9 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.IOnSwipeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnSwipeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

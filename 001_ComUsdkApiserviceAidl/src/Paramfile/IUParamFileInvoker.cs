@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Paramfile {
 		}
 
 		static Delegate cb_isExists;
-#pragma warning disable 0169
 		static Delegate GetIsExistsHandler ()
 		{
 			if (cb_isExists == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Paramfile {
 
 		static bool n_IsExists (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Paramfile.IUParamFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUParamFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.IsExists;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_isExists;
 		public unsafe bool IsExists {
@@ -80,7 +78,6 @@ namespace Com.Usdk.Apiservice.Aidl.Paramfile {
 		}
 
 		static Delegate cb_isFirstRun;
-#pragma warning disable 0169
 		static Delegate GetIsFirstRunHandler ()
 		{
 			if (cb_isFirstRun == null)
@@ -90,10 +87,9 @@ namespace Com.Usdk.Apiservice.Aidl.Paramfile {
 
 		static bool n_IsFirstRun (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Paramfile.IUParamFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUParamFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.IsFirstRun;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_isFirstRun;
 		public unsafe bool IsFirstRun {
@@ -105,7 +101,6 @@ namespace Com.Usdk.Apiservice.Aidl.Paramfile {
 		}
 
 		static Delegate cb_getBoolean_Ljava_lang_String_Z;
-#pragma warning disable 0169
 		static Delegate GetGetBoolean_Ljava_lang_String_ZHandler ()
 		{
 			if (cb_getBoolean_Ljava_lang_String_Z == null)
@@ -115,11 +110,10 @@ namespace Com.Usdk.Apiservice.Aidl.Paramfile {
 
 		static bool n_GetBoolean_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Paramfile.IUParamFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUParamFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.GetBoolean (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getBoolean_Ljava_lang_String_Z;
 		public unsafe bool GetBoolean (string p0, bool p1)
@@ -136,7 +130,6 @@ namespace Com.Usdk.Apiservice.Aidl.Paramfile {
 		}
 
 		static Delegate cb_getString_Ljava_lang_String_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetGetString_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_getString_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -146,12 +139,11 @@ namespace Com.Usdk.Apiservice.Aidl.Paramfile {
 
 		static IntPtr n_GetString_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Paramfile.IUParamFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUParamFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.GetString (p0, p1));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getString_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe string GetString (string p0, string p1)
@@ -170,7 +162,6 @@ namespace Com.Usdk.Apiservice.Aidl.Paramfile {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -180,10 +171,9 @@ namespace Com.Usdk.Apiservice.Aidl.Paramfile {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Paramfile.IUParamFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUParamFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_getExistentKapIds;
-#pragma warning disable 0169
 		static Delegate GetGetExistentKapIdsHandler ()
 		{
 			if (cb_getExistentKapIds == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_GetExistentKapIds (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaList<global::Com.Usdk.Apiservice.Aidl.Pinpad.KAPId>.ToLocalJniHandle (__this.ExistentKapIds);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getExistentKapIds;
 		public unsafe global::System.Collections.Generic.IList<global::Com.Usdk.Apiservice.Aidl.Pinpad.KAPId> ExistentKapIds {
@@ -80,7 +78,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_getLastError;
-#pragma warning disable 0169
 		static Delegate GetGetLastErrorHandler ()
 		{
 			if (cb_getLastError == null)
@@ -90,10 +87,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static int n_GetLastError (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.LastError;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getLastError;
 		public unsafe int LastError {
@@ -105,7 +101,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_getPinpadInfo;
-#pragma warning disable 0169
 		static Delegate GetGetPinpadInfoHandler ()
 		{
 			if (cb_getPinpadInfo == null)
@@ -115,10 +110,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_GetPinpadInfo (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.PinpadInfo);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getPinpadInfo;
 		public unsafe global::Android.OS.Bundle PinpadInfo {
@@ -130,7 +124,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_authKMSCrt_ILcom_usdk_apiservice_aidl_pinpad_AuthInfo_Lcom_usdk_apiservice_aidl_pinpad_AuthOut_;
-#pragma warning disable 0169
 		static Delegate GetAuthKMSCrt_ILcom_usdk_apiservice_aidl_pinpad_AuthInfo_Lcom_usdk_apiservice_aidl_pinpad_AuthOut_Handler ()
 		{
 			if (cb_authKMSCrt_ILcom_usdk_apiservice_aidl_pinpad_AuthInfo_Lcom_usdk_apiservice_aidl_pinpad_AuthOut_ == null)
@@ -140,12 +133,11 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static int n_AuthKMSCrt_ILcom_usdk_apiservice_aidl_pinpad_AuthInfo_Lcom_usdk_apiservice_aidl_pinpad_AuthOut_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.AuthInfo> (native_p1, JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.AuthOut> (native_p2, JniHandleOwnership.DoNotTransfer);
 			return __this.AuthKMSCrt (p0, p1, p2);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_authKMSCrt_ILcom_usdk_apiservice_aidl_pinpad_AuthInfo_Lcom_usdk_apiservice_aidl_pinpad_AuthOut_;
 		public unsafe int AuthKMSCrt (int p0, global::Com.Usdk.Apiservice.Aidl.Pinpad.AuthInfo p1, global::Com.Usdk.Apiservice.Aidl.Pinpad.AuthOut p2)
@@ -160,7 +152,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_beep_I;
-#pragma warning disable 0169
 		static Delegate GetBeep_IHandler ()
 		{
 			if (cb_beep_I == null)
@@ -170,10 +161,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_Beep_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Beep (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_beep_I;
 		public unsafe bool Beep (int p0)
@@ -186,7 +176,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_calcKCV_I;
-#pragma warning disable 0169
 		static Delegate GetCalcKCV_IHandler ()
 		{
 			if (cb_calcKCV_I == null)
@@ -196,10 +185,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_CalcKCV_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewArray (__this.CalcKCV (p0));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_calcKCV_I;
 		public unsafe byte[] CalcKCV (int p0)
@@ -212,7 +200,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_calcMAC_IIIarrayBarrayB;
-#pragma warning disable 0169
 		static Delegate GetCalcMAC_IIIarrayBarrayBHandler ()
 		{
 			if (cb_calcMAC_IIIarrayBarrayB == null)
@@ -222,7 +209,7 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_CalcMAC_IIIarrayBarrayB (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2, IntPtr native_p3, IntPtr native_p4)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p3 = (byte[]) JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			byte[] p4 = (byte[]) JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.NewArray (__this.CalcMAC (p0, p1, p2, p3, p4));
@@ -232,7 +219,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 				JNIEnv.CopyArray (p4, native_p4);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_calcMAC_IIIarrayBarrayB;
 		public unsafe byte[] CalcMAC (int p0, int p1, int p2, byte[] p3, byte[] p4)
@@ -260,7 +246,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_calculateDes_ILcom_usdk_apiservice_aidl_pinpad_DESMode_arrayBarrayB;
-#pragma warning disable 0169
 		static Delegate GetCalculateDes_ILcom_usdk_apiservice_aidl_pinpad_DESMode_arrayBarrayBHandler ()
 		{
 			if (cb_calculateDes_ILcom_usdk_apiservice_aidl_pinpad_DESMode_arrayBarrayB == null)
@@ -270,7 +255,7 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_CalculateDes_ILcom_usdk_apiservice_aidl_pinpad_DESMode_arrayBarrayB (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.DESMode> (native_p1, JniHandleOwnership.DoNotTransfer);
 			byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			byte[] p3 = (byte[]) JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (byte));
@@ -281,7 +266,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 				JNIEnv.CopyArray (p3, native_p3);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_calculateDes_ILcom_usdk_apiservice_aidl_pinpad_DESMode_arrayBarrayB;
 		public unsafe byte[] CalculateDes (int p0, global::Com.Usdk.Apiservice.Aidl.Pinpad.DESMode p1, byte[] p2, byte[] p3)
@@ -308,7 +292,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_cancelPinEntry_I;
-#pragma warning disable 0169
 		static Delegate GetCancelPinEntry_IHandler ()
 		{
 			if (cb_cancelPinEntry_I == null)
@@ -318,10 +301,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_CancelPinEntry_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.CancelPinEntry (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_cancelPinEntry_I;
 		public unsafe bool CancelPinEntry (int p0)
@@ -334,7 +316,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_checkCIDandSignData_IarrayBarrayBLcom_usdk_apiservice_aidl_pinpad_SignOut_;
-#pragma warning disable 0169
 		static Delegate GetCheckCIDandSignData_IarrayBarrayBLcom_usdk_apiservice_aidl_pinpad_SignOut_Handler ()
 		{
 			if (cb_checkCIDandSignData_IarrayBarrayBLcom_usdk_apiservice_aidl_pinpad_SignOut_ == null)
@@ -344,7 +325,7 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static int n_CheckCIDandSignData_IarrayBarrayBLcom_usdk_apiservice_aidl_pinpad_SignOut_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var p3 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.SignOut> (native_p3, JniHandleOwnership.DoNotTransfer);
@@ -355,7 +336,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 				JNIEnv.CopyArray (p2, native_p2);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_checkCIDandSignData_IarrayBarrayBLcom_usdk_apiservice_aidl_pinpad_SignOut_;
 		public unsafe int CheckCIDandSignData (int p0, byte[] p1, byte[] p2, global::Com.Usdk.Apiservice.Aidl.Pinpad.SignOut p3)
@@ -382,7 +362,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_close;
-#pragma warning disable 0169
 		static Delegate GetCloseHandler ()
 		{
 			if (cb_close == null)
@@ -392,10 +371,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_Close (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Close ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_close;
 		public unsafe bool Close ()
@@ -406,7 +384,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_deleteKey_I;
-#pragma warning disable 0169
 		static Delegate GetDeleteKey_IHandler ()
 		{
 			if (cb_deleteKey_I == null)
@@ -416,10 +393,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_DeleteKey_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.DeleteKey (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_deleteKey_I;
 		public unsafe bool DeleteKey (int p0)
@@ -432,7 +408,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_display_ILjava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetDisplay_ILjava_lang_String_Handler ()
 		{
 			if (cb_display_ILjava_lang_String_ == null)
@@ -442,11 +417,10 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_Display_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.Display (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_display_ILjava_lang_String_;
 		public unsafe bool Display (int p0, string p1)
@@ -463,7 +437,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_encryptMagTrack_IIarrayB;
-#pragma warning disable 0169
 		static Delegate GetEncryptMagTrack_IIarrayBHandler ()
 		{
 			if (cb_encryptMagTrack_IIarrayB == null)
@@ -473,14 +446,13 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_EncryptMagTrack_IIarrayB (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.NewArray (__this.EncryptMagTrack (p0, p1, p2));
 			if (p2 != null)
 				JNIEnv.CopyArray (p2, native_p2);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_encryptMagTrack_IIarrayB;
 		public unsafe byte[] EncryptMagTrack (int p0, int p1, byte[] p2)
@@ -501,7 +473,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_format;
-#pragma warning disable 0169
 		static Delegate GetFormatHandler ()
 		{
 			if (cb_format == null)
@@ -511,10 +482,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_Format (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Format ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_format;
 		public unsafe bool Format ()
@@ -525,7 +495,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_generatePineLabsRsa_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_BytesValue_;
-#pragma warning disable 0169
 		static Delegate GetGeneratePineLabsRsa_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_BytesValue_Handler ()
 		{
 			if (cb_generatePineLabsRsa_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_BytesValue_ == null)
@@ -535,13 +504,12 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_GeneratePineLabsRsa_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.BytesValue> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.BytesValue> (native_p1, JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.BytesValue> (native_p2, JniHandleOwnership.DoNotTransfer);
 			return __this.GeneratePineLabsRsa (p0, p1, p2);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_generatePineLabsRsa_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_BytesValue_;
 		public unsafe bool GeneratePineLabsRsa (global::Com.Usdk.Apiservice.Aidl.Data.BytesValue p0, global::Com.Usdk.Apiservice.Aidl.Data.BytesValue p1, global::Com.Usdk.Apiservice.Aidl.Data.BytesValue p2)
@@ -556,7 +524,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_getAccessibleKapIds_I;
-#pragma warning disable 0169
 		static Delegate GetGetAccessibleKapIds_IHandler ()
 		{
 			if (cb_getAccessibleKapIds_I == null)
@@ -566,10 +533,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_GetAccessibleKapIds_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaList<global::Com.Usdk.Apiservice.Aidl.Pinpad.KAPId>.ToLocalJniHandle (__this.GetAccessibleKapIds (p0));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getAccessibleKapIds_I;
 		public unsafe global::System.Collections.Generic.IList<global::Com.Usdk.Apiservice.Aidl.Pinpad.KAPId> GetAccessibleKapIds (int p0)
@@ -582,7 +548,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_getDukptCurKsn_I;
-#pragma warning disable 0169
 		static Delegate GetGetDukptCurKsn_IHandler ()
 		{
 			if (cb_getDukptCurKsn_I == null)
@@ -592,10 +557,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_GetDukptCurKsn_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewArray (__this.GetDukptCurKsn (p0));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getDukptCurKsn_I;
 		public unsafe byte[] GetDukptCurKsn (int p0)
@@ -608,7 +572,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_getExistentKeyIdsInKeySystem_B;
-#pragma warning disable 0169
 		static Delegate GetGetExistentKeyIdsInKeySystem_BHandler ()
 		{
 			if (cb_getExistentKeyIdsInKeySystem_B == null)
@@ -618,10 +581,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_GetExistentKeyIdsInKeySystem_B (IntPtr jnienv, IntPtr native__this, sbyte p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaList<global::Com.Usdk.Apiservice.Aidl.Data.IntValue>.ToLocalJniHandle (__this.GetExistentKeyIdsInKeySystem (p0));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getExistentKeyIdsInKeySystem_B;
 		public unsafe global::System.Collections.Generic.IList<global::Com.Usdk.Apiservice.Aidl.Data.IntValue> GetExistentKeyIdsInKeySystem (sbyte p0)
@@ -634,7 +596,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_getKapMode_Lcom_usdk_apiservice_aidl_data_IntValue_;
-#pragma warning disable 0169
 		static Delegate GetGetKapMode_Lcom_usdk_apiservice_aidl_data_IntValue_Handler ()
 		{
 			if (cb_getKapMode_Lcom_usdk_apiservice_aidl_data_IntValue_ == null)
@@ -644,11 +605,10 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_GetKapMode_Lcom_usdk_apiservice_aidl_data_IntValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.IntValue> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.GetKapMode (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getKapMode_Lcom_usdk_apiservice_aidl_data_IntValue_;
 		public unsafe bool GetKapMode (global::Com.Usdk.Apiservice.Aidl.Data.IntValue p0)
@@ -661,7 +621,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_getRandom_I;
-#pragma warning disable 0169
 		static Delegate GetGetRandom_IHandler ()
 		{
 			if (cb_getRandom_I == null)
@@ -671,10 +630,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_GetRandom_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewArray (__this.GetRandom (p0));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getRandom_I;
 		public unsafe byte[] GetRandom (int p0)
@@ -687,7 +645,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_getTUSN_IarrayB;
-#pragma warning disable 0169
 		static Delegate GetGetTUSN_IarrayBHandler ()
 		{
 			if (cb_getTUSN_IarrayB == null)
@@ -697,14 +654,13 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_GetTUSN_IarrayB (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.ToLocalJniHandle (__this.GetTUSN (p0, p1));
 			if (p1 != null)
 				JNIEnv.CopyArray (p1, native_p1);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getTUSN_IarrayB;
 		public unsafe global::Com.Usdk.Apiservice.Aidl.Pinpad.TusnData GetTUSN (int p0, byte[] p1)
@@ -724,7 +680,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_increaseDukptKsn_I;
-#pragma warning disable 0169
 		static Delegate GetIncreaseDukptKsn_IHandler ()
 		{
 			if (cb_increaseDukptKsn_I == null)
@@ -734,10 +689,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_IncreaseDukptKsn_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.IncreaseDukptKsn (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_increaseDukptKsn_I;
 		public unsafe bool IncreaseDukptKsn (int p0)
@@ -750,7 +704,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_initDukptIkKsn_IarrayB;
-#pragma warning disable 0169
 		static Delegate GetInitDukptIkKsn_IarrayBHandler ()
 		{
 			if (cb_initDukptIkKsn_IarrayB == null)
@@ -760,14 +713,13 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_InitDukptIkKsn_IarrayB (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.InitDukptIkKsn (p0, p1);
 			if (p1 != null)
 				JNIEnv.CopyArray (p1, native_p1);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_initDukptIkKsn_IarrayB;
 		public unsafe bool InitDukptIkKsn (int p0, byte[] p1)
@@ -787,7 +739,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_initRemoteKeyLoadProc_ILcom_usdk_apiservice_aidl_pinpad_ReqInfo_;
-#pragma warning disable 0169
 		static Delegate GetInitRemoteKeyLoadProc_ILcom_usdk_apiservice_aidl_pinpad_ReqInfo_Handler ()
 		{
 			if (cb_initRemoteKeyLoadProc_ILcom_usdk_apiservice_aidl_pinpad_ReqInfo_ == null)
@@ -797,11 +748,10 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static int n_InitRemoteKeyLoadProc_ILcom_usdk_apiservice_aidl_pinpad_ReqInfo_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.ReqInfo> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.InitRemoteKeyLoadProc (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_initRemoteKeyLoadProc_ILcom_usdk_apiservice_aidl_pinpad_ReqInfo_;
 		public unsafe int InitRemoteKeyLoadProc (int p0, global::Com.Usdk.Apiservice.Aidl.Pinpad.ReqInfo p1)
@@ -815,7 +765,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_isKeyExist_I;
-#pragma warning disable 0169
 		static Delegate GetIsKeyExist_IHandler ()
 		{
 			if (cb_isKeyExist_I == null)
@@ -825,10 +774,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_IsKeyExist_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.IsKeyExist (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_isKeyExist_I;
 		public unsafe bool IsKeyExist (int p0)
@@ -841,7 +789,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_loadEncKey_IIIarrayBarrayB;
-#pragma warning disable 0169
 		static Delegate GetLoadEncKey_IIIarrayBarrayBHandler ()
 		{
 			if (cb_loadEncKey_IIIarrayBarrayB == null)
@@ -851,7 +798,7 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_LoadEncKey_IIIarrayBarrayB (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2, IntPtr native_p3, IntPtr native_p4)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p3 = (byte[]) JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			byte[] p4 = (byte[]) JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.LoadEncKey (p0, p1, p2, p3, p4);
@@ -861,7 +808,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 				JNIEnv.CopyArray (p4, native_p4);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_loadEncKey_IIIarrayBarrayB;
 		public unsafe bool LoadEncKey (int p0, int p1, int p2, byte[] p3, byte[] p4)
@@ -889,7 +835,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_loadPineLabsRootPK_arrayB;
-#pragma warning disable 0169
 		static Delegate GetLoadPineLabsRootPK_arrayBHandler ()
 		{
 			if (cb_loadPineLabsRootPK_arrayB == null)
@@ -899,14 +844,13 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_LoadPineLabsRootPK_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.LoadPineLabsRootPK (p0);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_loadPineLabsRootPK_arrayB;
 		public unsafe bool LoadPineLabsRootPK (byte[] p0)
@@ -925,7 +869,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_loadPineLabsSignedKey_IarrayBarrayB;
-#pragma warning disable 0169
 		static Delegate GetLoadPineLabsSignedKey_IarrayBarrayBHandler ()
 		{
 			if (cb_loadPineLabsSignedKey_IarrayBarrayB == null)
@@ -935,7 +878,7 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_LoadPineLabsSignedKey_IarrayBarrayB (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.LoadPineLabsSignedKey (p0, p1, p2);
@@ -945,7 +888,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 				JNIEnv.CopyArray (p2, native_p2);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_loadPineLabsSignedKey_IarrayBarrayB;
 		public unsafe bool LoadPineLabsSignedKey (int p0, byte[] p1, byte[] p2)
@@ -971,7 +913,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_loadPlainTextKey_IIarrayB;
-#pragma warning disable 0169
 		static Delegate GetLoadPlainTextKey_IIarrayBHandler ()
 		{
 			if (cb_loadPlainTextKey_IIarrayB == null)
@@ -981,14 +922,13 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_LoadPlainTextKey_IIarrayB (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.LoadPlainTextKey (p0, p1, p2);
 			if (p2 != null)
 				JNIEnv.CopyArray (p2, native_p2);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_loadPlainTextKey_IIarrayB;
 		public unsafe bool LoadPlainTextKey (int p0, int p1, byte[] p2)
@@ -1009,7 +949,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_loadRKISv2RemoteKey_IIarrayB;
-#pragma warning disable 0169
 		static Delegate GetLoadRKISv2RemoteKey_IIarrayBHandler ()
 		{
 			if (cb_loadRKISv2RemoteKey_IIarrayB == null)
@@ -1019,14 +958,13 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static int n_LoadRKISv2RemoteKey_IIarrayB (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.LoadRKISv2RemoteKey (p0, p1, p2);
 			if (p2 != null)
 				JNIEnv.CopyArray (p2, native_p2);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_loadRKISv2RemoteKey_IIarrayB;
 		public unsafe int LoadRKISv2RemoteKey (int p0, int p1, byte[] p2)
@@ -1047,7 +985,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_open;
-#pragma warning disable 0169
 		static Delegate GetOpenHandler ()
 		{
 			if (cb_open == null)
@@ -1057,10 +994,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_Open (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Open ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_open;
 		public unsafe bool Open ()
@@ -1071,7 +1007,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_reset;
-#pragma warning disable 0169
 		static Delegate GetResetHandler ()
 		{
 			if (cb_reset == null)
@@ -1081,10 +1016,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_Reset (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Reset ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_reset;
 		public unsafe bool Reset ()
@@ -1095,7 +1029,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_sendKey_I;
-#pragma warning disable 0169
 		static Delegate GetSendKey_IHandler ()
 		{
 			if (cb_sendKey_I == null)
@@ -1105,10 +1038,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_SendKey_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SendKey (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_sendKey_I;
 		public unsafe bool SendKey (int p0)
@@ -1121,7 +1053,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_setEncKeyFormat_I;
-#pragma warning disable 0169
 		static Delegate GetSetEncKeyFormat_IHandler ()
 		{
 			if (cb_setEncKeyFormat_I == null)
@@ -1131,10 +1062,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static void n_SetEncKeyFormat_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetEncKeyFormat (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setEncKeyFormat_I;
 		public unsafe void SetEncKeyFormat (int p0)
@@ -1147,7 +1077,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_setKeyAlgorithm_C;
-#pragma warning disable 0169
 		static Delegate GetSetKeyAlgorithm_CHandler ()
 		{
 			if (cb_setKeyAlgorithm_C == null)
@@ -1157,10 +1086,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static void n_SetKeyAlgorithm_C (IntPtr jnienv, IntPtr native__this, char p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetKeyAlgorithm (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setKeyAlgorithm_C;
 		public unsafe void SetKeyAlgorithm (char p0)
@@ -1173,7 +1101,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_setPinpadSerialNum_arrayB;
-#pragma warning disable 0169
 		static Delegate GetSetPinpadSerialNum_arrayBHandler ()
 		{
 			if (cb_setPinpadSerialNum_arrayB == null)
@@ -1183,14 +1110,13 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_SetPinpadSerialNum_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.SetPinpadSerialNum (p0);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setPinpadSerialNum_arrayB;
 		public unsafe bool SetPinpadSerialNum (byte[] p0)
@@ -1209,7 +1135,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_startOfflinePinEntry_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_pinpad_OnPinEntryListener_;
-#pragma warning disable 0169
 		static Delegate GetStartOfflinePinEntry_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_pinpad_OnPinEntryListener_Handler ()
 		{
 			if (cb_startOfflinePinEntry_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_pinpad_OnPinEntryListener_ == null)
@@ -1219,12 +1144,11 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static void n_StartOfflinePinEntry_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_pinpad_OnPinEntryListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IOnPinEntryListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.StartOfflinePinEntry (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_startOfflinePinEntry_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_pinpad_OnPinEntryListener_;
 		public unsafe void StartOfflinePinEntry (global::Android.OS.Bundle p0, global::Com.Usdk.Apiservice.Aidl.Pinpad.IOnPinEntryListener p1)
@@ -1238,7 +1162,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_startPinEntry_ILandroid_os_Bundle_Lcom_usdk_apiservice_aidl_pinpad_OnPinEntryListener_;
-#pragma warning disable 0169
 		static Delegate GetStartPinEntry_ILandroid_os_Bundle_Lcom_usdk_apiservice_aidl_pinpad_OnPinEntryListener_Handler ()
 		{
 			if (cb_startPinEntry_ILandroid_os_Bundle_Lcom_usdk_apiservice_aidl_pinpad_OnPinEntryListener_ == null)
@@ -1248,12 +1171,11 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static void n_StartPinEntry_ILandroid_os_Bundle_Lcom_usdk_apiservice_aidl_pinpad_OnPinEntryListener_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p1, JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IOnPinEntryListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.StartPinEntry (p0, p1, p2);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_startPinEntry_ILandroid_os_Bundle_Lcom_usdk_apiservice_aidl_pinpad_OnPinEntryListener_;
 		public unsafe void StartPinEntry (int p0, global::Android.OS.Bundle p1, global::Com.Usdk.Apiservice.Aidl.Pinpad.IOnPinEntryListener p2)
@@ -1268,7 +1190,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_switchToWorkMode;
-#pragma warning disable 0169
 		static Delegate GetSwitchToWorkModeHandler ()
 		{
 			if (cb_switchToWorkMode == null)
@@ -1278,10 +1199,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_SwitchToWorkMode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SwitchToWorkMode ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_switchToWorkMode;
 		public unsafe bool SwitchToWorkMode ()
@@ -1292,7 +1212,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_updatePineLabsPKCertifacate_arrayB;
-#pragma warning disable 0169
 		static Delegate GetUpdatePineLabsPKCertifacate_arrayBHandler ()
 		{
 			if (cb_updatePineLabsPKCertifacate_arrayB == null)
@@ -1302,14 +1221,13 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_UpdatePineLabsPKCertifacate_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.UpdatePineLabsPKCertifacate (p0);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_updatePineLabsPKCertifacate_arrayB;
 		public unsafe bool UpdatePineLabsPKCertifacate (byte[] p0)
@@ -1328,7 +1246,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_verifyOfflinePin_Lcom_usdk_apiservice_aidl_pinpad_OfflinePinVerify_Lcom_usdk_apiservice_aidl_pinpad_PinPublicKey_Lcom_usdk_apiservice_aidl_pinpad_PinVerifyResult_;
-#pragma warning disable 0169
 		static Delegate GetVerifyOfflinePin_Lcom_usdk_apiservice_aidl_pinpad_OfflinePinVerify_Lcom_usdk_apiservice_aidl_pinpad_PinPublicKey_Lcom_usdk_apiservice_aidl_pinpad_PinVerifyResult_Handler ()
 		{
 			if (cb_verifyOfflinePin_Lcom_usdk_apiservice_aidl_pinpad_OfflinePinVerify_Lcom_usdk_apiservice_aidl_pinpad_PinPublicKey_Lcom_usdk_apiservice_aidl_pinpad_PinVerifyResult_ == null)
@@ -1338,13 +1255,12 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static bool n_VerifyOfflinePin_Lcom_usdk_apiservice_aidl_pinpad_OfflinePinVerify_Lcom_usdk_apiservice_aidl_pinpad_PinPublicKey_Lcom_usdk_apiservice_aidl_pinpad_PinVerifyResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.OfflinePinVerify> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.PinPublicKey> (native_p1, JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.PinVerifyResult> (native_p2, JniHandleOwnership.DoNotTransfer);
 			return __this.VerifyOfflinePin (p0, p1, p2);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_verifyOfflinePin_Lcom_usdk_apiservice_aidl_pinpad_OfflinePinVerify_Lcom_usdk_apiservice_aidl_pinpad_PinPublicKey_Lcom_usdk_apiservice_aidl_pinpad_PinVerifyResult_;
 		public unsafe bool VerifyOfflinePin (global::Com.Usdk.Apiservice.Aidl.Pinpad.OfflinePinVerify p0, global::Com.Usdk.Apiservice.Aidl.Pinpad.PinPublicKey p1, global::Com.Usdk.Apiservice.Aidl.Pinpad.PinVerifyResult p2)
@@ -1359,7 +1275,6 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -1369,10 +1284,9 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

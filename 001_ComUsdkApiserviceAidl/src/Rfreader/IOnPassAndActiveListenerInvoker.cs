@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_onActivate_arrayB;
-#pragma warning disable 0169
 		static Delegate GetOnActivate_arrayBHandler ()
 		{
 			if (cb_onActivate_arrayB == null)
@@ -65,13 +64,12 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static void n_OnActivate_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IOnPassAndActiveListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnPassAndActiveListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			__this.OnActivate (p0);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onActivate_arrayB;
 		public unsafe void OnActivate (byte[] p0)
@@ -89,7 +87,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_onFail_I;
-#pragma warning disable 0169
 		static Delegate GetOnFail_IHandler ()
 		{
 			if (cb_onFail_I == null)
@@ -99,10 +96,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static void n_OnFail_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IOnPassAndActiveListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnPassAndActiveListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnFail (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onFail_I;
 		public unsafe void OnFail (int p0)
@@ -115,7 +111,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -125,10 +120,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IOnPassAndActiveListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnPassAndActiveListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_onCardPass_I;
-#pragma warning disable 0169
 		static Delegate GetOnCardPass_IHandler ()
 		{
 			if (cb_onCardPass_I == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static void n_OnCardPass_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IOnPassListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnPassListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnCardPass (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onCardPass_I;
 		public unsafe void OnCardPass (int p0)
@@ -81,7 +79,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_onFail_I;
-#pragma warning disable 0169
 		static Delegate GetOnFail_IHandler ()
 		{
 			if (cb_onFail_I == null)
@@ -91,10 +88,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static void n_OnFail_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IOnPassListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnPassListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnFail (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onFail_I;
 		public unsafe void OnFail (int p0)
@@ -107,7 +103,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -117,10 +112,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IOnPassListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnPassListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -57,7 +57,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_isExist;
-#pragma warning disable 0169
 		static Delegate GetIsExistHandler ()
 		{
 			if (cb_isExist == null)
@@ -67,10 +66,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static bool n_IsExist (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.IsExist;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_isExist;
 		public unsafe bool IsExist {
@@ -82,7 +80,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_activate_ILcom_usdk_apiservice_aidl_data_BytesValue_;
-#pragma warning disable 0169
 		static Delegate GetActivate_ILcom_usdk_apiservice_aidl_data_BytesValue_Handler ()
 		{
 			if (cb_activate_ILcom_usdk_apiservice_aidl_data_BytesValue_ == null)
@@ -92,11 +89,10 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static int n_Activate_ILcom_usdk_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<BytesValue> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.Activate (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_activate_ILcom_usdk_apiservice_aidl_data_BytesValue_;
 		public unsafe int Activate (int p0, BytesValue p1)
@@ -110,7 +106,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_authBlock_IIarrayB;
-#pragma warning disable 0169
 		static Delegate GetAuthBlock_IIarrayBHandler ()
 		{
 			if (cb_authBlock_IIarrayB == null)
@@ -120,14 +115,13 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static int n_AuthBlock_IIarrayB (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.AuthBlock (p0, p1, p2);
 			if (p2 != null)
 				JNIEnv.CopyArray (p2, native_p2);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_authBlock_IIarrayB;
 		public unsafe int AuthBlock (int p0, int p1, byte[] p2)
@@ -148,7 +142,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_authSector_IIarrayB;
-#pragma warning disable 0169
 		static Delegate GetAuthSector_IIarrayBHandler ()
 		{
 			if (cb_authSector_IIarrayB == null)
@@ -158,14 +151,13 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static int n_AuthSector_IIarrayB (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p2 = (byte[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.AuthSector (p0, p1, p2);
 			if (p2 != null)
 				JNIEnv.CopyArray (p2, native_p2);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_authSector_IIarrayB;
 		public unsafe int AuthSector (int p0, int p1, byte[] p2)
@@ -186,7 +178,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_decreaseValue_II;
-#pragma warning disable 0169
 		static Delegate GetDecreaseValue_IIHandler ()
 		{
 			if (cb_decreaseValue_II == null)
@@ -196,10 +187,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static int n_DecreaseValue_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.DecreaseValue (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_decreaseValue_II;
 		public unsafe int DecreaseValue (int p0, int p1)
@@ -213,7 +203,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_exchangeApdu_arrayB;
-#pragma warning disable 0169
 		static Delegate GetExchangeApdu_arrayBHandler ()
 		{
 			if (cb_exchangeApdu_arrayB == null)
@@ -223,14 +212,13 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static IntPtr n_ExchangeApdu_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.ToLocalJniHandle (__this.ExchangeApdu (p0));
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_exchangeApdu_arrayB;
 		public unsafe ApduResponse ExchangeApdu (byte[] p0)
@@ -249,7 +237,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_getCardSerialNo_arrayB;
-#pragma warning disable 0169
 		static Delegate GetGetCardSerialNo_arrayBHandler ()
 		{
 			if (cb_getCardSerialNo_arrayB == null)
@@ -259,14 +246,13 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static IntPtr n_GetCardSerialNo_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.NewArray (__this.GetCardSerialNo (p0));
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getCardSerialNo_arrayB;
 		public unsafe byte[] GetCardSerialNo (byte[] p0)
@@ -285,7 +271,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_halt;
-#pragma warning disable 0169
 		static Delegate GetHaltHandler ()
 		{
 			if (cb_halt == null)
@@ -295,10 +280,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static void n_Halt (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Halt ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_halt;
 		public unsafe void Halt ()
@@ -309,7 +293,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_increaseValue_II;
-#pragma warning disable 0169
 		static Delegate GetIncreaseValue_IIHandler ()
 		{
 			if (cb_increaseValue_II == null)
@@ -319,10 +302,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static int n_IncreaseValue_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.IncreaseValue (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_increaseValue_II;
 		public unsafe int IncreaseValue (int p0, int p1)
@@ -336,7 +318,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_readBlock_ILcom_usdk_apiservice_aidl_data_BytesValue_;
-#pragma warning disable 0169
 		static Delegate GetReadBlock_ILcom_usdk_apiservice_aidl_data_BytesValue_Handler ()
 		{
 			if (cb_readBlock_ILcom_usdk_apiservice_aidl_data_BytesValue_ == null)
@@ -346,11 +327,10 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static int n_ReadBlock_ILcom_usdk_apiservice_aidl_data_BytesValue_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<BytesValue> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.ReadBlock (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_readBlock_ILcom_usdk_apiservice_aidl_data_BytesValue_;
 		public unsafe int ReadBlock (int p0, BytesValue p1)
@@ -364,7 +344,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_restoreRAM_I;
-#pragma warning disable 0169
 		static Delegate GetRestoreRAM_IHandler ()
 		{
 			if (cb_restoreRAM_I == null)
@@ -374,10 +353,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static int n_RestoreRAM_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.RestoreRAM (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_restoreRAM_I;
 		public unsafe int RestoreRAM (int p0)
@@ -390,7 +368,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_searchCard_Lcom_usdk_apiservice_aidl_rfreader_OnPassListener_;
-#pragma warning disable 0169
 		static Delegate GetSearchCard_Lcom_usdk_apiservice_aidl_rfreader_OnPassListener_Handler ()
 		{
 			if (cb_searchCard_Lcom_usdk_apiservice_aidl_rfreader_OnPassListener_ == null)
@@ -400,11 +377,10 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static void n_SearchCard_Lcom_usdk_apiservice_aidl_rfreader_OnPassListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<IOnPassListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SearchCard (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_searchCard_Lcom_usdk_apiservice_aidl_rfreader_OnPassListener_;
 		public unsafe void SearchCard (IOnPassListener p0)
@@ -417,7 +393,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_searchCardAndActivate_Lcom_usdk_apiservice_aidl_rfreader_OnPassAndActiveListener_;
-#pragma warning disable 0169
 		static Delegate GetSearchCardAndActivate_Lcom_usdk_apiservice_aidl_rfreader_OnPassAndActiveListener_Handler ()
 		{
 			if (cb_searchCardAndActivate_Lcom_usdk_apiservice_aidl_rfreader_OnPassAndActiveListener_ == null)
@@ -427,11 +402,10 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static void n_SearchCardAndActivate_Lcom_usdk_apiservice_aidl_rfreader_OnPassAndActiveListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<IOnPassAndActiveListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SearchCardAndActivate (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_searchCardAndActivate_Lcom_usdk_apiservice_aidl_rfreader_OnPassAndActiveListener_;
 		public unsafe void SearchCardAndActivate (IOnPassAndActiveListener p0)
@@ -444,7 +418,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_setParameter_II;
-#pragma warning disable 0169
 		static Delegate GetSetParameter_IIHandler ()
 		{
 			if (cb_setParameter_II == null)
@@ -454,10 +427,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static bool n_SetParameter_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SetParameter (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setParameter_II;
 		public unsafe bool SetParameter (int p0, int p1)
@@ -471,7 +443,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_stopSearch;
-#pragma warning disable 0169
 		static Delegate GetStopSearchHandler ()
 		{
 			if (cb_stopSearch == null)
@@ -481,10 +452,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static void n_StopSearch (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StopSearch ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_stopSearch;
 		public unsafe void StopSearch ()
@@ -495,7 +465,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_transferRAM_I;
-#pragma warning disable 0169
 		static Delegate GetTransferRAM_IHandler ()
 		{
 			if (cb_transferRAM_I == null)
@@ -505,10 +474,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static int n_TransferRAM_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.TransferRAM (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_transferRAM_I;
 		public unsafe int TransferRAM (int p0)
@@ -521,7 +489,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_writeBlock_IarrayB;
-#pragma warning disable 0169
 		static Delegate GetWriteBlock_IarrayBHandler ()
 		{
 			if (cb_writeBlock_IarrayB == null)
@@ -531,14 +498,13 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static int n_WriteBlock_IarrayB (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.WriteBlock (p0, p1);
 			if (p1 != null)
 				JNIEnv.CopyArray (p1, native_p1);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_writeBlock_IarrayB;
 		public unsafe int WriteBlock (int p0, byte[] p1)
@@ -558,7 +524,6 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -568,10 +533,9 @@ namespace Com.Usdk.Apiservice.Aidl.Rfreader {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Rfreader.IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IURFReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

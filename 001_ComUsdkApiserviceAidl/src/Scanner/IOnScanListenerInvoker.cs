@@ -56,7 +56,6 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 		}
 
 		static Delegate cb_onCancel;
-#pragma warning disable 0169
 		static Delegate GetOnCancelHandler ()
 		{
 			if (cb_onCancel == null)
@@ -66,10 +65,9 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 
 		static void n_OnCancel (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Scanner.IOnScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnCancel ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onCancel;
 		public unsafe void OnCancel ()
@@ -80,7 +78,6 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 		}
 
 		static Delegate cb_onError_I;
-#pragma warning disable 0169
 		static Delegate GetOnError_IHandler ()
 		{
 			if (cb_onError_I == null)
@@ -90,10 +87,9 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 
 		static void n_OnError_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Scanner.IOnScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnError (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onError_I;
 		public unsafe void OnError (int p0)
@@ -106,7 +102,6 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 		}
 
 		static Delegate cb_onSuccess_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetOnSuccess_Ljava_lang_String_Handler ()
 		{
 			if (cb_onSuccess_Ljava_lang_String_ == null)
@@ -116,11 +111,10 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 
 		static void n_OnSuccess_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Scanner.IOnScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnSuccess (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onSuccess_Ljava_lang_String_;
 		public unsafe void OnSuccess (string p0)
@@ -135,7 +129,6 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 		}
 
 		static Delegate cb_onTimeout;
-#pragma warning disable 0169
 		static Delegate GetOnTimeoutHandler ()
 		{
 			if (cb_onTimeout == null)
@@ -145,10 +138,9 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 
 		static void n_OnTimeout (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Scanner.IOnScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnTimeout ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onTimeout;
 		public unsafe void OnTimeout ()
@@ -159,7 +151,6 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -169,10 +160,9 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Scanner.IOnScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

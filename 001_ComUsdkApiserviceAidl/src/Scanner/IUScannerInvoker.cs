@@ -56,7 +56,6 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 		}
 
 		static Delegate cb_startScan_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_scanner_OnScanListener_;
-#pragma warning disable 0169
 		static Delegate GetStartScan_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_scanner_OnScanListener_Handler ()
 		{
 			if (cb_startScan_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_scanner_OnScanListener_ == null)
@@ -66,12 +65,11 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 
 		static void n_StartScan_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_scanner_OnScanListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Scanner.IUScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<IOnScanListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.StartScan (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_startScan_Landroid_os_Bundle_Lcom_usdk_apiservice_aidl_scanner_OnScanListener_;
 		public unsafe void StartScan (global::Android.OS.Bundle p0, IOnScanListener p1)
@@ -85,7 +83,6 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 		}
 
 		static Delegate cb_stopScan;
-#pragma warning disable 0169
 		static Delegate GetStopScanHandler ()
 		{
 			if (cb_stopScan == null)
@@ -95,10 +92,9 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 
 		static void n_StopScan (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Scanner.IUScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StopScan ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_stopScan;
 		public unsafe void StopScan ()
@@ -109,7 +105,6 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -119,10 +114,9 @@ namespace Com.Usdk.Apiservice.Aidl.Scanner {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Scanner.IUScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -56,7 +56,6 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 		}
 
 		static Delegate cb_getBaseConnState;
-#pragma warning disable 0169
 		static Delegate GetGetBaseConnStateHandler ()
 		{
 			if (cb_getBaseConnState == null)
@@ -66,10 +65,9 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 
 		static int n_GetBaseConnState (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Serialport.IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.BaseConnState;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getBaseConnState;
 		public unsafe int BaseConnState {
@@ -81,7 +79,6 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 		}
 
 		static Delegate cb_clearInputBuffer;
-#pragma warning disable 0169
 		static Delegate GetClearInputBufferHandler ()
 		{
 			if (cb_clearInputBuffer == null)
@@ -91,10 +88,9 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 
 		static int n_ClearInputBuffer (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Serialport.IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.ClearInputBuffer ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_clearInputBuffer;
 		public unsafe int ClearInputBuffer ()
@@ -105,7 +101,6 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 		}
 
 		static Delegate cb_close;
-#pragma warning disable 0169
 		static Delegate GetCloseHandler ()
 		{
 			if (cb_close == null)
@@ -115,10 +110,9 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 
 		static int n_Close (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Serialport.IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Close ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_close;
 		public unsafe int Close ()
@@ -129,7 +123,6 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 		}
 
 		static Delegate cb_init_III;
-#pragma warning disable 0169
 		static Delegate GetInit_IIIHandler ()
 		{
 			if (cb_init_III == null)
@@ -139,10 +132,9 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 
 		static int n_Init_III (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Serialport.IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Init (p0, p1, p2);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_init_III;
 		public unsafe int Init (int p0, int p1, int p2)
@@ -157,7 +149,6 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 		}
 
 		static Delegate cb_isBufferEmpty_Z;
-#pragma warning disable 0169
 		static Delegate GetIsBufferEmpty_ZHandler ()
 		{
 			if (cb_isBufferEmpty_Z == null)
@@ -167,10 +158,9 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 
 		static bool n_IsBufferEmpty_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Serialport.IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.IsBufferEmpty (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_isBufferEmpty_Z;
 		public unsafe bool IsBufferEmpty (bool p0)
@@ -183,7 +173,6 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 		}
 
 		static Delegate cb_open;
-#pragma warning disable 0169
 		static Delegate GetOpenHandler ()
 		{
 			if (cb_open == null)
@@ -193,10 +182,9 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 
 		static int n_Open (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Serialport.IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Open ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_open;
 		public unsafe int Open ()
@@ -207,7 +195,6 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 		}
 
 		static Delegate cb_read_arrayBI;
-#pragma warning disable 0169
 		static Delegate GetRead_arrayBIHandler ()
 		{
 			if (cb_read_arrayBI == null)
@@ -217,14 +204,13 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 
 		static int n_Read_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Serialport.IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Read (p0, p1);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_read_arrayBI;
 		public unsafe int Read (byte[] p0, int p1)
@@ -244,7 +230,6 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 		}
 
 		static Delegate cb_write_arrayBI;
-#pragma warning disable 0169
 		static Delegate GetWrite_arrayBIHandler ()
 		{
 			if (cb_write_arrayBI == null)
@@ -254,14 +239,13 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 
 		static int n_Write_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Serialport.IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = __this.Write (p0, p1);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-#pragma warning restore 0169
 
 		IntPtr id_write_arrayBI;
 		public unsafe int Write (byte[] p0, int p1)
@@ -281,7 +265,6 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -291,10 +274,9 @@ namespace Com.Usdk.Apiservice.Aidl.Serialport {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Serialport.IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSerialPort> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

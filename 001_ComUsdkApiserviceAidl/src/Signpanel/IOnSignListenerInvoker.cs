@@ -56,7 +56,6 @@ namespace Com.Usdk.Apiservice.Aidl.Signpanel {
 		}
 
 		static Delegate cb_onCancel;
-#pragma warning disable 0169
 		static Delegate GetOnCancelHandler ()
 		{
 			if (cb_onCancel == null)
@@ -66,10 +65,9 @@ namespace Com.Usdk.Apiservice.Aidl.Signpanel {
 
 		static void n_OnCancel (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Signpanel.IOnSignListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnSignListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnCancel ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onCancel;
 		public unsafe void OnCancel ()
@@ -80,7 +78,6 @@ namespace Com.Usdk.Apiservice.Aidl.Signpanel {
 		}
 
 		static Delegate cb_onError_I;
-#pragma warning disable 0169
 		static Delegate GetOnError_IHandler ()
 		{
 			if (cb_onError_I == null)
@@ -90,10 +87,9 @@ namespace Com.Usdk.Apiservice.Aidl.Signpanel {
 
 		static void n_OnError_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Signpanel.IOnSignListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnSignListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnError (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onError_I;
 		public unsafe void OnError (int p0)
@@ -106,7 +102,6 @@ namespace Com.Usdk.Apiservice.Aidl.Signpanel {
 		}
 
 		static Delegate cb_onSuccess_arrayB;
-#pragma warning disable 0169
 		static Delegate GetOnSuccess_arrayBHandler ()
 		{
 			if (cb_onSuccess_arrayB == null)
@@ -116,13 +111,12 @@ namespace Com.Usdk.Apiservice.Aidl.Signpanel {
 
 		static void n_OnSuccess_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Signpanel.IOnSignListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnSignListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			__this.OnSuccess (p0);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onSuccess_arrayB;
 		public unsafe void OnSuccess (byte[] p0)
@@ -140,7 +134,6 @@ namespace Com.Usdk.Apiservice.Aidl.Signpanel {
 		}
 
 		static Delegate cb_onTimeout;
-#pragma warning disable 0169
 		static Delegate GetOnTimeoutHandler ()
 		{
 			if (cb_onTimeout == null)
@@ -150,10 +143,9 @@ namespace Com.Usdk.Apiservice.Aidl.Signpanel {
 
 		static void n_OnTimeout (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Signpanel.IOnSignListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnSignListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnTimeout ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onTimeout;
 		public unsafe void OnTimeout ()
@@ -164,7 +156,6 @@ namespace Com.Usdk.Apiservice.Aidl.Signpanel {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -174,10 +165,9 @@ namespace Com.Usdk.Apiservice.Aidl.Signpanel {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Signpanel.IOnSignListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnSignListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

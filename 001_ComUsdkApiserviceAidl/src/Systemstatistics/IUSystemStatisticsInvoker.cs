@@ -57,7 +57,6 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 		}
 
 		static Delegate cb_getAllStatistics;
-#pragma warning disable 0169
 		static Delegate GetGetAllStatisticsHandler ()
 		{
 			if (cb_getAllStatistics == null)
@@ -67,10 +66,9 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 
 		static IntPtr n_GetAllStatistics (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Systemstatistics.IUSystemStatistics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSystemStatistics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaList<StatisticInfo>.ToLocalJniHandle (__this.AllStatistics);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getAllStatistics;
 		public unsafe IList<StatisticInfo> AllStatistics {
@@ -82,7 +80,6 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 		}
 
 		static Delegate cb_getAllStatisticsAndStatus;
-#pragma warning disable 0169
 		static Delegate GetGetAllStatisticsAndStatusHandler ()
 		{
 			if (cb_getAllStatisticsAndStatus == null)
@@ -92,10 +89,9 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 
 		static IntPtr n_GetAllStatisticsAndStatus (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Systemstatistics.IUSystemStatistics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSystemStatistics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaList<StatisticInfo>.ToLocalJniHandle (__this.AllStatisticsAndStatus);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getAllStatisticsAndStatus;
 		public unsafe IList<StatisticInfo> AllStatisticsAndStatus {
@@ -107,7 +103,6 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 		}
 
 		static Delegate cb_getAllStatus;
-#pragma warning disable 0169
 		static Delegate GetGetAllStatusHandler ()
 		{
 			if (cb_getAllStatus == null)
@@ -117,10 +112,9 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 
 		static IntPtr n_GetAllStatus (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Systemstatistics.IUSystemStatistics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSystemStatistics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaList<StatisticInfo>.ToLocalJniHandle (__this.AllStatus);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getAllStatus;
 		public unsafe IList<StatisticInfo> AllStatus {
@@ -132,7 +126,6 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 		}
 
 		static Delegate cb_getStatisticItem_II;
-#pragma warning disable 0169
 		static Delegate GetGetStatisticItem_IIHandler ()
 		{
 			if (cb_getStatisticItem_II == null)
@@ -142,10 +135,9 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 
 		static IntPtr n_GetStatisticItem_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Systemstatistics.IUSystemStatistics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSystemStatistics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetStatisticItem (p0, p1));
 		}
-#pragma warning restore 0169
 
 		IntPtr id_getStatisticItem_II;
 		public unsafe StatisticInfo GetStatisticItem (int p0, int p1)
@@ -159,7 +151,6 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -169,10 +160,9 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Systemstatistics.IUSystemStatistics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUSystemStatistics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

@@ -57,7 +57,6 @@ namespace Com.Usdk.Apiservice.Aidl.Tms {
 		}
 
 		static Delegate cb_onError_Ljava_util_List_;
-#pragma warning disable 0169
 		static Delegate GetOnError_Ljava_util_List_Handler ()
 		{
 			if (cb_onError_Ljava_util_List_ == null)
@@ -67,11 +66,10 @@ namespace Com.Usdk.Apiservice.Aidl.Tms {
 
 		static void n_OnError_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Tms.IOnResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Android.Runtime.JavaList<global::Android.OS.Bundle>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnError (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onError_Ljava_util_List_;
 		public unsafe void OnError (IList<global::Android.OS.Bundle> p0)
@@ -86,7 +84,6 @@ namespace Com.Usdk.Apiservice.Aidl.Tms {
 		}
 
 		static Delegate cb_onSuccess;
-#pragma warning disable 0169
 		static Delegate GetOnSuccessHandler ()
 		{
 			if (cb_onSuccess == null)
@@ -96,10 +93,9 @@ namespace Com.Usdk.Apiservice.Aidl.Tms {
 
 		static void n_OnSuccess (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Tms.IOnResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnSuccess ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_onSuccess;
 		public unsafe void OnSuccess ()
@@ -110,7 +106,6 @@ namespace Com.Usdk.Apiservice.Aidl.Tms {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -120,10 +115,9 @@ namespace Com.Usdk.Apiservice.Aidl.Tms {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Tms.IOnResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IOnResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

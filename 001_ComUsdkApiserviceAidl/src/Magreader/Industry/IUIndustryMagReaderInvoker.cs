@@ -55,7 +55,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 		}
 
 		static Delegate cb_disableTrack_I;
-#pragma warning disable 0169
 		static Delegate GetDisableTrack_IHandler ()
 		{
 			if (cb_disableTrack_I == null)
@@ -65,10 +64,9 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 
 		static void n_DisableTrack_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.Industry.IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.DisableTrack (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_disableTrack_I;
 		public unsafe void DisableTrack (int p0)
@@ -81,7 +79,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 		}
 
 		static Delegate cb_enableTrack_I;
-#pragma warning disable 0169
 		static Delegate GetEnableTrack_IHandler ()
 		{
 			if (cb_enableTrack_I == null)
@@ -91,10 +88,9 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 
 		static void n_EnableTrack_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.Industry.IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.EnableTrack (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_enableTrack_I;
 		public unsafe void EnableTrack (int p0)
@@ -107,7 +103,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 		}
 
 		static Delegate cb_searchCard_ILcom_usdk_apiservice_aidl_magreader_OnSwipeListener_;
-#pragma warning disable 0169
 		static Delegate GetSearchCard_ILcom_usdk_apiservice_aidl_magreader_OnSwipeListener_Handler ()
 		{
 			if (cb_searchCard_ILcom_usdk_apiservice_aidl_magreader_OnSwipeListener_ == null)
@@ -117,11 +112,10 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 
 		static void n_SearchCard_ILcom_usdk_apiservice_aidl_magreader_OnSwipeListener_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.Industry.IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.IOnSwipeListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SearchCard (p0, p1);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_searchCard_ILcom_usdk_apiservice_aidl_magreader_OnSwipeListener_;
 		public unsafe void SearchCard (int p0, global::Com.Usdk.Apiservice.Aidl.Magreader.IOnSwipeListener p1)
@@ -135,7 +129,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 		}
 
 		static Delegate cb_setLRCCheckEnabled_Z;
-#pragma warning disable 0169
 		static Delegate GetSetLRCCheckEnabled_ZHandler ()
 		{
 			if (cb_setLRCCheckEnabled_Z == null)
@@ -145,10 +138,9 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 
 		static void n_SetLRCCheckEnabled_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.Industry.IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetLRCCheckEnabled (p0);
 		}
-#pragma warning restore 0169
 
 		IntPtr id_setLRCCheckEnabled_Z;
 		public unsafe void SetLRCCheckEnabled (bool p0)
@@ -161,7 +153,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 		}
 
 		static Delegate cb_stopSearch;
-#pragma warning disable 0169
 		static Delegate GetStopSearchHandler ()
 		{
 			if (cb_stopSearch == null)
@@ -171,10 +162,9 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 
 		static void n_StopSearch (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.Industry.IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.StopSearch ();
 		}
-#pragma warning restore 0169
 
 		IntPtr id_stopSearch;
 		public unsafe void StopSearch ()
@@ -185,7 +175,6 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 		}
 
 		static Delegate cb_asBinder;
-#pragma warning disable 0169
 		static Delegate GetAsBinderHandler ()
 		{
 			if (cb_asBinder == null)
@@ -195,10 +184,9 @@ namespace Com.Usdk.Apiservice.Aidl.Magreader.Industry {
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Magreader.Industry.IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IUIndustryMagReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
-#pragma warning restore 0169
 
 		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()

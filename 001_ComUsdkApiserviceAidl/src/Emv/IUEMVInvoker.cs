@@ -70,12 +70,9 @@ namespace Com.Usdk.Apiservice.Aidl.Emv {
 			return __this.Balance;
 		}
 
-		IntPtr id_getBalance;
 		public unsafe long Balance {
 			get {
-				if (id_getBalance == IntPtr.Zero)
-					id_getBalance = JNIEnv.GetMethodID (class_ref, "getBalance", "()J");
-				return JNIEnv.CallLongMethod (Handle, id_getBalance);
+				return _members.InstanceMethods.InvokeAbstractInt64Method ("getBalance.()J", this, null);
 			}
 		}
 

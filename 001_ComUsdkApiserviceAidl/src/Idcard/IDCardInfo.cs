@@ -27,5 +27,101 @@ namespace Com.Usdk.Apiservice.Aidl.Idcard {
 		protected IDCardInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// The holder's information as read from the card; each read crosses into Java.
+		static Delegate cb_getName;
+		static Delegate GetGetNameHandler ()
+		{
+			if (cb_getName == null)
+				cb_getName = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetName));
+			return cb_getName;
+		}
+
+		static IntPtr n_GetName (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<IDCardInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (self.Name);
+		}
+
+		public virtual unsafe string Name {
+			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_getSex;
+		static Delegate GetGetSexHandler ()
+		{
+			if (cb_getSex == null)
+				cb_getSex = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetSex));
+			return cb_getSex;
+		}
+
+		static IntPtr n_GetSex (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<IDCardInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (self.Sex);
+		}
+
+		public virtual unsafe string Sex {
+			[Register ("getSex", "()Ljava/lang/String;", "GetGetSexHandler")]
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSex.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_getBirthDate;
+		static Delegate GetGetBirthDateHandler ()
+		{
+			if (cb_getBirthDate == null)
+				cb_getBirthDate = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetBirthDate));
+			return cb_getBirthDate;
+		}
+
+		static IntPtr n_GetBirthDate (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<IDCardInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (self.BirthDate);
+		}
+
+		public virtual unsafe string BirthDate {
+			[Register ("getBirthDate", "()Ljava/lang/String;", "GetGetBirthDateHandler")]
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getBirthDate.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_getAddress;
+		static Delegate GetGetAddressHandler ()
+		{
+			if (cb_getAddress == null)
+				cb_getAddress = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetAddress));
+			return cb_getAddress;
+		}
+
+		static IntPtr n_GetAddress (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<IDCardInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (self.Address);
+		}
+
+		public virtual unsafe string Address {
+			[Register ("getAddress", "()Ljava/lang/String;", "GetGetAddressHandler")]
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAddress.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_getIdNumber;
+		static Delegate GetGetIdNumberHandler ()
+		{
+			if (cb_getIdNumber == null)
+				cb_getIdNumber = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetIdNumber));
+			return cb_getIdNumber;
+		}
+
+		static IntPtr n_GetIdNumber (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<IDCardInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (self.IdNumber);
+		}
+
+		public virtual unsafe string IdNumber {
+			[Register ("getIdNumber", "()Ljava/lang/String;", "GetGetIdNumberHandler")]
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getIdNumber.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }

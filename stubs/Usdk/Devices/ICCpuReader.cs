@@ -1,10 +1,200 @@
-// Stands for the terminal's contact chip card reader, a device of the device service (its methods come with its job).
+// Stands for the terminal's contact chip card reader (icreader.UICCpuReader), a device of the device service, and the chip card inserted in it.
+using System;
+using System.Collections.Generic;
+using System.Security.Cryptography;
 using JavaWorld;
 
 namespace Usdk
 {
-	[JavaClass ("standin/usdk/ICCpuReader", Implements = new[] { "com/usdk/apiservice/aidl/icreader/UICCpuReader" })]
-	public class ICCpuReader : Device
+	// A chip card: its ATR and its files, each reached by file id or application name (hex).
+	// It answers ISO 7816-4 SELECT, READ BINARY, UPDATE BINARY and GET CHALLENGE; other commands get an error status.
+	public class CpuCard
 	{
+		readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]> ();
+		byte[] current;
+
+		public CpuCard (byte[] atr) { Atr = atr; }
+
+		public byte[] Atr { get; }
+
+		// Control API: a file of the card.
+		public CpuCard WithFile (string idOrName, byte[] content)
+		{
+			files [idOrName.ToUpperInvariant ()] = content;
+			return this;
+		}
+
+		internal void Reset () { current = null; }
+
+		// Protocol T=0 unless the ATR's TD1 names another.
+		internal int Protocol {
+			get {
+				int t0 = Atr [1];
+				if ((t0 & 0x80) == 0)
+					return 0;
+				int i = 2;
+				for (int bit = 0x10; bit <= 0x40; bit <<= 1)
+					if ((t0 & bit) != 0)
+						i++;
+				return Atr [i] & 0x0F;
+			}
+		}
+
+		// Returns the response data followed by SW1 SW2.
+		internal byte[] Process (byte[] apdu)
+		{
+			if (apdu == null || apdu.Length < 4)
+				return Sw (0x6700);
+			if (apdu [0] != 0x00)
+				return Sw (0x6E00);
+			int p1 = apdu [2], p2 = apdu [3];
+			int lc = apdu.Length > 5 ? apdu [4] : 0;
+			int le = apdu.Length == 5 ? apdu [4] : 0;
+			if (apdu.Length > 5 && apdu.Length < 5 + lc)
+				return Sw (0x6700);
+			byte[] body = new byte [lc];
+			Array.Copy (apdu, 5, body, 0, lc);
+			switch (apdu [1]) {
+			case 0xA4:
+				if (!files.TryGetValue (Convert.ToHexString (body), out var file))
+					return Sw (0x6A82);
+				current = file;
+				return Sw (0x9000);
+			case 0xB0: {
+				if (current == null)
+					return Sw (0x6986);
+				int offset = (p1 & 0x7F) << 8 | p2;
+				if (offset > current.Length)
+					return Sw (0x6B00);
+				int n = Math.Min (le == 0 ? current.Length : le, current.Length - offset);
+				var r = new byte [n + 2];
+				Array.Copy (current, offset, r, 0, n);
+				r [n] = 0x90;
+				return r;
+			}
+			case 0xD6: {
+				if (current == null)
+					return Sw (0x6986);
+				int offset = (p1 & 0x7F) << 8 | p2;
+				if (offset + lc > current.Length)
+					return Sw (0x6A84);
+				Array.Copy (body, 0, current, offset, lc);
+				return Sw (0x9000);
+			}
+			case 0x84: {
+				var r = new byte [le + 2];
+				RandomNumberGenerator.Fill (r.AsSpan (0, le));
+				r [le] = 0x90;
+				return r;
+			}
+			default:
+				return Sw (0x6D00);
+			}
+		}
+
+		static byte[] Sw (int sw) { return new[] { (byte) (sw >> 8), (byte) sw }; }
+	}
+
+	// Return codes of the stand-in contact readers (0 is success).
+	public static class IcError
+	{
+		public const int NoCard = 1;
+		public const int NotPowered = 2;
+		public const int Param = 3;
+		public const int WrongCode = 4;
+		public const int Blocked = 5;
+		public const int NoAccess = 6;
+	}
+
+	// What both contact slots do with the card in them.
+	public abstract class ContactReaderBase : Device
+	{
+		protected readonly object gate = new object ();
+		protected CpuCard card;
+		bool powered;
+
+		// Control API: a person takes the card out.
+		public virtual void Remove ()
+		{
+			lock (gate) {
+				card = null;
+				powered = false;
+			}
+		}
+
+		public int powerUp (JBytesValue atr, JIntValue protocol)
+		{
+			lock (gate) {
+				if (card == null)
+					return IcError.NoCard;
+				card.Reset ();
+				powered = true;
+				atr.setData (card.Atr);
+				protocol.setData (card.Protocol);
+				return 0;
+			}
+		}
+
+		public JApduResponse exchangeApdu (byte[] apdu)
+		{
+			lock (gate) {
+				if (card == null || !powered)
+					return null;
+				byte[] r = card.Process (apdu);
+				return new JApduResponse (r [..^2], r [^2], r [^1]);
+			}
+		}
+
+		public int powerDown ()
+		{
+			lock (gate) {
+				if (!powered)
+					return IcError.NotPowered;
+				powered = false;
+				return 0;
+			}
+		}
+	}
+
+	[JavaClass ("standin/usdk/ICCpuReader", Implements = new[] { "com/usdk/apiservice/aidl/icreader/UICCpuReader" })]
+	public class ICCpuReader : ContactReaderBase
+	{
+		object listener;
+
+		// Control API: a person inserts the card.
+		public void Insert (CpuCard inserted)
+		{
+			object l;
+			lock (gate) {
+				card = inserted;
+				l = listener;
+				listener = null;
+			}
+			if (l != null)
+				Jvm.Call (l, "onCardInsert", "()V");
+		}
+
+		public bool isCardIn ()
+		{
+			lock (gate)
+				return card != null;
+		}
+
+		public void searchCard (object insertListener)
+		{
+			lock (gate) {
+				if (card == null) {
+					listener = insertListener;
+					return;
+				}
+			}
+			Jvm.Call (insertListener, "onCardInsert", "()V");
+		}
+
+		public void stopSearch ()
+		{
+			lock (gate)
+				listener = null;
+		}
 	}
 }

@@ -1,0 +1,303 @@
+using System;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Threading;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Com.Usdk.Apiservice;
+using Com.Usdk.Apiservice.Aidl;
+using Com.Usdk.Apiservice.Aidl.Data;
+using Com.Usdk.Apiservice.Aidl.Emv;
+using Com.Usdk.Apiservice.Aidl.Felicareader;
+using Com.Usdk.Apiservice.Aidl.Icreader;
+using Com.Usdk.Apiservice.Aidl.Idcard;
+using Com.Usdk.Apiservice.Aidl.Magreader;
+using Com.Usdk.Apiservice.Aidl.Magreader.Industry;
+using Com.Usdk.Apiservice.Aidl.Rfreader;
+using Usdk;
+using Xunit;
+
+namespace EnterpriseApplications.Tests
+{
+    // A6-A11: the card readers, reached from IUDeviceService as an app does; callbacks come back through the listeners' connectors.
+    public class AposCardReaderTests
+    {
+        class Connection : Java.Lang.Object, IServiceConnection
+        {
+            public IBinder Binder;
+            public void OnServiceConnected(ComponentName name, IBinder service) => Binder = service;
+            public void OnServiceDisconnected(ComponentName name) => Binder = null;
+        }
+
+        static IUDeviceService Service()
+        {
+            var connection = new Connection();
+            Application.Context.BindService(new Intent(BuildConfig.ApplicationId), connection, Bind.AutoCreate);
+            return UDeviceServiceStub.AsInterface(connection.Binder);
+        }
+
+        // Records what a listener was told; Done is set by the first callback.
+        class Listener : Java.Lang.Object, IOnSwipeListener, IOnInsertListener, IOnPassListener, IOnPassAndActiveListener, Com.Usdk.Apiservice.Aidl.Idcard.IOnSearchListener, ICommandListener
+        {
+            public readonly ManualResetEventSlim Done = new ManualResetEventSlim();
+            public Bundle Card;
+            public byte[] Bytes;
+            public int? Code, Error;
+            public bool TimedOut;
+            void Set(Action a) { a(); Done.Set(); }
+            public void OnSuccess(Bundle p0) => Set(() => Card = p0);
+            public void OnSuccess(byte[] p0) => Set(() => Bytes = p0);
+            public void OnError(int p0) => Set(() => Error = p0);
+            public void OnFail(int p0) => Set(() => Error = p0);
+            public void OnTimeout() => Set(() => TimedOut = true);
+            public void OnCardInsert() => Set(() => Code = 0);
+            public void OnCardPass(int p0) => Set(() => Code = p0);
+            public void OnActivate(byte[] p0) => Set(() => Bytes = p0);
+            public void OnCardPass(byte[] p0) => Set(() => Bytes = p0);
+            public IBinder AsBinder() => null;
+        }
+
+        class Calculator : Java.Lang.Object, IGcCalculator
+        {
+            public byte[] Secret;
+            public byte[] OnCalculate(byte[] id, byte[] challenge) => new HMACSHA256(Secret).ComputeHash(id.Concat(challenge).ToArray())[..8];
+            public IBinder AsBinder() => null;
+        }
+
+        static byte[] Hex(string s) => Convert.FromHexString(s.Replace(" ", ""));
+
+        [Fact]
+        public void A6_SwipeGivesTheEnabledTracksAndTimesOutWithoutACard()
+        {
+            var reader = UMagReaderStub.AsInterface(Service().MagReader);
+            var stripe3 = MagReaderBase.Encode(3, "0123456789");
+            reader.SetLRCCheckEnabled(true);
+            reader.DisableTrack(1);
+            DeviceService.Get<MagReader>().Swipe(MagReaderBase.Encode(1, "B4761739001010119^DOE/J^2512101"),
+                MagReaderBase.Encode(2, "4761739001010119=25121011143876"), stripe3[..^1] + (char)(stripe3[^1] ^ 1));
+            var swiped = new Listener();
+            reader.SearchCard(5000, swiped);
+
+            Assert.True(swiped.Done.Wait(5000));
+            Assert.Equal("4761739001010119=25121011143876", swiped.Card.GetString(EMVData.Track2));
+            Assert.Equal(("4761739001010119", "2512", "101"), (swiped.Card.GetString(EMVData.Pan), swiped.Card.GetString(EMVData.ExpiredDate), swiped.Card.GetString(EMVData.ServiceCode)));
+            Assert.Equal("", swiped.Card.GetString(EMVData.Track1));
+            Assert.Equal("", swiped.Card.GetString(EMVData.Track3));
+            Assert.Equal(new byte[] { 0, 0, 1 }, swiped.Card.GetByteArray(EMVData.TrackStates));
+
+            var industry = Service().IndustryMagReader.JavaCast<IUIndustryMagReader>();
+            var none = new Listener();
+            industry.SearchCard(50, none);
+            Assert.True(none.Done.Wait(5000));
+            Assert.True(none.TimedOut);
+        }
+
+        [Fact]
+        public void A7_ChipCardAndPsamAnswerApdusFromTheirContent()
+        {
+            var reader = Service().ICCpuReader.JavaCast<IUICCpuReader>();
+            var inserted = new Listener();
+            reader.SearchCard(inserted);
+            Assert.False(reader.IsCardIn);
+            DeviceService.Get<ICCpuReader>().Insert(new CpuCard(Hex("3B 81 01 55")).WithFile("A0000000031010", Hex("5A 08 47 61 73 90 01 01 01 19")));
+            Assert.True(inserted.Done.Wait(5000));
+            Assert.True(reader.IsCardIn);
+
+            var atr = new BytesValue();
+            var protocol = new IntValue();
+            Assert.Equal(0, reader.PowerUp(atr, protocol));
+            Assert.Equal(Hex("3B 81 01 55"), atr.Data);
+            Assert.Equal(1, protocol.Data);
+            Assert.Equal(0x9000, Sw(reader.ExchangeApdu(Hex("00 A4 04 00 07 A0000000031010"))));
+            var read = reader.ExchangeApdu(Hex("00 B0 00 02 04"));
+            Assert.Equal(Hex("47 61 73 90"), read.Data);
+            Assert.Equal(0x9000, Sw(read));
+            Assert.Equal(0x6D00, Sw(reader.ExchangeApdu(Hex("00 CA 9F 17 00"))));
+            Assert.Equal(0, reader.PowerDown());
+
+            var psam = Service().PSamReader.JavaCast<IUPSamReader>();
+            Assert.NotEqual(0, psam.PowerUp(new BytesValue(), new IntValue()));
+            DeviceService.Get<PSamReader>().Insert(new CpuCard(Hex("3B 02 14 50")));
+            Assert.Equal(0, psam.PowerUp(atr, protocol));
+            var challenge = psam.ExchangeApdu(Hex("00 84 00 00 08"));
+            Assert.Equal((8, 0x9000), (challenge.Data.Length, Sw(challenge)));
+            Assert.Equal(0, psam.PowerDown());
+        }
+
+        static int Sw(ApduResponse r) => (byte)r.SW1 << 8 | (byte)r.SW2;
+
+        [Fact]
+        public void A8_MemoryCardsAreReadAndWrittenBehindTheirCodes()
+        {
+            var service = Service();
+            var data = new BytesValue();
+            var left = new IntValue();
+
+            DeviceService.Get<SIM4442Reader>().Insert(new MemoryCard(Hex("A2131091"), new byte[256], 3, Hex("FFFFFF")).Protect(0, 4));
+            var sim = service.SIM4442Reader.JavaCast<IUSIM4442Reader>();
+            Assert.Equal(0, sim.PowerUp(VoltageSIM4442Card.Vol5, data));
+            Assert.Equal(Hex("A2131091"), data.Data);
+            Assert.NotEqual(0, sim.Verify(Hex("123456"), left));
+            Assert.Equal(2, left.Data);
+            Assert.NotEqual(0, sim.Write(0x40, Hex("0102")));
+            Assert.Equal(0, sim.Verify(Hex("FFFFFF"), left));
+            Assert.Equal(0, sim.Write(0x02, Hex("AABBCC")));
+            Assert.Equal(0, sim.Read(0x00, 6, data));
+            Assert.Equal(Hex("0000 0000 CC00"), data.Data);
+            Assert.Equal(0, sim.ReadStatus(3, left));
+            Assert.Equal(1, left.Data);
+            Assert.Equal(0, sim.ChangeKey(Hex("010203")));
+            Assert.Equal(0, sim.ReadError(left));
+            Assert.Equal(3, left.Data);
+            Assert.Equal(0, sim.PowerDown());
+
+            DeviceService.Get<SIM4428Reader>().Insert(new MemoryCard(Hex("92231051"), new byte[1024], 8, Hex("FFFF")));
+            var sim28 = service.SIM4428Reader.JavaCast<IUSIM4428Reader>();
+            sim28.PowerUp(VoltageSIM4428Card.Vol5, data);
+            Assert.Equal(0, sim28.Verify(Hex("FFFF"), left));
+            Assert.Equal(0, sim28.Write(0x300, 2, Hex("112233")));
+            sim28.Read(0x300, 3, data);
+            Assert.Equal(Hex("112200"), data.Data);
+
+            DeviceService.Get<AT24CxxReader>().Insert(new MemoryCard(Hex("00"), new byte[128], 0));
+            var eeprom = service.AT24CxxReader.JavaCast<IUAT24CxxReader>();
+            Assert.Equal(0, eeprom.PowerUp(VoltageAT24CxxCard.Vol5));
+            Assert.Equal(0, eeprom.Write(10, Hex("CAFE")));
+            eeprom.Read(10, 2, data);
+            Assert.Equal(Hex("CAFE"), data.Data);
+            Assert.NotEqual(0, eeprom.Read(127, 2, data));
+
+            DeviceService.Get<AT1604Reader>().Insert(new MemoryCard(Hex("3B 02 16 04"), new byte[64], 4, Hex("1111"), Hex("2222"), Hex("3333")));
+            var at1604 = service.AT1604Reader.JavaCast<IUAT1604Reader>();
+            at1604.PowerUp(VoltageAT1604Card.Vol5, data);
+            Assert.NotEqual(0, at1604.Write(0, Hex("01")));
+            Assert.Equal(0, at1604.Verify(VerifyFlag.Scverfiy, Hex("3333"), left));
+            Assert.Equal(0, at1604.Write(0, Hex("01")));
+            Assert.Equal(0, at1604.ChangeKey(VerifyFlag.Scverfiy, Hex("4444")));
+
+            var secret = Hex("0102030405060708");
+            var card1608 = new byte[8 * 256];
+            Hex("4A 6F 68 6E 31 36 30 38").CopyTo(card1608, 0);
+            DeviceService.Get<AT1608Reader>().Insert(new MemoryCard(Hex("3B B2 11 00"), card1608, 8, Enumerable.Range(0, 8).Select(z => new byte[] { 0, 0, (byte)z }).ToArray()).WithSecret(secret));
+            var at1608 = service.AT1608Reader.JavaCast<IUAT1608Reader>();
+            at1608.PowerUp(VoltageAT1608Card.Vol5, data);
+            Assert.NotEqual(0, at1608.Authentication(Hex("0011223344556677"), new Calculator { Secret = Hex("FF") }, left));
+            Assert.Equal(0, at1608.Authentication(Hex("0011223344556677"), new Calculator { Secret = secret }, left));
+            Assert.Equal(0, at1608.SetUserZone(2));
+            Assert.Equal(0, at1608.Verify(2, Hex("000002"), left));
+            Assert.Equal(0, at1608.Write(16, Hex("55")));
+            at1608.SetUserZone(0);
+            at1608.Read(0, 8, data);
+            Assert.Equal(Hex("4A 6F 68 6E 31 36 30 38"), data.Data);
+            at1608.SetUserZone(2);
+            at1608.Read(16, 1, data);
+            Assert.Equal(Hex("55"), data.Data);
+        }
+
+        [Fact]
+        public void A8_WrongCodesCountDownUntilTheCodeIsBlocked()
+        {
+            DeviceService.Get<SIM4442Reader>().Insert(new MemoryCard(Hex("A2131091"), new byte[256], 3, Hex("FFFFFF")));
+            var sim = Service().SIM4442Reader.JavaCast<IUSIM4442Reader>();
+            var left = new IntValue();
+            sim.PowerUp(VoltageSIM4442Card.Vol5, new BytesValue());
+            foreach (var expected in new[] { 2, 1, 0, 0 })
+            {
+                Assert.NotEqual(0, sim.Verify(Hex("000000"), left));
+                Assert.Equal(expected, left.Data);
+            }
+            Assert.NotEqual(0, sim.Verify(Hex("FFFFFF"), left));
+            Assert.NotEqual(0, sim.Write(0x40, Hex("01")));
+            Assert.NotEqual(0, sim.ChangeKey(Hex("000000")));
+        }
+
+        [Fact]
+        public void A9_ContactlessCardBlocksValuesAndApdus()
+        {
+            var rf = URFReaderStub.AsInterface(Service().RFReader);
+            var stand = DeviceService.Get<RFReader>();
+            var key = Hex("A0A1A2A3A4A5");
+            stand.Tap(RfCard.Classic(Hex("C1D2E3F4"), key, Hex("B0B1B2B3B4B5")));
+            var pass = new Listener();
+            rf.SearchCard(pass);
+            Assert.True(pass.Done.Wait(5000));
+            Assert.Equal(0x08, pass.Code);
+            Assert.Equal(Hex("C1D2E3F4"), rf.GetCardSerialNo(new byte[0]));
+
+            var block = new BytesValue();
+            Assert.Equal(RFError.ErrorProterr, rf.AuthSector(1, 0, Hex("FFFFFFFFFFFF")));
+            Assert.NotEqual(0, rf.ReadBlock(4, block));
+            Assert.Equal(0, rf.AuthBlock(4, 0, key));
+            Assert.Equal(0, rf.WriteBlock(4, Enumerable.Range(1, 16).Select(i => (byte)i).ToArray()));
+            Assert.Equal(0, rf.ReadBlock(4, block));
+            Assert.Equal(16, block.Data[15]);
+            Assert.Equal(0, rf.WriteBlock(5, Hex("64000000 9BFFFFFF 64000000 05FA05FA")));
+            Assert.Equal(0, rf.IncreaseValue(5, 20));
+            Assert.Equal(0, rf.TransferRAM(5));
+            Assert.Equal(0, rf.DecreaseValue(5, 50));
+            Assert.Equal(0, rf.TransferRAM(6));
+            rf.ReadBlock(6, block);
+            Assert.Equal(70, BitConverter.ToInt32(block.Data, 0));
+            rf.ReadBlock(5, block);
+            Assert.Equal(120, BitConverter.ToInt32(block.Data, 0));
+            Assert.NotEqual(0, rf.IncreaseValue(4, 1));
+            rf.Halt();
+            Assert.NotEqual(0, rf.ReadBlock(4, block));
+
+            stand.Tap(RfCard.Cpu(Hex("08123456"), Hex("0578807002"), new CpuCard(Hex("3B 80 80 01 01")).WithFile("3F00", Hex("0102"))));
+            var active = new Listener();
+            rf.SearchCardAndActivate(active);
+            Assert.True(active.Done.Wait(5000));
+            Assert.Equal(Hex("0578807002"), active.Bytes);
+            Assert.Equal(0x9000, Sw(rf.ExchangeApdu(Hex("00 A4 00 00 02 3F00"))));
+            Assert.Equal(0x6A82, Sw(rf.ExchangeApdu(Hex("00 A4 00 00 02 2F00"))));
+            Assert.True(rf.IsExist);
+        }
+
+        [Fact]
+        public void A10_IdCardIsSearchedSelectedAndRead()
+        {
+            var reader = UIDCardReaderStub.AsInterface(Service().IDCardReader);
+            var found = new Listener();
+            reader.SearchCard(found);
+            DeviceService.Get<IDCardReader>().Present(new IdCard { Serial = Hex("0102030405060708"), Name = "ZHANG SAN", Sex = "M", BirthDate = "19800101", Address = "1 MAIN ST", IdNumber = "110101198001010011" });
+            Assert.True(found.Done.Wait(5000));
+            Assert.Equal(Hex("0102030405060708"), found.Bytes);
+            Assert.Null(reader.ReadCardInfo());
+
+            var serial = new BytesValue();
+            Assert.Equal(0, reader.SelectCard(serial));
+            Assert.Equal(found.Bytes, serial.Data);
+            var info = reader.ReadCardInfo();
+            Assert.Equal(("ZHANG SAN", "110101198001010011", "1 MAIN ST"), (info.Name, info.IdNumber, info.Address));
+            reader.StopSearch();
+        }
+
+        [Fact]
+        public void A11_FelicaCommandsAnsweredSyncAndAsync()
+        {
+            var felica = Service().FelicaReader.JavaCast<IUFelicaReader>();
+            var idm = Hex("012E4CD5A1B2C3D4");
+            var block = Enumerable.Range(0, 16).Select(i => (byte)(0xA0 + i)).ToArray();
+            DeviceService.Get<FelicaReader>().Present(new FelicaCard { IDm = idm, PMm = Hex("0120220427674EFF"), Blocks = new[] { new byte[16], block } });
+            Assert.Equal(0, felica.Open());
+
+            var answer = new BytesValue();
+            Assert.Equal(0, felica.CommandSyn(100, Hex("06 00 FFFF 01 0F"), answer));
+            Assert.Equal(idm, answer.Data[2..10]);
+
+            var read = new Listener();
+            felica.CommandAsyn(100, Hex("10 06").Concat(idm).Concat(Hex("01 0B00 01 8001")).ToArray(), read);
+            Assert.True(read.Done.Wait(5000));
+            Assert.Equal(Hex("1D 07").Concat(idm).Concat(Hex("00 00 01")).Concat(block).ToArray(), read.Bytes);
+
+            var unknown = new Listener();
+            felica.CommandAsyn(100, Hex("03 7E 00"), unknown);
+            Assert.True(unknown.Done.Wait(5000));
+            Assert.Equal(FelicaReader.NoAnswer, unknown.Error);
+            Assert.Equal(0, felica.Close());
+        }
+    }
+}

@@ -73,10 +73,10 @@ namespace EnterpriseApplications.Tests
         {
             var reader = UMagReaderStub.AsInterface(Service().MagReader);
             var stripe3 = MagReaderBase.Encode(3, "0123456789");
+            var card = new[] { MagReaderBase.Encode(1, "B4761739001010119^DOE/J^2512101"), MagReaderBase.Encode(2, "4761739001010119=25121011143876"), stripe3[..^1] + (char)(stripe3[^1] ^ 1) };
             reader.SetLRCCheckEnabled(true);
             reader.DisableTrack(1);
-            DeviceService.Get<MagReader>().Swipe(MagReaderBase.Encode(1, "B4761739001010119^DOE/J^2512101"),
-                MagReaderBase.Encode(2, "4761739001010119=25121011143876"), stripe3[..^1] + (char)(stripe3[^1] ^ 1));
+            DeviceService.Get<MagReader>().Swipe(card);
             var swiped = new Listener();
             reader.SearchCard(5000, swiped);
 
@@ -86,12 +86,23 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("", swiped.Card.GetString(EMVData.Track1));
             Assert.Equal("", swiped.Card.GetString(EMVData.Track3));
             Assert.Equal(new byte[] { 0, 0, 1 }, swiped.Card.GetByteArray(EMVData.TrackStates));
+            reader.EnableTrack(1);
+            reader.SetLRCCheckEnabled(false);
+            var again = new Listener();
+            reader.SearchCard(5000, again);
+            DeviceService.Get<MagReader>().Swipe(card);
+            Assert.True(again.Done.Wait(5000));
+            Assert.Equal(("B4761739001010119^DOE/J^2512101", "0123456789"), (again.Card.GetString(EMVData.Track1), again.Card.GetString(EMVData.Track3)));
 
             var industry = Service().IndustryMagReader.JavaCast<IUIndustryMagReader>();
+            var stopped = new Listener();
+            industry.SearchCard(50, stopped);
+            industry.StopSearch();
             var none = new Listener();
             industry.SearchCard(50, none);
             Assert.True(none.Done.Wait(5000));
             Assert.True(none.TimedOut);
+            Assert.False(stopped.Done.IsSet);
         }
 
         [Fact]
@@ -173,6 +184,9 @@ namespace EnterpriseApplications.Tests
             var at1604 = service.AT1604Reader.JavaCast<IUAT1604Reader>();
             at1604.PowerUp(VoltageAT1604Card.Vol5, data);
             Assert.NotEqual(0, at1604.Write(0, Hex("01")));
+            Assert.NotEqual(0, at1604.Verify(VerifyFlag.Scverfiy, Hex("1111"), left));
+            Assert.Equal(0, at1604.ReadError(VerifyFlag.Scverfiy, left));
+            Assert.Equal(3, left.Data);
             Assert.Equal(0, at1604.Verify(VerifyFlag.Scverfiy, Hex("3333"), left));
             Assert.Equal(0, at1604.Write(0, Hex("01")));
             Assert.Equal(0, at1604.ChangeKey(VerifyFlag.Scverfiy, Hex("4444")));
@@ -238,11 +252,13 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(0, rf.TransferRAM(5));
             Assert.Equal(0, rf.DecreaseValue(5, 50));
             Assert.Equal(0, rf.TransferRAM(6));
+            Assert.NotEqual(0, rf.IncreaseValue(4, 1));
+            Assert.Equal(0, rf.RestoreRAM(5));
+            Assert.Equal(0, rf.TransferRAM(4));
             rf.ReadBlock(6, block);
             Assert.Equal(70, BitConverter.ToInt32(block.Data, 0));
-            rf.ReadBlock(5, block);
+            rf.ReadBlock(4, block);
             Assert.Equal(120, BitConverter.ToInt32(block.Data, 0));
-            Assert.NotEqual(0, rf.IncreaseValue(4, 1));
             rf.Halt();
             Assert.NotEqual(0, rf.ReadBlock(4, block));
 
@@ -262,7 +278,7 @@ namespace EnterpriseApplications.Tests
             var reader = UIDCardReaderStub.AsInterface(Service().IDCardReader);
             var found = new Listener();
             reader.SearchCard(found);
-            DeviceService.Get<IDCardReader>().Present(new IdCard { Serial = Hex("0102030405060708"), Name = "ZHANG SAN", Sex = "M", BirthDate = "19800101", Address = "1 MAIN ST", IdNumber = "110101198001010011" });
+            DeviceService.Get<IDCardReader>().Present(new IdCard { Serial = Hex("0102030405060708"), Name = "ZHANG SAN", Address = "1 MAIN ST", IdNumber = "110101198001010011" });
             Assert.True(found.Done.Wait(5000));
             Assert.Equal(Hex("0102030405060708"), found.Bytes);
             Assert.Null(reader.ReadCardInfo());

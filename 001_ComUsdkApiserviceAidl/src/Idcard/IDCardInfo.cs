@@ -48,44 +48,6 @@ namespace Com.Usdk.Apiservice.Aidl.Idcard {
 			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_getSex;
-		static Delegate GetGetSexHandler ()
-		{
-			if (cb_getSex == null)
-				cb_getSex = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetSex));
-			return cb_getSex;
-		}
-
-		static IntPtr n_GetSex (IntPtr jnienv, IntPtr native__this)
-		{
-			var self = global::Java.Lang.Object.GetObject<IDCardInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (self.Sex);
-		}
-
-		public virtual unsafe string Sex {
-			[Register ("getSex", "()Ljava/lang/String;", "GetGetSexHandler")]
-			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSex.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate cb_getBirthDate;
-		static Delegate GetGetBirthDateHandler ()
-		{
-			if (cb_getBirthDate == null)
-				cb_getBirthDate = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetBirthDate));
-			return cb_getBirthDate;
-		}
-
-		static IntPtr n_GetBirthDate (IntPtr jnienv, IntPtr native__this)
-		{
-			var self = global::Java.Lang.Object.GetObject<IDCardInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (self.BirthDate);
-		}
-
-		public virtual unsafe string BirthDate {
-			[Register ("getBirthDate", "()Ljava/lang/String;", "GetGetBirthDateHandler")]
-			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getBirthDate.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
 		static Delegate cb_getAddress;
 		static Delegate GetGetAddressHandler ()
 		{

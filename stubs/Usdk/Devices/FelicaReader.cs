@@ -25,10 +25,8 @@ namespace Usdk
 		FelicaCard card;
 		bool opened;
 
-		// Control API: a person holds a card on the reader, or takes it away.
+		// Control API: a person holds a card on the reader.
 		public void Present (FelicaCard presented) { lock (gate) card = presented; }
-
-		public void Remove () { Present (null); }
 
 		public int open () { lock (gate) opened = true; return 0; }
 

@@ -113,15 +113,6 @@ namespace Usdk
 		protected CpuCard card;
 		bool powered;
 
-		// Control API: a person takes the card out.
-		public virtual void Remove ()
-		{
-			lock (gate) {
-				card = null;
-				powered = false;
-			}
-		}
-
 		public int powerUp (JBytesValue atr, JIntValue protocol)
 		{
 			lock (gate) {
@@ -189,12 +180,6 @@ namespace Usdk
 				}
 			}
 			Jvm.Call (insertListener, "onCardInsert", "()V");
-		}
-
-		public void stopSearch ()
-		{
-			lock (gate)
-				listener = null;
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace Usdk
 	public class IdCard
 	{
 		public byte[] Serial;
-		public string Name, Sex, BirthDate, Address, IdNumber;
+		public string Name, Address, IdNumber;
 	}
 
 	// search gives the card's serial number; selectCard selects it and gives it again; readCardInfo reads the selected card.
@@ -19,7 +19,7 @@ namespace Usdk
 		bool selected;
 		object listener;
 
-		// Control API: a person holds a card on the reader, or takes it away.
+		// Control API: a person holds a card on the reader.
 		public void Present (IdCard presented)
 		{
 			object l;
@@ -31,14 +31,6 @@ namespace Usdk
 			}
 			if (l != null)
 				Jvm.Call (l, "onCardPass", "([B)V", presented.Serial);
-		}
-
-		public void Remove ()
-		{
-			lock (gate) {
-				card = null;
-				selected = false;
-			}
 		}
 
 		public void searchCard (object searchListener)
@@ -70,7 +62,7 @@ namespace Usdk
 		public JIDCardInfo readCardInfo ()
 		{
 			lock (gate)
-				return selected ? new JIDCardInfo (card.Name, card.Sex, card.BirthDate, card.Address, card.IdNumber) : null;
+				return selected ? new JIDCardInfo (card.Name, card.Address, card.IdNumber) : null;
 		}
 	}
 

@@ -36,7 +36,8 @@ namespace Usdk
 			return (char) (lrc + CharOffset [track - 1]);
 		}
 
-		// Control API: a person swipes a card whose stripes are given track by track (null for an empty track).
+		// Control API: a person swipes a card whose stripes are given track by track (null for an empty track);
+		// a swipe while no search runs is kept for the next searchCard.
 		public void Swipe (params string[] stripes)
 		{
 			object l;

@@ -50,7 +50,7 @@ namespace Usdk
 		protected bool powered;
 		protected bool[] verified;
 
-		// Control API: a person inserts or takes out the card.
+		// Control API: a person inserts the card.
 		public void Insert (MemoryCard inserted)
 		{
 			lock (gate) {
@@ -58,8 +58,6 @@ namespace Usdk
 				powered = false;
 			}
 		}
-
-		public void Remove () { Insert (null); }
 
 		protected int PowerUp (JBytesValue atr)
 		{

@@ -46,7 +46,7 @@ namespace Usdk
 		object listener;
 		bool activateOnPass;
 
-		// Control API: a person taps a card on the reader, or takes it away.
+		// Control API: a person taps a card on the reader.
 		public void Tap (RfCard tapped)
 		{
 			object l;
@@ -62,8 +62,6 @@ namespace Usdk
 			if (l != null)
 				Found (l, activate);
 		}
-
-		public void Remove () { lock (gate) card = null; }
 
 		public bool isExist ()
 		{
@@ -96,20 +94,6 @@ namespace Usdk
 			lock (gate)
 				active = true;
 			Jvm.Call (l, "onActivate", "([B)V", card.Ats ?? card.Uid);
-		}
-
-		public void stopSearch () { lock (gate) listener = null; }
-
-		// Selects the card; the answer is its ATS (chip card) or its serial number.
-		public int activate (int type, JBytesValue response)
-		{
-			lock (gate) {
-				if (card == null || halted)
-					return NoTag;
-				active = true;
-				response.setData (card.Ats ?? card.Uid);
-				return 0;
-			}
 		}
 
 		public byte[] getCardSerialNo (byte[] unused)

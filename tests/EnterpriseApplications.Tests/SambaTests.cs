@@ -20,10 +20,10 @@ namespace EnterpriseApplications.Tests
             Java.Lang.JavaSystem.SetProperty("jcifs.netbios.lmhosts", Lmhosts);
         }
 
-        sealed class NullOnlyFilter : Java.Lang.Object, ISmbFileFilter
+        sealed class TextFilter : Java.Lang.Object, ISmbFilenameFilter
         {
-            public int Calls;
-            public bool Accept(SmbFile p0) { Calls++; return p0 == null; }
+            public string Seen;
+            public bool Accept(SmbFile p0, string p1) { Seen = p1; return p0 == null && p1.EndsWith(".txt"); }
         }
 
         [Fact]
@@ -79,13 +79,15 @@ namespace EnterpriseApplications.Tests
         [Fact]
         public void A_java_call_reaches_a_managed_implementation_through_its_register_connector()
         {
-            var filter = new NullOnlyFilter();
+            var filter = new TextFilter();
             object java = Jvm.ObjectOf(filter.Handle);
+            const string accept = "(Ljcifs/smb/SmbFile;Ljava/lang/String;)Z";
 
-            Assert.True(Jvm.IsInstanceOf(java, "jcifs/smb/SmbFileFilter"));
-            Assert.Equal(true, Jvm.Call(java, "accept", "(Ljcifs/smb/SmbFile;)Z", new object[] { null }));
-            Assert.Equal(1, filter.Calls);
-            Assert.Same(filter, Java.Lang.Object.GetObject<ISmbFileFilter>(filter.Handle, JniHandleOwnership.DoNotTransfer));
+            Assert.True(Jvm.IsInstanceOf(java, "jcifs/smb/SmbFilenameFilter"));
+            Assert.Equal(true, Jvm.Call(java, "accept", accept, null, "notes.txt"));
+            Assert.Equal(false, Jvm.Call(java, "accept", accept, null, "notes.doc"));
+            Assert.Equal("notes.doc", filter.Seen);
+            Assert.Same(filter, Java.Lang.Object.GetObject<ISmbFilenameFilter>(filter.Handle, JniHandleOwnership.DoNotTransfer));
         }
 
         [Fact]

@@ -124,6 +124,7 @@ namespace Android.Runtime
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Jvm.ConvertPrim (Call (jobject, jmethod, null), typeof (int));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Jvm.ConvertPrim (Call (jobject, jmethod, parms), typeof (int));
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Jvm.ConvertPrim (Call (jobject, jmethod, null), typeof (long));
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Jvm.ConvertPrim (Call (jobject, jmethod, null), typeof (bool));
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Jvm.ConvertPrim (Call (jobject, jmethod, parms), typeof (bool));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Jvm.HandleOf (Call (jobject, jmethod, null));

@@ -45,7 +45,7 @@ namespace Cielo.Orders.Domain
 		}
 
 		[Register (".ctor", "()V", "")]
-		public LauncherVersionCode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LauncherVersionCode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means a Java object exists and is bound to this
 			// wrapper. Creating another one here would tie two Java instances to one managed

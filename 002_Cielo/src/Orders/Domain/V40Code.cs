@@ -248,7 +248,7 @@ namespace Cielo.Orders.Domain {
 		/// The numeric code is read from the Java object on every access and is not cached on the
 		/// managed side.
 		/// </summary>
-		public int Code {
+		public unsafe int Code {
 			[global::Android.Runtime.Register ("getCode", "()I", "")]
 			get {
 				// The call is nonvirtual because the class is sealed on both sides, so the lookup

@@ -120,7 +120,7 @@ namespace Cielo.Sdk.Order
 			// One JNI argument slot on the stack; a null throwable is passed to Java as a null
 			// reference (IntPtr.Zero) rather than failing on .Handle.
 			JValue* __args = stackalloc JValue[1];
-			__args[0] = new JValue(throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object)throwable).Handle);
+			__args[0] = new JValue(throwable == null ? IntPtr.Zero : throwable.Handle);
 			JNIEnv.CallVoidMethod(Handle, id_onServiceBoundError_Ljava_lang_Throwable_, __args);
 		}
 
@@ -496,7 +496,7 @@ namespace Cielo.Sdk.Order
 			if (id_onError_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_onError_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "onError", "(Ljava/lang/Throwable;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JValue (e == null ? IntPtr.Zero : e.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_onError_Ljava_lang_Throwable_, __args);
 		}
 

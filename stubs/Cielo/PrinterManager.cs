@@ -1,0 +1,35 @@
+// Stand-in for the order-manager SDK's printer access (cielo.sdk.printer.PrinterManager): prints on the terminal's printer (Lio.Printed, Lio.PaperOut).
+using System;
+using JavaWorld;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Stubs.Cielo
+{
+	[JavaClass ("cielo/sdk/printer/PrinterManager")]
+	public class PrinterManager
+	{
+		public PrinterManager (object context) { }
+
+		public void printText (string text, Dictionary<object, object> style, object listener) => Print (listener, text == null ? null : new[] { text }, style == null);
+
+		public void printMultipleColumnText (string[] columns, List<object> styles, object listener) =>
+			Print (listener, columns == null || styles == null || columns.Length != styles.Count ? null : new[] { string.Join (" | ", columns) }, false);
+
+		public void printImage (JBitmap image, Dictionary<object, object> style, object listener) => Print (listener, image == null ? null : new[] { "[image " + image.width + "x" + image.height + "]" }, style == null);
+
+		/// <summary>Prints the lines, or answers onError for what cannot be printed (no text, no style, columns without a style each).</summary>
+		static void Print (object listener, string[] lines, bool noStyle)
+		{
+			if (lines == null || noStyle)
+				Jvm.Call (listener, "onError", "(Ljava/lang/Throwable;)V", new JThrowable ("nothing to print, or no style for it"));
+			else if (Lio.PaperOut)
+				Jvm.Call (listener, "onWithoutPaper", "()V");
+			else {
+				foreach (var line in lines)
+					Lio.Print (line);
+				Jvm.Call (listener, "onPrintSuccess", "()V");
+			}
+		}
+	}
+}

@@ -10,23 +10,17 @@ namespace Stubs.Cielo
 	public class OrderManagerImplv1
 	{
 		readonly Credentials credentials;
-		object context, bindListener, paymentListener, cancellationListener, boundListener;
+		object bindListener, paymentListener, cancellationListener, boundListener;
 		OrderService service;
 
 		public OrderManagerImplv1 (Credentials credentials, object context)
 		{
 			this.credentials = credentials;
-			this.context = context;
 		}
 
-		public object getContext () => context;
-		public void setContext (object value) => context = value;
-		public Credentials getCredentials () => credentials;
-		public object getBindListener () => bindListener;
+		/// <summary>The listener slots the event API fills.</summary>
 		public void setBindListener (object value) => bindListener = value;
-		public object getPaymentListener () => paymentListener;
 		public void setPaymentListener (object value) => paymentListener = value;
-		public object getCancellationListener () => cancellationListener;
 		public void setCancellationListener (object value) => cancellationListener = value;
 
 		/// <summary>Calls the listener given to the call and the one set through the event API, if another.</summary>
@@ -104,7 +98,7 @@ namespace Stubs.Cielo
 				Notify (listener, paymentListener, "onError", "(Lcielo/sdk/order/payment/PaymentError;)V", new PaymentError (error));
 				return;
 			}
-			var card = Lio.TakeCard ();
+			var card = Terminal.TakeCard ();
 			if (card == null) {
 				Notify (listener, paymentListener, "onCancel", "()V");
 				return;
@@ -139,7 +133,7 @@ namespace Stubs.Cielo
 				Notify (listener, cancellationListener, "onError", "(Lcielo/sdk/order/payment/PaymentError;)V", new PaymentError (error));
 				return;
 			}
-			if (Lio.TakeCard () == null) {
+			if (Terminal.TakeCard () == null) {
 				Notify (listener, cancellationListener, "onCancel", "()V");
 				return;
 			}

@@ -41,7 +41,7 @@ namespace Stubs.Cielo
 	[JavaClass ("cielo/sdk/order/payment/PaymentError")]
 	public class PaymentError
 	{
-		string description;
+		readonly string description;
 
 		public PaymentError (string error)
 		{
@@ -49,6 +49,5 @@ namespace Stubs.Cielo
 		}
 
 		public string getDescription () => description;
-		public void setDescription (string value) => description = value;
 	}
 }

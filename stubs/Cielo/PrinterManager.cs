@@ -1,4 +1,4 @@
-// Stand-in for the order-manager SDK's printer access (cielo.sdk.printer.PrinterManager): prints on the terminal's printer (Lio.Printed, Lio.PaperOut).
+// Stand-in for the order-manager SDK's printer access (cielo.sdk.printer.PrinterManager): prints on the terminal's printer (Terminal.Printed, Terminal.PaperOut).
 using System;
 using JavaWorld;
 using System.Collections.Generic;
@@ -23,11 +23,11 @@ namespace Stubs.Cielo
 		{
 			if (lines == null || noStyle)
 				Jvm.Call (listener, "onError", "(Ljava/lang/Throwable;)V", new JThrowable ("nothing to print, or no style for it"));
-			else if (Lio.PaperOut)
+			else if (Terminal.PaperOut)
 				Jvm.Call (listener, "onWithoutPaper", "()V");
 			else {
 				foreach (var line in lines)
-					Lio.Print (line);
+					Terminal.Print (line);
 				Jvm.Call (listener, "onPrintSuccess", "()V");
 			}
 		}

@@ -138,7 +138,7 @@ namespace EnterpriseApplications.Tests
 				id => manager.CheckoutOrder (id, recorder),
 			};
 			foreach (var checkout in overloads) {
-				Stubs.Cielo.Lio.PresentCard ("VISA", "4111111111111111");
+				Stubs.Cielo.Terminal.PresentCard ("VISA", "4111111111111111");
 				checkout (order.Id);
 			}
 			Assert.Equal (Status.Paid, recorder.Order.Status);
@@ -160,15 +160,15 @@ namespace EnterpriseApplications.Tests
 			var recorder = new Recorder ();
 			var manager = Bound ();
 			var order = Placed (manager, "cancel");
-			Stubs.Cielo.Lio.PresentCard ("MASTER", "5500000000000004");
+			Stubs.Cielo.Terminal.PresentCard ("MASTER", "5500000000000004");
 			manager.CheckoutOrder (order.Id, 900, recorder);
 			var payment = recorder.Order.Payments.Single ();
 			manager.CancelOrder (activity, order.Id, payment, 1000, recorder);
 			manager.CancelOrder (activity, order.Id, payment, 300, recorder);
-			Stubs.Cielo.Lio.PresentCard ("MASTER", "5500000000000004");
+			Stubs.Cielo.Terminal.PresentCard ("MASTER", "5500000000000004");
 			manager.CancelOrder (activity, order.Id, payment, 300, recorder);
 			Assert.Equal ((600L, 300L, 600L), (recorder.Order.PaidAmount, recorder.Order.PendingAmount, recorder.Order.Payments.Single ().Amount));
-			Stubs.Cielo.Lio.PresentCard ("MASTER", "5500000000000004");
+			Stubs.Cielo.Terminal.PresentCard ("MASTER", "5500000000000004");
 			manager.CancelOrder (activity, order.Id, recorder.Order.Payments.Single (), recorder);
 			Assert.Equal ((0L, 900L), (recorder.Order.PaidAmount, recorder.Order.PendingAmount));
 			Assert.Equal (new[] { "payment", "error", "cancel", "success", "success" }, recorder.Calls.Skip (1).Select (c => c.Split (':') [0]));
@@ -184,11 +184,11 @@ namespace EnterpriseApplications.Tests
 			printer.PrintMultipleColumnText (new[] { "Coffee", "9.00" }, new List<IDictionary<string, Java.Lang.Integer>> { style, style }, recorder);
 			printer.PrintMultipleColumnText (new[] { "Coffee", "9.00" }, new List<IDictionary<string, Java.Lang.Integer>> { style }, recorder);
 			printer.PrintImage (Android.Graphics.Bitmap.CreateBitmap (8, 8, Android.Graphics.Bitmap.Config.Argb8888), style, recorder);
-			Stubs.Cielo.Lio.PaperOut = true;
+			Stubs.Cielo.Terminal.PaperOut = true;
 			printer.PrintText ("again", style, recorder);
-			Stubs.Cielo.Lio.PaperOut = false;
+			Stubs.Cielo.Terminal.PaperOut = false;
 			Assert.Equal (new[] { "printed", "printed", "printError", "printed", "noPaper" }, recorder.Calls);
-			Assert.Contains ("Coffee | 9.00", Stubs.Cielo.Lio.Printed);
+			Assert.Contains ("Coffee | 9.00", Stubs.Cielo.Terminal.Printed);
 		}
 
 		[Fact]
@@ -205,10 +205,10 @@ namespace EnterpriseApplications.Tests
 			var order = manager.CreateDraftOrder ("events");
 			order.AddItem ("sku-1", "Coffee", 450, 2, "UN");
 			manager.PlaceOrder (order);
-			Stubs.Cielo.Lio.PresentCard ("ELO", "6362970000457013");
+			Stubs.Cielo.Terminal.PresentCard ("ELO", "6362970000457013");
 			manager.CheckoutOrder (order.Id, 900, null);
 			manager.CheckoutOrder ("no-such-order", 900, null);
-			Stubs.Cielo.Lio.PresentCard ("ELO", "6362970000457013");
+			Stubs.Cielo.Terminal.PresentCard ("ELO", "6362970000457013");
 			var paid = manager.RetrieveOrders (100, 0).Results.Single (o => o.Id == order.Id);
 			manager.CancelOrder (activity, order.Id, paid.Payments.Single (), 400, null);
 			Assert.Equal (new[] { "bound", "start", "paid 900", "start", "paymentError", "cancelled 500" }, events);

@@ -1,4 +1,4 @@
-// Stand-in for the LIO terminal's order service, payment service and printer: orders kept in memory; a payment or cancellation is approved only for a card presented through the control API.
+// Stand-in for the payment terminal's order service, payment service and printer: orders kept in memory; a payment or cancellation is approved only for a card presented through the control API.
 using System;
 using JavaWorld;
 using System.Collections.Generic;
@@ -54,7 +54,7 @@ namespace Stubs.Cielo
 	/// Control API of the terminal for tests and examples: what the customer's card and the printer's paper give the
 	/// device.
 	/// </summary>
-	public static class Lio
+	public static class Terminal
 	{
 		static string cardBrand, cardNumber;
 		static int nsu;
@@ -64,7 +64,7 @@ namespace Stubs.Cielo
 		public static void PresentCard (string brand, string cardNumber)
 		{
 			cardBrand = brand;
-			Lio.cardNumber = cardNumber;
+			Terminal.cardNumber = cardNumber;
 		}
 
 		/// <summary>True while the printer has no paper.</summary>

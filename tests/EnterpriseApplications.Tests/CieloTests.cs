@@ -145,7 +145,7 @@ namespace EnterpriseApplications.Tests
 			Assert.Equal (900, recorder.Order.PaidAmount);
 			Assert.Equal (0, recorder.Order.PendingAmount);
 			var adm = recorder.Order.Payments [7];
-			Assert.Equal ((50L, PaymentCode.CreditoParceladoAdm.Code.ToString ()), (adm.Amount, adm.PrimaryCode));
+			Assert.Equal ((50L, PaymentCode.CreditoParceladoAdm.Code.ToString (), "2"), (adm.Amount, adm.PrimaryCode, adm.PaymentFields ["installments"]));
 			Assert.Equal ("411111******1111", adm.Mask);
 			Assert.Equal (100, recorder.Order.Payments [9].Amount);
 			recorder.Calls.Clear ();

@@ -90,5 +90,13 @@ namespace Cielo.Sdk.Order.Payment {
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		public unsafe global::System.Collections.Generic.IDictionary<string, string> PaymentFields {
+			[Register ("getPaymentFields", "()Ljava/util/Map;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getPaymentFields.()Ljava/util/Map;", this, null);
+				return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

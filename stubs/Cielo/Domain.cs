@@ -1,8 +1,8 @@
 // Stand-in for the order-manager SDK's domain classes (package cielo.orders.domain): credentials, orders, items, statuses, result pages, payment products.
 using System;
-using JavaWorld;
 using System.Collections.Generic;
 using System.Linq;
+using JavaWorld;
 
 namespace Stubs.Cielo
 {

@@ -1,8 +1,8 @@
 // Stand-in for the order-manager SDK's managers (cielo.sdk.order.OrderManager, cielo.sdk.order.v1.OrderManagerImplv1): bind to the terminal's order service, draft, place, update, list, check out and cancel orders.
 using System;
-using JavaWorld;
 using System.Collections.Generic;
 using System.Linq;
+using JavaWorld;
 
 namespace Stubs.Cielo
 {
@@ -57,10 +57,10 @@ namespace Stubs.Cielo
 		public bool placeOrder (Order order)
 		{
 			var s = Service ();
-			return s.Find (order.getId ())?.Status == Status.DRAFT && order.place () && s.Save (order);
+			return s.Find (order.getId ())?.Status == Status.DRAFT && order.place () && s.Update (order);
 		}
 
-		public bool updateOrder (Order order) => Service ().Save (order);
+		public bool updateOrder (Order order) => Service ().Update (order);
 
 		public ResultOrders retrieveOrders (int pageSize, int page) => Service ().Page (pageSize, page);
 
@@ -90,9 +90,10 @@ namespace Stubs.Cielo
 			var s = Service ();
 			Notify (listener, paymentListener, "onStart", "()V");
 			var order = s.Find (orderId);
+			long amount = value ?? order?.getPendingAmount () ?? 0;
 			string error = order == null ? "order " + orderId + " not found"
 				: order.Status == Status.DRAFT ? "order " + orderId + " is not placed"
-				: value <= 0 || value > order.getPendingAmount () ? "amount " + value + " is not within the pending " + order.getPendingAmount ()
+				: amount <= 0 || amount > order.getPendingAmount () ? "amount " + amount + " is not within the pending " + order.getPendingAmount ()
 				: installments < 1 ? "installments must be at least 1" : null;
 			if (error != null) {
 				Notify (listener, paymentListener, "onError", "(Lcielo/sdk/order/payment/PaymentError;)V", new PaymentError (error));
@@ -103,7 +104,6 @@ namespace Stubs.Cielo
 				Notify (listener, paymentListener, "onCancel", "()V");
 				return;
 			}
-			long amount = value ?? order.getPendingAmount ();
 			var fields = new Dictionary<object, object> { ["installments"] = installments.ToString () };
 			if (code != null)
 				fields ["paymentCode"] = code.name ();
@@ -113,7 +113,6 @@ namespace Stubs.Cielo
 				fields ["ec"] = ec;
 			string authCode = ((uint) HashCode.Combine (orderId, amount, card.Value.Nsu) % 1000000).ToString ("D6");
 			order.AddPayment (new Payment (amount, primaryCode, secondaryCode, authCode, card.Value.Nsu, card.Value.Brand, card.Value.Mask, fields));
-			s.Save (order);
 			Notify (listener, paymentListener, "onPayment", "(Lcielo/orders/domain/Order;)V", order.Copy ());
 		}
 
@@ -138,7 +137,6 @@ namespace Stubs.Cielo
 				return;
 			}
 			order.CancelPayment (paid, value ?? paid.Amount);
-			s.Save (order);
 			Notify (listener, cancellationListener, "onSuccess", "(Lcielo/orders/domain/Order;)V", order.Copy ());
 		}
 	}

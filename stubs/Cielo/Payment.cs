@@ -1,7 +1,7 @@
 // Stand-in for the order-manager SDK's payment results (package cielo.sdk.order.payment): Payment and PaymentError.
 using System;
-using JavaWorld;
 using System.Collections.Generic;
+using JavaWorld;
 
 namespace Stubs.Cielo
 {

@@ -1,8 +1,6 @@
 // Stand-in for the order-manager SDK's printer access (cielo.sdk.printer.PrinterManager): prints on the terminal's printer (Terminal.Printed, Terminal.PaperOut).
-using System;
-using JavaWorld;
 using System.Collections.Generic;
-using System.Linq;
+using JavaWorld;
 
 namespace Stubs.Cielo
 {

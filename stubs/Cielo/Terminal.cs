@@ -1,8 +1,8 @@
 // Stand-in for the payment terminal's order service, payment service and printer: orders kept in memory; a payment or cancellation is approved only for a card presented through the control API.
 using System;
-using JavaWorld;
 using System.Collections.Generic;
 using System.Linq;
+using JavaWorld;
 
 namespace Stubs.Cielo
 {
@@ -22,19 +22,29 @@ namespace Stubs.Cielo
 			return order.Copy ();
 		}
 
+		/// <summary>The order as the service keeps it.</summary>
 		internal Order Find (string orderId)
 		{
 			lock (orders)
 				return orders.FirstOrDefault (o => o.getId () == orderId);
 		}
 
-		internal bool Save (Order order)
+		/// <summary>Saves what an app changes in an order: reference, notes and number, items and placing only while it is a draft; the payments stay the service's.</summary>
+		internal bool Update (Order order)
 		{
 			lock (orders) {
-				int i = orders.FindIndex (o => o.getId () == order.getId ());
-				if (i < 0)
+				var stored = Find (order.getId ());
+				if (stored == null)
 					return false;
-				orders [i] = order.Copy ();
+				var copy = order.Copy ();
+				if (stored.Status != Status.DRAFT) {
+					copy.Items = stored.Items;
+					copy.Status = stored.Status;
+					copy.updateAmount ();
+				}
+				copy.Payments = stored.Payments;
+				copy.Paid = stored.Paid;
+				orders [orders.IndexOf (stored)] = copy;
 				return true;
 			}
 		}

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Cielo.Orders.Aidl
 {
 	[global::Android.Runtime.Register ("cielo/orders/aidl/IRemoteOrderService$Stub", DoNotGenerateAcw=true)]
-	public abstract class RemoteOrderServiceStub : global::Java.Lang.Object, global::Cielo.Orders.Aidl.IRemoteOrderService {
+	public abstract class RemoteOrderServiceStub : global::Android.OS.Binder, global::Cielo.Orders.Aidl.IRemoteOrderService {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("cielo/orders/aidl/IRemoteOrderService$Stub", typeof (RemoteOrderServiceStub));
 

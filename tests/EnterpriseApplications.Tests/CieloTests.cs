@@ -33,10 +33,10 @@ namespace EnterpriseApplications.Tests
 
 		static readonly Android.App.Activity activity = new Android.App.Activity ();
 
-		static OrderManager Bound (Recorder recorder = null)
+		static OrderManager Bound ()
 		{
 			var manager = new OrderManager (new Credentials ("client-id", "access-token"), activity);
-			manager.Bind (activity, recorder ?? new Recorder ());
+			manager.Bind (activity, new Recorder ());
 			return manager;
 		}
 
@@ -53,7 +53,7 @@ namespace EnterpriseApplications.Tests
 		{
 			var recorder = new Recorder ();
 			var manager = new OrderManager (new Credentials ("client-id", "access-token"), activity);
-			Assert.ThrowsAny<Exception> (() => manager.CreateDraftOrder ("too early"));
+			Assert.Throws<Java.Lang.Throwable> (() => manager.CreateDraftOrder ("too early"));
 			manager.Bind (activity, recorder);
 			manager.Unbind ();
 			new OrderManager (new Credentials ("", ""), activity).Bind (activity, recorder);
@@ -84,7 +84,7 @@ namespace EnterpriseApplications.Tests
 			var manager = Bound ();
 			var order = Placed (manager, "table 5");
 			Assert.Equal (Status.Entered, order.Status);
-			Assert.ThrowsAny<Exception> (() => order.AddItem ("sku-3", "Tea", 300, 1, "UN"));
+			Assert.Throws<Java.Lang.Throwable> (() => order.AddItem ("sku-3", "Tea", 300, 1, "UN"));
 			order.Number = "42";
 			Assert.True (manager.UpdateOrder (order).BooleanValue ());
 			Assert.Equal ("42", manager.RetrieveOrders (100, 0).Results.Single (o => o.Id == order.Id).Number);
@@ -114,7 +114,6 @@ namespace EnterpriseApplications.Tests
 			Assert.Equal (2, OrderType.Values ().Length);
 			Assert.True (PaymentCode.CreditoParceladoAdm.Code != PaymentCode.CreditoParceladoLoja.Code);
 			Assert.True (LauncherVersionCode.CieloIntegration > LauncherVersionCode.SdkRelease);
-			Assert.NotNull (new LauncherVersionCode ());
 			OrderManager.VersionCode = 7;
 			Assert.Equal (7, OrderManager.VersionCode);
 		}

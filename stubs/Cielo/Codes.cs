@@ -1,5 +1,4 @@
 // Stand-in for the order-manager SDK's code tables: V40Code, OrderType, PaymentCode and LauncherVersionCode (the launcher version in which each feature came).
-using System.Linq;
 using JavaWorld;
 
 namespace Stubs.Cielo
@@ -92,8 +91,6 @@ namespace Stubs.Cielo
 		/// <summary>The primary (product) and secondary (sub-product) code strings of the deprecated checkout forms.</summary>
 		internal string PrimaryCode => code.ToString ();
 		internal string SecondaryCode => (code * 100 + ordinal ()).ToString ();
-
-		internal static PaymentCode ByPrimaryCode (string primaryCode) => Values<PaymentCode> ().FirstOrDefault (c => c.PrimaryCode == primaryCode);
 	}
 
 	[JavaClass ("cielo/orders/domain/LauncherVersionCode")]

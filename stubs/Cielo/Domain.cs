@@ -34,13 +34,13 @@ namespace Stubs.Cielo
 	public class Item
 	{
 		readonly string id = Guid.NewGuid ().ToString ();
-		internal readonly string Sku, Name, UnitOfMeasure;
+		internal readonly string Name;
 		internal readonly long UnitPrice;
 		internal int Quantity;
 
-		internal Item (string sku, string name, long unitPrice, int quantity, string unitOfMeasure)
+		internal Item (string name, long unitPrice, int quantity)
 		{
-			Sku = sku; Name = name; UnitPrice = unitPrice; Quantity = quantity; UnitOfMeasure = unitOfMeasure;
+			Name = name; UnitPrice = unitPrice; Quantity = quantity;
 		}
 
 		internal Item Copy () => (Item) MemberwiseClone ();
@@ -60,7 +60,6 @@ namespace Stubs.Cielo
 		internal Status Status = Status.DRAFT;
 		internal List<Item> Items = new List<Item> ();
 		internal List<Payment> Payments = new List<Payment> ();
-		long price;
 		internal long Paid;
 
 		internal Order (string reference)
@@ -78,7 +77,6 @@ namespace Stubs.Cielo
 
 		public string getId () => id;
 		public string getReference () => reference;
-		public void setReference (string value) => reference = value;
 		public string getNotes () => notes;
 		public void setNotes (string value) => notes = value;
 		public string getNumber () => number;
@@ -86,21 +84,17 @@ namespace Stubs.Cielo
 		public Status getStatus () => Status;
 		public List<object> getItems () => Items.ToList<object> ();
 		public List<object> getPayments () => Payments.ToList<object> ();
-		public long getPrice () => price;
+		public long getPrice () => Items.Sum (i => i.UnitPrice * i.Quantity);
 		public long getPaidAmount () => Paid;
-		public long getPendingAmount () => price - Paid;
+		public long getPendingAmount () => getPrice () - Paid;
 
 		public Item addItem (string sku, string name, long unitPrice, int quantity, string unitOfMeasure)
 		{
 			RequireDraft ();
 			if (quantity <= 0 || unitPrice < 0)
 				throw new JThrowable ("quantity must be positive and the unit price not negative");
-			var item = Items.FirstOrDefault (i => i.Sku == sku && i.UnitPrice == unitPrice);
-			if (item != null)
-				item.Quantity += quantity;
-			else
-				Items.Add (item = new Item (sku, name, unitPrice, quantity, unitOfMeasure));
-			updateAmount ();
+			var item = new Item (name, unitPrice, quantity);
+			Items.Add (item);
 			return item;
 		}
 
@@ -108,7 +102,6 @@ namespace Stubs.Cielo
 		{
 			var item = Find (itemId);
 			item.Quantity++;
-			updateAmount ();
 			return item;
 		}
 
@@ -117,7 +110,6 @@ namespace Stubs.Cielo
 			var item = Find (itemId);
 			if (--item.Quantity == 0)
 				Items.Remove (item);
-			updateAmount ();
 			return item;
 		}
 
@@ -128,19 +120,8 @@ namespace Stubs.Cielo
 			if (item == null)
 				return false;
 			Items.Remove (item);
-			updateAmount ();
 			return true;
 		}
-
-		public bool removeAllItems ()
-		{
-			RequireDraft ();
-			Items.Clear ();
-			updateAmount ();
-			return true;
-		}
-
-		public void updateAmount () => price = Items.Sum (i => i.UnitPrice * i.Quantity);
 
 		public bool place ()
 		{
@@ -166,8 +147,7 @@ namespace Stubs.Cielo
 		internal void AddPayment (Payment payment)
 		{
 			Payments.Add (payment);
-			Paid += payment.Amount;
-			Status = getPendingAmount () == 0 ? Status.PAID : Status.ENTERED;
+			Settle (payment.Amount);
 		}
 
 		/// <summary>Takes back the cancelled part of a payment.</summary>
@@ -176,7 +156,12 @@ namespace Stubs.Cielo
 			Payments.Remove (payment);
 			if (payment.Amount > value)
 				Payments.Add (payment.Reduced (value));
-			Paid -= value;
+			Settle (-value);
+		}
+
+		void Settle (long paid)
+		{
+			Paid += paid;
 			Status = getPendingAmount () == 0 ? Status.PAID : Status.ENTERED;
 		}
 	}

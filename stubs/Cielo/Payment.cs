@@ -35,7 +35,7 @@ namespace Stubs.Cielo
 		public string getCieloCode () => cieloCode;
 		public string getBrand () => brand;
 		public string getMask () => mask;
-		public Dictionary<object, object> getPaymentFields () => new Dictionary<object, object> (fields);
+		public Dictionary<object, object> getPaymentFields () => fields;
 	}
 
 	[JavaClass ("cielo/sdk/order/payment/PaymentError")]

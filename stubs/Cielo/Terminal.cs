@@ -40,7 +40,6 @@ namespace Stubs.Cielo
 				if (stored.Status != Status.DRAFT) {
 					copy.Items = stored.Items;
 					copy.Status = stored.Status;
-					copy.updateAmount ();
 				}
 				copy.Payments = stored.Payments;
 				copy.Paid = stored.Paid;

@@ -88,7 +88,7 @@ namespace Android.Runtime
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => Jvm.HandleOf (Jvm.ClassOf (Jvm.ObjectOf (jobject)));
 
-		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => Jvm.IsInstanceOf (Jvm.ObjectOf (obj), ((JClass) Jvm.ObjectOf (clazz)).Name);
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => obj == IntPtr.Zero || Jvm.IsInstanceOf (Jvm.ObjectOf (obj), ((JClass) Jvm.ObjectOf (clazz)).Name);
 
 		public static string GetClassNameFromInstance (IntPtr jobject) => Jvm.ClassOf (Jvm.ObjectOf (jobject)).Name.Replace ('/', '.');
 

@@ -55,6 +55,9 @@ namespace JavaWorld
 			return r;
 		}
 
+		/// <summary>A lone null passed to a params array arrives as a null array: it stands for null arguments.</summary>
+		static object[] Args (object[] args, string sig) => args ?? new object [Parse (sig).args.Length];
+
 		internal static (string name, string sig) SplitId (string encodedMember)
 		{
 			int dot = encodedMember.IndexOf ('.');
@@ -130,9 +133,10 @@ namespace JavaWorld
 		public static object New (string className, string signature, params object[] args)
 		{
 			var t = StandIn (className);
-			var ctor = Pick (t.GetConstructors (), signature, args ?? new object [0])
+			args = Args (args, signature);
+			var ctor = Pick (t.GetConstructors (), signature, args)
 				?? throw new MissingMethodException ($"NoSuchMethodError: {className}.<init>{signature}");
-			return Invoke (ctor, null, args ?? new object [0]);
+			return Invoke (ctor, null, args);
 		}
 
 		/// <summary>Calls a Java method on a Java object (a Java-side instance or a JavaPeer), virtually.</summary>
@@ -141,16 +145,16 @@ namespace JavaWorld
 			if (target == null)
 				throw new NullReferenceException ($"Java call {name}{signature} on null");
 			if (target is JavaPeer p)
-				return CallPeer (p, name, signature, args ?? new object [0], true);
-			return CallObject (target, name, signature, args ?? new object [0]);
+				return CallPeer (p, name, signature, Args (args, signature), true);
+			return CallObject (target, name, signature, Args (args, signature));
 		}
 
 		/// <summary>Calls a static Java method of a Java-side class.</summary>
 		public static object CallStatic (string className, string name, string signature, params object[] args)
 		{
 			var t = StandIn (className);
-			args ??= new object [0];
-			var m = Pick (t.GetMethods (Any | BindingFlags.Static | BindingFlags.FlattenHierarchy).Where (x => x.Name == name), signature, args)
+			args = Args (args, signature);
+			var m = Pick (t.GetMethods (BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy).Where (x => x.Name == name), signature, args)
 				?? throw new MissingMethodException ($"NoSuchMethodError: static {className}.{name}{signature}");
 			return Invoke (m, null, args);
 		}

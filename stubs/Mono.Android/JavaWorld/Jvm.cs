@@ -113,7 +113,7 @@ namespace JavaWorld
 		/// <summary>An instance of the nearest Java-side base class, when one exists: it runs what the managed type doesn't override.</summary>
 		public object Base { get; }
 
-		public object Call (string name, string signature, params object[] args) => Jvm.CallPeer (this, name, signature, args, true);
+		public object Call (string name, string signature, params object[] args) => Jvm.Call (this, name, signature, args);
 
 		public override string ToString () => Class.Name.Replace ('/', '.') + "@" + RuntimeHelpers.GetHashCode (this).ToString ("x");
 	}
@@ -279,9 +279,13 @@ namespace JavaWorld
 				c.Resolved = true;
 			}
 			if (c.Type != null) {
-				var baseAttr = c.Type.BaseType?.GetCustomAttribute<JavaClassAttribute> (false);
-				if (baseAttr != null)
-					c.Super = FindClass (baseAttr.Name);
+				for (var b = c.Type.BaseType; b != null; b = b.BaseType) {
+					var baseAttr = b.GetCustomAttribute<JavaClassAttribute> (false);
+					if (baseAttr != null) {
+						c.Super = FindClass (baseAttr.Name);
+						break;
+					}
+				}
 				var jc = c.Type.GetCustomAttribute<JavaClassAttribute> (false);
 				if (jc.Implements != null)
 					c.Interfaces.AddRange (jc.Implements);

@@ -19,6 +19,13 @@
 // * Calling back: `peer.Call("onFinish", "()V")`, `peer.Call("onError", "(I)V", 3)`, or `Jvm.Call(obj, name,
 //   sig, args)` which works on a JavaPeer and on a Java-side object alike. The call goes through the managed
 //   type's [Register(name, signature, connector)] and the connector's delegate, as on Android.
+//   A managed subclass of a bound class (an app's listener Stub) whose base has a Java-side class gets an
+//   instance of that class as JavaPeer.Base: methods the subclass doesn't override run there; asBinder() on a
+//   JavaPeer gives the JavaPeer. A missing method throws MissingMethodException ("AbstractMethodError: ...").
+// * Other helpers: Jvm.New(className, ctorSig, args), Jvm.CallStatic(className, name, sig, args),
+//   Jvm.GetField/SetField, Jvm.IsInstanceOf(obj, "a/b/C"), Jvm.ClassOf(obj), Jvm.HandleOf(obj)/ObjectOf(handle)
+//   (tests can reach the Java object behind a managed peer with Jvm.ObjectOf(peer.Handle)).
+//   JSystem holds the Java system properties (Java.Lang.JavaSystem.SetProperty on the managed side).
 // * Java exceptions: throw JThrowable (or a subclass carrying [JavaClass]); C# callers get a Java.Lang.Throwable.
 // * toString/equals/hashCode of a Java-side object are its C# ToString/Equals/GetHashCode.
 // * Host pieces: JBinder (android/os/Binder, asBinder() returns itself) as base for service objects; JBundle;

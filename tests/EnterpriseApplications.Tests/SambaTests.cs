@@ -11,13 +11,13 @@ namespace EnterpriseApplications.Tests
 {
     public class SambaTests
     {
-        static readonly string Lmhosts = Path.Combine(Path.GetTempPath(), "samba-tests-lmhosts-" + Guid.NewGuid().ToString("N"));
+        static readonly string LmhostsFile = Path.Combine(Path.GetTempPath(), "samba-tests-lmhosts-" + Guid.NewGuid().ToString("N"));
 
         static void WriteLmhosts(DateTime stamp, params string[] lines)
         {
-            File.WriteAllLines(Lmhosts, lines);
-            File.SetLastWriteTimeUtc(Lmhosts, stamp);
-            Java.Lang.JavaSystem.SetProperty("jcifs.netbios.lmhosts", Lmhosts);
+            File.WriteAllLines(LmhostsFile, lines);
+            File.SetLastWriteTimeUtc(LmhostsFile, stamp);
+            Java.Lang.JavaSystem.SetProperty("jcifs.netbios.lmhosts", LmhostsFile);
         }
 
         sealed class TextFilter : Java.Lang.Object, ISmbFilenameFilter
@@ -31,14 +31,14 @@ namespace EnterpriseApplications.Tests
         {
             WriteLmhosts(new DateTime(2026, 1, 1), "127.0.0.1  FILESERVER  #PRE", "# 127.0.0.9 HIDDEN", "127.0.0.2 printhost", "not-an-ip OTHER");
 
-            Assert.Equal("FILESERVER<20>/127.0.0.1", Jcifs.Netbios.Lmhosts.GetByName("fileserver").ToString());
-            Assert.Equal("PRINTHOST<20>/127.0.0.2", Jcifs.Netbios.Lmhosts.GetByName("PRINTHOST").ToString());
-            Assert.Null(Jcifs.Netbios.Lmhosts.GetByName("hidden"));
-            Assert.Null(Jcifs.Netbios.Lmhosts.GetByName("other"));
+            Assert.Equal("FILESERVER<20>/127.0.0.1", Lmhosts.GetByName("fileserver").ToString());
+            Assert.Equal("PRINTHOST<20>/127.0.0.2", Lmhosts.GetByName("PRINTHOST").ToString());
+            Assert.Null(Lmhosts.GetByName("hidden"));
+            Assert.Null(Lmhosts.GetByName("other"));
 
             WriteLmhosts(new DateTime(2026, 1, 2), "127.0.0.3 FILESERVER");
-            Assert.Equal("FILESERVER<20>/127.0.0.3", Jcifs.Netbios.Lmhosts.GetByName("fileserver").ToString());
-            Assert.Null(Jcifs.Netbios.Lmhosts.GetByName("printhost"));
+            Assert.Equal("FILESERVER<20>/127.0.0.3", Lmhosts.GetByName("fileserver").ToString());
+            Assert.Null(Lmhosts.GetByName("printhost"));
         }
 
         [Fact]
@@ -94,9 +94,9 @@ namespace EnterpriseApplications.Tests
         public void Peers_are_found_again_and_compare_on_the_java_side()
         {
             WriteLmhosts(new DateTime(2026, 2, 1), "127.0.0.1 FILESERVER");
-            var first = Jcifs.Netbios.Lmhosts.GetByName("fileserver");
+            var first = Lmhosts.GetByName("fileserver");
 
-            Assert.Same(first, Jcifs.Netbios.Lmhosts.GetByName("FileServer"));
+            Assert.Same(first, Lmhosts.GetByName("FileServer"));
             Assert.Same(first, Java.Lang.Object.GetObject<NbtAddress>(first.Handle, JniHandleOwnership.DoNotTransfer));
 
             var a = new Name("host", 0x20, null);

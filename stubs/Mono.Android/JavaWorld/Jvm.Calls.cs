@@ -187,12 +187,16 @@ namespace JavaWorld
 		/// <summary>Reads a Java field: of the instance, or static of the class when target is a class name.</summary>
 		public static object GetField (object target, string className, string name)
 		{
+			if (target is JavaPeer p)
+				target = p.Base ?? throw new MissingFieldException ($"NoSuchFieldError: {p.Class.Name}.{name}");
 			var f = FieldOf (target?.GetType () ?? StandIn (className), name, target == null);
 			return f is FieldInfo fi ? fi.GetValue (target) : ((PropertyInfo) f).GetValue (target);
 		}
 
 		public static void SetField (object target, string className, string name, object value)
 		{
+			if (target is JavaPeer p)
+				target = p.Base ?? throw new MissingFieldException ($"NoSuchFieldError: {p.Class.Name}.{name}");
 			var f = FieldOf (target?.GetType () ?? StandIn (className), name, target == null);
 			if (f is FieldInfo fi)
 				fi.SetValue (target, ConvertPrim (value, fi.FieldType));
@@ -294,10 +298,10 @@ namespace JavaWorld
 				if (reg != null && reg.Managed)
 					return CallConnector (p, reg, sig, args);
 			}
-			if (p.Base != null && p.Base.GetType ().GetMethods ().Any (m => m.Name == name))
-				return CallObject (p.Base, name, sig, args);
 			if (name == "asBinder" && args.Length == 0)
 				return p;
+			if (p.Base != null && p.Base.GetType ().GetMethods ().Any (m => m.Name == name))
+				return CallObject (p.Base, name, sig, args);
 			if (ObjectMethod (p, name, sig, args, out var r))
 				return r;
 			throw new MissingMethodException ($"AbstractMethodError: {p.Class.Name}.{name}{sig} is not implemented by {p.ManagedType}");
@@ -405,7 +409,7 @@ namespace JavaWorld
 			lock (sync) {
 				if (!peers.TryGetValue (handle, out var l))
 					peers [handle] = l = new List<IJavaObject> ();
-				if (!l.Contains (peer))
+				if (!l.Exists (x => ReferenceEquals (x, peer)))
 					l.Add (peer);
 				if (o is JavaPeer p && p.Managed == null)
 					p.Managed = peer;
@@ -416,7 +420,7 @@ namespace JavaWorld
 		{
 			lock (sync)
 				if (peers.TryGetValue (handle, out var l))
-					l.Remove (peer);
+					l.RemoveAll (x => ReferenceEquals (x, peer));
 		}
 
 		/// <summary>The managed object owning the handle that is a T, or a new peer: a bound class through its

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
@@ -114,6 +115,7 @@ namespace EnterpriseApplications.Tests
     }
 
     // A6-A11: the card readers, reached from IUDeviceService as an app does; callbacks come back through the listeners' connectors.
+    [Collection("Apos card readers")]
     public class AposCardReaderTests
     {
         class Connection : Java.Lang.Object, IServiceConnection
@@ -406,6 +408,104 @@ namespace EnterpriseApplications.Tests
             Assert.True(unknown.Done.Wait(5000));
             Assert.Equal(FelicaReader.NoAnswer, unknown.Error);
             Assert.Equal(0, felica.Close());
+        }
+    }
+
+    [Collection("Apos card readers")]
+    public class AposEmvTests
+    {
+        const string Aid = "A0000000031010";
+
+        class Connection : Java.Lang.Object, IServiceConnection
+        {
+            public IBinder Binder;
+            public void OnServiceConnected(ComponentName name, IBinder service) => Binder = service;
+            public void OnServiceDisconnected(ComponentName name) => Binder = null;
+        }
+
+        class Cardholder : SearchCardListenerStub
+        {
+            public string Found;
+            public override void OnCardInsert() => Found = "insert";
+            public override void OnCardPass(int p0) => Found = "pass";
+            public override void OnCardSwiped(Bundle p0) => Found = "swipe";
+            public override void OnTimeout() => Found = "timeout";
+            public override void OnError(int p0, string p1) => Found = "error";
+        }
+
+        /// <summary>The app's side of the transaction: it notes each step and answers it as a cashier's app does.</summary>
+        class Handler : EMVEventHandlerStub
+        {
+            public IUEMV Emv;
+            public readonly List<string> Steps = new List<string>();
+            public readonly ManualResetEventSlim Ended = new ManualResetEventSlim();
+            public int Result;
+            public TransData Data;
+
+            public override void OnInitEMV() => Steps.Add("init");
+            public override void OnWaitCard(int p0) { Steps.Add("wait"); Emv.RespondCard(); }
+            public override void OnCardChecked(int p0) => Steps.Add("checked " + p0);
+            public override void OnAppSelect(bool p0, IList<CandidateAID> p1)
+            {
+                var aid = Convert.ToHexString(p1.Single().GetAID());
+                Steps.Add("select " + aid);
+                Emv.RespondEvent("4F07" + aid);
+            }
+            public override void OnFinalSelect(FinalData p0) { Steps.Add("final"); Emv.RespondEvent("9F0206000000001250" + "9C0100"); }
+            public override void OnReadRecord(CardRecord p0) { Steps.Add("record " + Convert.ToHexString(p0.GetPAN())); Emv.RespondEvent(null); }
+            public override void OnCardHolderVerify(CVMMethod p0) { Steps.Add("cvm " + p0.CVM); Emv.RespondEvent(null); }
+            public override void OnOnlineProcess(TransData p0) { Steps.Add("online"); Emv.RespondEvent("8A023030"); }
+            public override void OnEndProcess(int p0, TransData p1) { Result = p0; Data = p1; Ended.Set(); }
+            public override void OnVerifyOfflinePin(int p0, byte[] p1, CAPublicKey p2, OfflinePinVerifyResult p3) { }
+            public override void OnObtainData(int p0, byte[] p1) { }
+            public override void OnSendOut(int p0, byte[] p1) { }
+        }
+
+        /// <summary>Binds the device service, loads the terminal's AID, and has a person insert a card holding the given application.</summary>
+        static Handler InsertCardAndStart(string cardAid)
+        {
+            var connection = new Connection();
+            Application.Context.BindService(new Intent(BuildConfig.ApplicationId), connection, Bind.AutoCreate);
+            var emv = UDeviceServiceStub.AsInterface(connection.Binder).EMV.JavaCast<IUEMV>();
+            emv.ManageAID(ActionFlag.Clear, null, false);
+            Assert.Equal(0, emv.ManageAID(ActionFlag.Add, Aid, true));
+
+            var chipOnly = new Bundle();
+            chipOnly.PutBoolean(EMVData.SupportRfCard, false);
+            chipOnly.PutBoolean(EMVData.SupportMagCard, false);
+            var cardholder = new Cardholder();
+            emv.SearchCard(chipOnly, 30, cardholder);
+            var card = new CpuCard(new byte[] { 0x3B, 0x00 })
+                .WithFile(cardAid, Convert.FromHexString("7010" + "5A084761739001010119" + "5F2403271231"));
+            DeviceService.Get<ICCpuReader>().Insert(card);
+            Assert.Equal("insert", cardholder.Found);
+
+            var handler = new Handler { Emv = emv };
+            Assert.Equal(0, emv.StartEMV(chipOnly, handler));
+            Assert.True(handler.Ended.Wait(5000));
+            DeviceService.Get<ICCpuReader>().Insert(null);
+            return handler;
+        }
+
+        [Fact]
+        public void A15_ApprovedOnlineTransaction()
+        {
+            var handler = InsertCardAndStart(Aid);
+
+            Assert.Equal(new[] { "init", "wait", "checked 1", "select " + Aid, "final", "record 4761739001010119", "cvm 0", "online" }, handler.Steps);
+            Assert.Equal(0, handler.Result);
+            Assert.Equal(ACType.EmvActionTc, handler.Data.ACType);
+            Assert.Equal("4761739001010119", handler.Emv.GetTLV("5A"));
+            Assert.Equal("000000001250", handler.Emv.GetTLV("9F02"));
+        }
+
+        [Fact]
+        public void A15_CardWithoutALoadedAidEndsWithNoApp()
+        {
+            var handler = InsertCardAndStart("A0000000041010");
+
+            Assert.Equal(new[] { "init", "wait", "checked 1" }, handler.Steps);
+            Assert.Equal(EMVError.ErrorEmvResultNoapp, handler.Result);
         }
     }
 }

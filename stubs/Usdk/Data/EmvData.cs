@@ -6,17 +6,12 @@ namespace Usdk
 	[JavaClass ("com/usdk/apiservice/aidl/emv/TransData")]
 	public class JTransData
 	{
-		public sbyte ACType, CID;
+		public sbyte ACType;
 		public byte[] PAN, TLVData;
 
 		public sbyte getACType () => ACType;
-		public void setACType (sbyte value) => ACType = value;
-		public sbyte getCID () => CID;
-		public void setCID (sbyte value) => CID = value;
 		public byte[] getPAN () => PAN;
-		public void setPAN (byte[] value) => PAN = value;
 		public byte[] getTLVData () => TLVData;
-		public void setTLVData (byte[] value) => TLVData = value;
 	}
 
 	[JavaClass ("com/usdk/apiservice/aidl/emv/FinalData")]
@@ -26,9 +21,7 @@ namespace Usdk
 		public sbyte KernelID;
 
 		public byte[] getAID () => AID;
-		public void setAID (byte[] value) => AID = value;
 		public sbyte getKernelID () => KernelID;
-		public void setKernelID (sbyte value) => KernelID = value;
 	}
 
 	[JavaClass ("com/usdk/apiservice/aidl/emv/CandidateAID")]

@@ -11,18 +11,19 @@ namespace Usdk
 	/// The terminal's configuration comes from manageAID, setCAPubKey and setTLV. searchCard watches the readers of the
 	/// service (the chip card slot, the contactless reader, the stripe reader): the card a person presents there through
 	/// their control API is reported to the listener, or onTimeout after the timeout (seconds). startEMV runs the contact
-	/// flow on its own thread with the card in the slot: onInitEMV, onWaitCard (answer respondCard once the card is
-	/// in), onCardChecked, onAppSelect with the loaded AIDs the card selects,
-	/// onFinalSelect, onReadRecord with the application's data read from the card, onCardHolderVerify with the first
-	/// rule of the card's CVM list, onOnlineProcess, onEndProcess. Each step from onAppSelect to onOnlineProcess waits for
-	/// the app's respondEvent: a list of EMV tags (BER-TLV, hex) that join the transaction's tags, e.g. 4F naming the
-	/// chosen AID, 9F02 the amount, 8A the issuer's answer ("3030" approves: TC; else AAC). getTLV reads any tag.
-	/// The application's data is the content of the card's file named by the AID (READ BINARY after SELECT).
+	/// flow on its own thread with the card in the slot: onInitEMV, onWaitCard (answer respondCard once the card is in),
+	/// onCardChecked, onAppSelect with the loaded AIDs the card selects, onFinalSelect, onReadRecord with the
+	/// application's data read from the card, onCardHolderVerify with the first rule of the card's CVM list,
+	/// onOnlineProcess, then onEndProcess with 0 or the EMVError code that ended the flow (no shared AID, no amount,
+	/// stopEMV, ...). Each step from onAppSelect to onOnlineProcess waits for the app's respondEvent: a list of EMV tags
+	/// (BER-TLV, hex) that join the transaction's tags, e.g. 4F naming the chosen AID, 9F02 the amount, 8A the issuer's
+	/// answer ("3030" approves: TC; else AAC). getTLV reads any tag. The application's data is the content of the card's
+	/// file named by the AID (READ BINARY after SELECT).
 	/// </summary>
 	[JavaClass ("standin/usdk/EMV", Implements = new[] { "com/usdk/apiservice/aidl/emv/UEMV" })]
 	public class EMV : Device
 	{
-		// EMVError codes and the constants of ActionFlag, CardType, CVMFlag, ACType, KernelID.
+		// EMVError codes and the constants of ActionFlag, CardType, ACType and KernelID.
 		const int Ok = 0, ErrorNoApp = 60930, ErrorStop = 60935, ErrorAmountEmpty = -136191261, ErrorPowerUp = 40961,
 			ErrorNotStarted = 40964, ErrorParam = 40965, ErrorBusy = 60929, ErrorApduStatus = 60942, ErrorCardNotSupport = 40966;
 		const int Add = 1, Delete = 2, Clear = 3, CardIc = 1, CardRf = 2;
@@ -285,15 +286,14 @@ namespace Usdk
 					// Offline data authentication needs the CA key the card names (8F) for the AID's RID.
 					var rid = Convert.FromHexString (aid.Substring (0, 10));
 					var keyIndex = tags.GetValueOrDefault ("8F");
-					bool haveKey = keyIndex != null && caKeys.Any (k => k.rid.SequenceEqual (rid) && (byte) k.index == Convert.ToByte (keyIndex, 16));
+					bool haveKey = keyIndex?.Length == 2 && caKeys.Any (k => k.rid.SequenceEqual (rid) && (byte) k.index == Convert.ToByte (keyIndex, 16));
 					tags ["95"] = haveKey ? "0000000000" : "8000000000";
 					tags ["9F27"] = "80";
 				}
 
-				data = new JTransData { ACType = AcArqc, CID = unchecked ((sbyte) 0x80), PAN = Convert.FromHexString (pan), TLVData = Convert.FromHexString (OnlineData ()) };
+				data = new JTransData { ACType = AcArqc, PAN = Convert.FromHexString (pan), TLVData = Convert.FromHexString (OnlineData ()) };
 				Step (f, false, "onOnlineProcess", "(Lcom/usdk/apiservice/aidl/emv/TransData;)V", data);
 				data.ACType = Tag ("8A") == "3030" ? AcTc : AcAac;
-				data.CID = data.ACType == AcTc ? (sbyte) 0x40 : (sbyte) 0x00;
 				lock (sync)
 					tags ["9F27"] = data.ACType == AcTc ? "40" : "00";
 			} catch (Stop e) {

@@ -451,7 +451,7 @@ namespace EnterpriseApplications.Tests
                 Steps.Add("select " + aid);
                 Emv.RespondEvent("4F07" + aid);
             }
-            public override void OnFinalSelect(FinalData p0) { Steps.Add("final"); Emv.RespondEvent("9F0206000000001250" + "9C0100"); }
+            public override void OnFinalSelect(FinalData p0) { Steps.Add("final " + Convert.ToHexString(p0.GetAID())); Emv.RespondEvent("9F0206000000001250" + "9C0100"); }
             public override void OnReadRecord(CardRecord p0) { Steps.Add("record " + Convert.ToHexString(p0.GetPAN())); Emv.RespondEvent(null); }
             public override void OnCardHolderVerify(CVMMethod p0) { Steps.Add("cvm " + p0.CVM); Emv.RespondEvent(null); }
             public override void OnOnlineProcess(TransData p0) { Steps.Add("online"); Emv.RespondEvent("8A023030"); }
@@ -461,7 +461,7 @@ namespace EnterpriseApplications.Tests
             public override void OnSendOut(int p0, byte[] p1) { }
         }
 
-        /// <summary>Binds the device service, loads the terminal's AID, and has a person insert a card holding the given application.</summary>
+        /// <summary>Binds the device service, loads the terminal's AID and CA key, and has a person insert a card holding the given application.</summary>
         static Handler InsertCardAndStart(string cardAid)
         {
             var connection = new Connection();
@@ -469,6 +469,11 @@ namespace EnterpriseApplications.Tests
             var emv = UDeviceServiceStub.AsInterface(connection.Binder).EMV.JavaCast<IUEMV>();
             emv.ManageAID(ActionFlag.Clear, null, false);
             Assert.Equal(0, emv.ManageAID(ActionFlag.Add, Aid, true));
+            var caKey = new CAPublicKey();
+            caKey.SetRid(Convert.FromHexString(Aid.Substring(0, 10)));
+            caKey.SetIndex(0x09);
+            caKey.SetModulus(RandomNumberGenerator.GetBytes(128));
+            Assert.Equal(0, emv.SetCAPubKey(caKey));
 
             var chipOnly = new Bundle();
             chipOnly.PutBoolean(EMVData.SupportRfCard, false);
@@ -476,7 +481,7 @@ namespace EnterpriseApplications.Tests
             var cardholder = new Cardholder();
             emv.SearchCard(chipOnly, 30, cardholder);
             var card = new CpuCard(new byte[] { 0x3B, 0x00 })
-                .WithFile(cardAid, Convert.FromHexString("7010" + "5A084761739001010119" + "5F2403271231"));
+                .WithFile(cardAid, Convert.FromHexString("7013" + "5A084761739001010119" + "5F2403271231" + "8F0109"));
             DeviceService.Get<ICCpuReader>().Insert(card);
             Assert.Equal("insert", cardholder.Found);
 
@@ -492,11 +497,12 @@ namespace EnterpriseApplications.Tests
         {
             var handler = InsertCardAndStart(Aid);
 
-            Assert.Equal(new[] { "init", "wait", "checked 1", "select " + Aid, "final", "record 4761739001010119", "cvm 0", "online" }, handler.Steps);
+            Assert.Equal(new[] { "init", "wait", "checked 1", "select " + Aid, "final " + Aid, "record 4761739001010119", "cvm 0", "online" }, handler.Steps);
             Assert.Equal(0, handler.Result);
             Assert.Equal(ACType.EmvActionTc, handler.Data.ACType);
             Assert.Equal("4761739001010119", handler.Emv.GetTLV("5A"));
             Assert.Equal("000000001250", handler.Emv.GetTLV("9F02"));
+            Assert.Equal("0000000000", handler.Emv.GetTLV("95"));
         }
 
         [Fact]

@@ -27,5 +27,15 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		protected DeviceInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public unsafe string SerialNo {
+			[Register ("getSerialNo", "()Ljava/lang/String;", "")]
+			get { return JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSerialNo.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public unsafe string Model {
+			[Register ("getModel", "()Ljava/lang/String;", "")]
+			get { return JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getModel.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+		}
 	}
 }

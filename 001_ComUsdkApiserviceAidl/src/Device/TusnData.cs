@@ -27,5 +27,15 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		protected TusnData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public unsafe string TUSN {
+			[Register ("getTUSN", "()Ljava/lang/String;", "")]
+			get { return JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getTUSN.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public unsafe byte[] Mac {
+			[Register ("getMac", "()[B", "")]
+			get { return (byte[]) JNIEnv.GetArray (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getMac.()[B", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (byte)); }
+		}
 	}
 }

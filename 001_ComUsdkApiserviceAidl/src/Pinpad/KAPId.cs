@@ -27,5 +27,15 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		protected KAPId (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public unsafe int RegionId {
+			[Register ("getRegionId", "()I", "")]
+			get { return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getRegionId.()I", this, null); }
+		}
+
+		public unsafe int KapNum {
+			[Register ("getKapNum", "()I", "")]
+			get { return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getKapNum.()I", this, null); }
+		}
 	}
 }

@@ -27,5 +27,20 @@ namespace Com.Usdk.Apiservice.Aidl.Systemstatistics {
 		protected StatisticInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public unsafe int TagNo {
+			[Register ("getTagNo", "()I", "")]
+			get { return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getTagNo.()I", this, null); }
+		}
+
+		public unsafe int FactorNo {
+			[Register ("getFactorNo", "()I", "")]
+			get { return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getFactorNo.()I", this, null); }
+		}
+
+		public unsafe int Value {
+			[Register ("getValue", "()I", "")]
+			get { return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getValue.()I", this, null); }
+		}
 	}
 }

@@ -1,0 +1,15 @@
+// Stands for the AIDL library's device TusnData, the terminal's unique serial number with a digest over the caller's data.
+using JavaWorld;
+
+namespace Usdk
+{
+	[JavaClass ("com/usdk/apiservice/aidl/device/TusnData")]
+	public class JTusnData
+	{
+		public string tusn;
+		public byte[] mac;
+
+		public string getTUSN () => tusn;
+		public byte[] getMac () => mac;
+	}
+}

@@ -188,6 +188,9 @@ namespace EnterpriseApplications.Tests
             beeper.StopBeep();
             Assert.False(heard.Sounding);
             Assert.InRange(heard.Heard.Last(), 0, 4999);
+            beeper.StartBeep(30);
+            System.Threading.Thread.Sleep(60);
+            Assert.Equal(30, heard.Heard.Last());
             Assert.ThrowsAny<Java.Lang.Throwable>(() => beeper.StartBeep(0));
         }
 

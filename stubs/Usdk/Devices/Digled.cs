@@ -6,10 +6,10 @@ using JavaWorld;
 namespace Usdk
 {
 	/// <summary>
-	/// display(line, align, text, brightness) puts text on a line (align 0 left, 1 center, 2 right; the float the binding
-	/// leaves unnamed is kept as the line's brightness); displaySeg(line, start, segments) lights raw segments (bits a..g
+	/// display(line, align, text, x) puts text on a line (align 0 left, 1 center, 2 right; x, a float the binding
+	/// leaves unnamed, changes nothing shown); displaySeg(line, start, segments) lights raw segments (bits a..g
 	/// = 1..64) from a digit on. Lights 1-4 hold a status (0 off, 1 on, 2 blinking). Control API: Line(n),
-	/// what a person reads on a line ('?' for a segment pattern that is no digit), and Brightness(n).
+	/// what a person reads on a line ('?' for a segment pattern that is no digit).
 	/// </summary>
 	[JavaClass ("standin/usdk/Digled", Implements = new[] { "com/usdk/apiservice/aidl/digled/UDigled" })]
 	public class Digled : Device
@@ -18,14 +18,10 @@ namespace Usdk
 		static readonly int[] digitSegments = { 0x3F, 0x06, 0x5B, 0x4F, 0x66, 0x6D, 0x7D, 0x07, 0x7F, 0x6F };
 
 		readonly char[][] cells = Enumerable.Range (0, Lines).Select (_ => new string (' ', Digits).ToCharArray ()).ToArray ();
-		readonly float[] brightness = new float [Lines];
 		readonly int[] lights = new int [Lights + 1];
 
 		/// <summary>Control API: what a person reads on the line.</summary>
 		public string Line (int line) { lock (cells) return new string (cells [line]); }
-
-		/// <summary>Control API: the brightness the line was last shown with.</summary>
-		public float Brightness (int line) => brightness [line];
 
 		public int getLineNumber () => Lines;
 
@@ -33,18 +29,14 @@ namespace Usdk
 
 		public int getLightNumber () => Lights;
 
-		public int[] getLightType () => Enumerable.Range (1, Lights).ToArray ();
-
-		public bool display (int line, int align, string text, float bright)
+		public bool display (int line, int align, string text, float x)
 		{
 			text = text ?? "";
 			if (getLineMax (line) < text.Length || align < 0 || align > 2)
 				return false;
 			var start = align == 0 ? 0 : align == 1 ? (Digits - text.Length) / 2 : Digits - text.Length;
-			lock (cells) {
+			lock (cells)
 				cells [line] = (new string (' ', start) + text).PadRight (Digits).ToCharArray ();
-				brightness [line] = bright;
-			}
 			return true;
 		}
 

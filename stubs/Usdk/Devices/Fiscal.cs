@@ -7,7 +7,7 @@ namespace Usdk
 	/// <summary>
 	/// A fiscal memory: while open, writeData appends a record and gives its number (from 1), readData(number, value) puts that
 	/// record in value. Records stay across close and open. Codes: 0 done, ErrorNotOpen on a closed module, ErrorParam
-	/// for no data or no such record. Control API: Records.
+	/// for no data or no such record.
 	/// </summary>
 	[JavaClass ("standin/usdk/Fiscal", Implements = new[] { "com/usdk/apiservice/aidl/fiscal/UFiscal" })]
 	public class Fiscal : Device
@@ -15,8 +15,7 @@ namespace Usdk
 		/// <summary>The stand-in's codes (the binding names none for this device).</summary>
 		public const int ErrorParam = -1, ErrorNotOpen = -2;
 
-		/// <summary>Control API: the records written, oldest first.</summary>
-		public readonly List<byte[]> Records = new List<byte[]> ();
+		readonly List<byte[]> records = new List<byte[]> ();
 		bool isOpen;
 
 		public int open (int mode)
@@ -39,9 +38,9 @@ namespace Usdk
 				return ErrorNotOpen;
 			if (data == null || data.Length == 0)
 				return ErrorParam;
-			lock (Records) {
-				Records.Add ((byte[]) data.Clone ());
-				return Records.Count;
+			lock (records) {
+				records.Add ((byte[]) data.Clone ());
+				return records.Count;
 			}
 		}
 
@@ -49,10 +48,10 @@ namespace Usdk
 		{
 			if (!isOpen)
 				return ErrorNotOpen;
-			lock (Records) {
-				if (record < 1 || record > Records.Count)
+			lock (records) {
+				if (record < 1 || record > records.Count)
 					return ErrorParam;
-				value.setData ((byte[]) Records [record - 1].Clone ());
+				value.setData ((byte[]) records [record - 1].Clone ());
 			}
 			return 0;
 		}

@@ -6,7 +6,7 @@ namespace Usdk
 	/// <summary>
 	/// setOnScanListener names the listener, startScan(timeout seconds) waits for a scan: Scan (Control API) answers
 	/// onSuccess, the timeout onFail(ErrorTimeout); stopScan ends the wait without an answer, stopListener forgets the
-	/// listener. setParameter keeps the engine's settings (Control API: Parameters) and gives ErrorParam for none.
+	/// listener. setParameter takes the engine's settings and gives ErrorParam for none.
 	/// </summary>
 	[JavaClass ("standin/usdk/InnerScanner", Implements = new[] { "com/usdk/apiservice/aidl/innerscanner/UInnerScanner" })]
 	public class InnerScanner : Device
@@ -17,20 +17,11 @@ namespace Usdk
 		readonly Session session = new Session ();
 		object listener;
 
-		/// <summary>Control API: the settings last given.</summary>
-		public byte[] Parameters { get; private set; }
-
 		public void setOnScanListener (object listener) => this.listener = listener;
 
 		public void stopListener () => listener = null;
 
-		public int setParameter (byte[] parameters)
-		{
-			if (parameters == null || parameters.Length == 0)
-				return ErrorParam;
-			Parameters = parameters;
-			return 0;
-		}
+		public int setParameter (byte[] parameters) => parameters == null || parameters.Length == 0 ? ErrorParam : 0;
 
 		public void startScan (int timeoutSeconds)
 		{

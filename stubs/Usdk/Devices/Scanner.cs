@@ -19,9 +19,6 @@ namespace Usdk
 
 		readonly Session session = new Session ();
 
-		/// <summary>Control API: whether a scan waits.</summary>
-		public bool Waiting => session.Active;
-
 		public void startScan (JBundle options, object listener)
 		{
 			if (!session.Start (listener, options?.getInt (Timeout) ?? 0, l => Jvm.Call (l, "onTimeout", "()V")))
@@ -43,8 +40,6 @@ namespace Usdk
 		readonly object sync = new object ();
 		object listener;
 		Timer timer;
-
-		public bool Active { get { lock (sync) return listener != null; } }
 
 		/// <summary>Starts a wait for listener, timing out after timeoutSeconds when positive; false when one waits already.</summary>
 		public bool Start (object listener, int timeoutSeconds, Action<object> onTimeout)

@@ -10,7 +10,7 @@ namespace Usdk
 	/// open, then init(BaudRate, DataBit, ParityBit) with the binding's constants; write hands bytes to the other end,
 	/// read(buffer, timeout ms) takes what the other end sent, waiting up to the timeout. isBufferEmpty(true) tells
 	/// whether input waits; clearInputBuffer drops it. Calls on a closed port give ErrorNotOpen, bad settings ErrorParam.
-	/// Control API: Send (the other end sends), Received (what the other end got) and Settings.
+	/// Control API: Send (the other end sends) and Received (what the other end got).
 	/// </summary>
 	[JavaClass ("standin/usdk/SerialPort", Implements = new[] { "com/usdk/apiservice/aidl/serialport/USerialPort" })]
 	public class SerialPort : Device
@@ -21,9 +21,6 @@ namespace Usdk
 		readonly Queue<byte> input = new Queue<byte> ();
 		readonly List<byte> received = new List<byte> ();
 		bool isOpen;
-
-		/// <summary>Control API: the settings of the last init (BaudRate code, data bits, parity character).</summary>
-		public string Settings { get; private set; }
 
 		/// <summary>Control API: the other end sends bytes.</summary>
 		public void Send (byte[] data)
@@ -46,12 +43,8 @@ namespace Usdk
 		{
 			if (baudRate < 1 || baudRate > 14 || (dataBit != 7 && dataBit != 8) || !"ENO".Contains ((char) parityBit))
 				return ErrorParam;
-			lock (input) {
-				if (!isOpen)
-					return ErrorNotOpen;
-				Settings = baudRate + " " + dataBit + (char) parityBit;
-			}
-			return 0;
+			lock (input)
+				return isOpen ? 0 : ErrorNotOpen;
 		}
 
 		public int write (byte[] data, int timeout)

@@ -19,9 +19,6 @@ namespace Usdk
 		readonly Dictionary<int, int> parameters = new Dictionary<int, int> ();
 		bool isOpen;
 
-		/// <summary>Control API: whether a signature is awaited.</summary>
-		public bool Waiting => session.Active;
-
 		public bool open () => isOpen = true;
 
 		public void close ()

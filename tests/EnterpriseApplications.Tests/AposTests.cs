@@ -263,8 +263,14 @@ namespace EnterpriseApplications.Tests
             var inner = service.InnerScanner.JavaCast<IUInnerScanner>();
             inner.SetOnScanListener(listener);
             Assert.Equal(Usdk.InnerScanner.ErrorParam, inner.SetParameter(new byte[0]));
+            inner.StartScan(10);
+            inner.StopScan();
+            Assert.False(DeviceService.Get<Usdk.InnerScanner>().Scan("late"));
             inner.StartScan(1);
             Assert.Equal("fail " + Usdk.InnerScanner.ErrorTimeout, listener.Next());
+            inner.StopListener();
+            inner.StartScan(10);
+            Assert.True(DeviceService.Get<Usdk.InnerScanner>().Scan("unheard"));
 
             var external = service.ExScanner.JavaCast<IUExScanner>();
             external.StartScan(With(Usdk.Scanner.Timeout, 1), listener);

@@ -24,8 +24,6 @@ namespace Usdk
 
 		public bool isEthernetEnabled () => isOpen;
 
-		public bool getEthernetEnabledState () => isOpen;
-
 		public int getEthernetState () => isOpen ? 1 : 0;
 
 		public bool open () => isOpen = true;

@@ -28,14 +28,42 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		{
 		}
 
-		public unsafe string SerialNo {
-			[Register ("getSerialNo", "()Ljava/lang/String;", "")]
-			get { return JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSerialNo.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+		static Delegate cb_getSerialNo;
+		static Delegate GetGetSerialNoHandler ()
+		{
+			if (cb_getSerialNo == null)
+				cb_getSerialNo = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetSerialNo));
+			return cb_getSerialNo;
 		}
 
-		public unsafe string Model {
-			[Register ("getModel", "()Ljava/lang/String;", "")]
-			get { return JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getModel.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+		static IntPtr n_GetSerialNo (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<DeviceInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (self.SerialNo);
+		}
+
+		public virtual unsafe string SerialNo {
+			[Register ("getSerialNo", "()Ljava/lang/String;", "GetGetSerialNoHandler")]
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSerialNo.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_getModel;
+		static Delegate GetGetModelHandler ()
+		{
+			if (cb_getModel == null)
+				cb_getModel = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetModel));
+			return cb_getModel;
+		}
+
+		static IntPtr n_GetModel (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<DeviceInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (self.Model);
+		}
+
+		public virtual unsafe string Model {
+			[Register ("getModel", "()Ljava/lang/String;", "GetGetModelHandler")]
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getModel.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -28,14 +28,42 @@ namespace Com.Usdk.Apiservice.Aidl.Device {
 		{
 		}
 
-		public unsafe string TUSN {
-			[Register ("getTUSN", "()Ljava/lang/String;", "")]
-			get { return JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getTUSN.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+		static Delegate cb_getTUSN;
+		static Delegate GetGetTUSNHandler ()
+		{
+			if (cb_getTUSN == null)
+				cb_getTUSN = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetTUSN));
+			return cb_getTUSN;
 		}
 
-		public unsafe byte[] Mac {
-			[Register ("getMac", "()[B", "")]
-			get { return (byte[]) JNIEnv.GetArray (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getMac.()[B", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (byte)); }
+		static IntPtr n_GetTUSN (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<TusnData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (self.TUSN);
+		}
+
+		public virtual unsafe string TUSN {
+			[Register ("getTUSN", "()Ljava/lang/String;", "GetGetTUSNHandler")]
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTUSN.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_getMac;
+		static Delegate GetGetMacHandler ()
+		{
+			if (cb_getMac == null)
+				cb_getMac = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetMac));
+			return cb_getMac;
+		}
+
+		static IntPtr n_GetMac (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<TusnData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewArray (self.Mac);
+		}
+
+		public virtual unsafe byte[] Mac {
+			[Register ("getMac", "()[B", "GetGetMacHandler")]
+			get => (byte[]) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("getMac.()[B", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 	}
 }

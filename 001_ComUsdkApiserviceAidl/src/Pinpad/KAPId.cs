@@ -28,14 +28,42 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 		{
 		}
 
-		public unsafe int RegionId {
-			[Register ("getRegionId", "()I", "")]
-			get { return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getRegionId.()I", this, null); }
+		static Delegate cb_getRegionId;
+		static Delegate GetGetRegionIdHandler ()
+		{
+			if (cb_getRegionId == null)
+				cb_getRegionId = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_GetRegionId));
+			return cb_getRegionId;
 		}
 
-		public unsafe int KapNum {
-			[Register ("getKapNum", "()I", "")]
-			get { return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getKapNum.()I", this, null); }
+		static int n_GetRegionId (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<KAPId> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return self.RegionId;
+		}
+
+		public virtual unsafe int RegionId {
+			[Register ("getRegionId", "()I", "GetGetRegionIdHandler")]
+			get => _members.InstanceMethods.InvokeVirtualInt32Method ("getRegionId.()I", this, null);
+		}
+
+		static Delegate cb_getKapNum;
+		static Delegate GetGetKapNumHandler ()
+		{
+			if (cb_getKapNum == null)
+				cb_getKapNum = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_GetKapNum));
+			return cb_getKapNum;
+		}
+
+		static int n_GetKapNum (IntPtr jnienv, IntPtr native__this)
+		{
+			var self = global::Java.Lang.Object.GetObject<KAPId> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return self.KapNum;
+		}
+
+		public virtual unsafe int KapNum {
+			[Register ("getKapNum", "()I", "GetGetKapNumHandler")]
+			get => _members.InstanceMethods.InvokeVirtualInt32Method ("getKapNum.()I", this, null);
 		}
 	}
 }

@@ -433,6 +433,15 @@ namespace JavaWorld
 		{
 			if (handle == IntPtr.Zero)
 				return null;
+			// One peer is made at a time, so no thread is handed a peer whose constructor hasn't returned.
+			lock (peerCreation)
+				return GetOrCreatePeer (handle, type);
+		}
+
+		static readonly object peerCreation = new object ();
+
+		static object GetOrCreatePeer (IntPtr handle, Type type)
+		{
 			var o = ObjectOf (handle);
 			lock (sync) {
 				if (o is JavaPeer p && type.IsInstanceOfType (p.Managed))

@@ -281,10 +281,15 @@ namespace JavaWorld
 		internal static JClass Resolve (JClass c)
 		{
 			lock (sync) {
-				if (c.Resolved)
-					return c;
-				c.Resolved = true;
+				if (!c.Resolved)
+					ResolveLocked (c);
+				return c;
 			}
+		}
+
+		static void ResolveLocked (JClass c)
+		{
+			c.Resolved = true;
 			if (c.Type != null) {
 				for (var b = c.Type.BaseType; b != null; b = b.BaseType) {
 					var baseAttr = b.GetCustomAttribute<JavaClassAttribute> (false);
@@ -306,7 +311,6 @@ namespace JavaWorld
 				if (t != null)
 					AddManagedSupers (c, t);
 			}
-			return c;
 		}
 
 		static void AddManagedSupers (JClass c, Type t)

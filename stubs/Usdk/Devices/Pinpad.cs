@@ -1,0 +1,284 @@
+// Stands for the terminal's PIN pad: keeps loaded keys, computes KCV, MAC, DES and PIN blocks; the person's key presses come in through Press.
+using System;
+using System.Collections.Generic;
+using System.Security.Cryptography;
+using System.Text;
+using JavaWorld;
+
+namespace Usdk
+{
+	/// <summary>
+	/// Keys: loadPlainTextKey (type, id, key) and loadEncKey (type, master id, id, key encrypted under the master, KCV or
+	/// null) in the algorithm set by setKeyAlgorithm (KeyAlgorithm), decrypted as setEncKeyFormat says (NORMAL: ECB,
+	/// TDES_CBC: CBC). KCV: the key's encryption of a zero block. calcMAC (id, MacMode algorithm, MacMode padding, IV or
+	/// null, data); calculateDes (id, DESMode, IV or null, data). startPinEntry (PIN key id, Bundle with PinpadData
+	/// PAN_BLOCK: the PAN digits, PIN_BLOCK_FORMAT: PinBlockFormat 0-4, listener): the key presses come back as
+	/// onInput (PIN length, '*' for a digit or the control key), Enter as onConfirm (the ISO 9564-1 PIN block encrypted
+	/// under the PIN key; no block and true when no digit was entered), Cancel or cancelPinEntry as onCancel.
+	/// </summary>
+	[JavaClass ("standin/usdk/Pinpad", Implements = new[] { "com/usdk/apiservice/aidl/pinpad/UPinpad" })]
+	public class Pinpad : Device
+	{
+		/// <summary>Values of getLastError, also given to onError (the binding names no PIN pad codes; these are the stand-in's).</summary>
+		public const int ErrorNone = 0, ErrorParam = 1, ErrorNoKey = 2, ErrorKcv = 3, ErrorNotOpen = 4;
+		/// <summary>Control keys for Press, besides the digits.</summary>
+		public const char Enter = 'E', Backspace = 'B', Cancel = 'C';
+
+		readonly Dictionary<int, (char Alg, byte[] Key)> keys = new Dictionary<int, (char, byte[])> ();
+		readonly Dictionary<int, byte[]> ksns = new Dictionary<int, byte[]> ();
+		char algorithm = 'T';
+		int encKeyFormat;
+		bool opened;
+		int lastError;
+		object listener;
+		int pinKeyId, pinFormat;
+		string pan;
+		readonly StringBuilder pin = new StringBuilder ();
+
+		public bool open () => Done (opened = true);
+
+		public bool close ()
+		{
+			opened = false;
+			listener = null;
+			return Done (true);
+		}
+
+		public int getLastError () => lastError;
+
+		public void setKeyAlgorithm (char alg) => algorithm = alg;
+
+		public void setEncKeyFormat (int format) => encKeyFormat = format;
+
+		public bool loadPlainTextKey (int keyType, int keyId, byte[] key) => Run (() => Store (keyId, key));
+
+		public bool loadEncKey (int keyType, int masterKeyId, int keyId, byte[] encKey, byte[] kcv)
+		{
+			return Run (() => {
+				var master = Key (masterKeyId);
+				if (encKeyFormat != 0 && encKeyFormat != 4)
+					throw new ArgumentException ();
+				byte[] key = Algorithm.Crypt (master.Alg, master.Key, false, encKeyFormat == 4, null, encKey);
+				if (kcv != null && kcv.Length > 0 && !Kcv (algorithm, key).AsSpan (0, Math.Min (kcv.Length, 8)).SequenceEqual (kcv))
+					return Fail (ErrorKcv);
+				return Store (keyId, key);
+			});
+		}
+
+		internal bool Inject (int keyId, byte[] key) => Run (() => Store (keyId, key));
+
+		public bool isKeyExist (int keyId) => Done (opened && keys.ContainsKey (keyId));
+
+		public bool deleteKey (int keyId) => Run (() => { Key (keyId); ksns.Remove (keyId); return keys.Remove (keyId); });
+
+		public bool format () => Run (() => { keys.Clear (); ksns.Clear (); return true; });
+
+		public byte[] calcKCV (int keyId) => Get (() => { var k = Key (keyId); return Kcv (k.Alg, k.Key); });
+
+		public byte[] calcMAC (int keyId, int mode, int padding, byte[] iv, byte[] data)
+		{
+			return Get (() => {
+				var k = Key (keyId);
+				int alg = (mode | padding) & 0x0F;
+				char cipher = alg == 1 ? 'A' : alg == 3 ? 'M' : 'T';
+				if (cipher != k.Alg && !(cipher == 'T' && k.Alg == 'D'))
+					throw new ArgumentException ();
+				byte[] d = Algorithm.Pad (data, cipher == 'T' ? 8 : 16, ((mode | padding) & 0x10) != 0);
+				if (alg != 0 || k.Key.Length != 16)
+					return Algorithm.CbcMac (cipher, k.Key, d, iv);
+				// ISO 9797-1 MAC algorithm 3: DES CBC under the left half, then decrypt with the right and encrypt with the left.
+				byte[] h = Algorithm.CbcMac ('T', k.Key [..8], d, iv);
+				return Algorithm.Crypt ('T', k.Key [..8], true, false, null, Algorithm.Crypt ('T', k.Key [8..], false, false, null, h));
+			});
+		}
+
+		public byte[] calculateDes (int keyId, JDESMode mode, byte[] iv, byte[] data)
+		{
+			return Get (() => {
+				var k = Key (keyId);
+				if (mode == null)
+					throw new ArgumentException ();
+				return Algorithm.Crypt (k.Alg, k.Key, mode.getEncOrDec () == 0, mode.getOperateMode () == 1, iv, data);
+			});
+		}
+
+		public byte[] getRandom (int length) => Get (() => length > 0 ? RandomNumberGenerator.GetBytes (length) : throw new ArgumentException ());
+
+		// DUKPT: the key serial number (10 bytes) of an initial key; its low 21 bits count transactions.
+		public bool initDukptIkKsn (int keyId, byte[] ksn) => Run (() => { Key (keyId); ksns [keyId] = ksn?.Length == 10 ? (byte[]) ksn.Clone () : throw new ArgumentException (); return true; });
+
+		public byte[] getDukptCurKsn (int keyId) => Get (() => (byte[]) Ksn (keyId).Clone ());
+
+		// Next counter value with at most 10 one bits, as ANSI X9.24 counts.
+		public bool increaseDukptKsn (int keyId)
+		{
+			return Run (() => {
+				byte[] ksn = Ksn (keyId);
+				int counter = (ksn [7] & 0x1F) << 16 | ksn [8] << 8 | ksn [9];
+				do
+					counter++;
+				while (System.Numerics.BitOperations.PopCount ((uint) counter) > 10);
+				if (counter > 0x1FFFFF)
+					throw new ArgumentException ();
+				ksn [7] = (byte) (ksn [7] & 0xE0 | counter >> 16);
+				ksn [8] = (byte) (counter >> 8);
+				ksn [9] = (byte) counter;
+				return true;
+			});
+		}
+
+		public void startPinEntry (int keyId, JBundle param, object entryListener)
+		{
+			var ok = Run (() => {
+				Key (keyId);
+				pinFormat = param != null && param.Values.TryGetValue (PinBlockFormatKey, out var f) ? Convert.ToInt32 (f) : 0;
+				pan = param?.getString (PanBlockKey);
+				if (pinFormat < 0 || pinFormat > 4 || (pinFormat is 0 or 3 or 4 && (pan == null || pan.Length < 13 || !IsDigits (pan))))
+					throw new ArgumentException ();
+				return true;
+			});
+			if (!ok) {
+				if (entryListener != null)
+					Jvm.Call (entryListener, "onError", "(I)V", lastError);
+				return;
+			}
+			pinKeyId = keyId;
+			pin.Clear ();
+			listener = entryListener;
+		}
+
+		public bool cancelPinEntry (int reason)
+		{
+			var l = listener;
+			listener = null;
+			if (l != null)
+				Jvm.Call (l, "onCancel", "()V");
+			return Done (l != null);
+		}
+
+		// Control API: the person's key presses during PIN entry: digits, Backspace, Enter, Cancel.
+		public void Press (string pressed)
+		{
+			foreach (char c in pressed) {
+				var l = listener;
+				if (l == null)
+					return;
+				if (c == Cancel) {
+					listener = null;
+					Jvm.Call (l, "onCancel", "()V");
+				} else if (c == Enter) {
+					if (pin.Length is > 0 and < 4)
+						continue;
+					listener = null;
+					byte[] block = null;
+					if (pin.Length > 0 && !Run (() => (block = PinBlock ()) != null)) {
+						Jvm.Call (l, "onError", "(I)V", lastError);
+						continue;
+					}
+					Jvm.Call (l, "onConfirm", "([BZ)V", block, pin.Length == 0);
+				} else if (c == Backspace && pin.Length > 0) {
+					pin.Length--;
+					Jvm.Call (l, "onInput", "(II)V", pin.Length, (int) c);
+				} else if (char.IsAsciiDigit (c) && pin.Length < 12) {
+					pin.Append (c);
+					Jvm.Call (l, "onInput", "(II)V", pin.Length, (int) '*');
+				}
+			}
+		}
+
+		// ISO 9564-1 PIN block in the asked format, encrypted under the PIN key (formats 0-3 with DES/TDES, 4 with AES).
+		byte[] PinBlock ()
+		{
+			var k = Key (pinKeyId);
+			if (pinFormat == 4) {
+				string field = "4" + pin.Length.ToString ("X") + pin + new string ('A', 14 - pin.Length);
+				byte[] pinField = Algorithm.Concat (Convert.FromHexString (field), RandomNumberGenerator.GetBytes (8));
+				byte[] panField = Convert.FromHexString (((pan.Length - 12).ToString ("X") + pan).PadRight (32, '0'));
+				byte[] i = Algorithm.Crypt ('A', k.Key, true, false, null, pinField);
+				for (int n = 0; n < 16; n++)
+					i [n] ^= panField [n];
+				return Algorithm.Crypt ('A', k.Key, true, false, null, i);
+			}
+			var fill = new StringBuilder ();
+			for (int n = pin.Length; n < 14; n++)
+				fill.Append (pinFormat == 1 ? "0123456789ABCDEF" [RandomNumberGenerator.GetInt32 (16)] : pinFormat == 3 ? "ABCDEF" [RandomNumberGenerator.GetInt32 (6)] : 'F');
+			byte[] block = Convert.FromHexString (pinFormat.ToString () + pin.Length.ToString ("X") + pin + fill);
+			if (pinFormat is 0 or 3) {
+				byte[] panField = Convert.FromHexString ("0000" + pan.Substring (pan.Length - 13, 12));
+				for (int n = 0; n < 8; n++)
+					block [n] ^= panField [n];
+			}
+			return Algorithm.Crypt (k.Alg == 'D' ? 'T' : k.Alg, k.Key, true, false, null, block);
+		}
+
+		const string PanBlockKey = "panBlock", PinBlockFormatKey = "pinBlockFormat";
+
+		static bool IsDigits (string s)
+		{
+			foreach (char c in s)
+				if (!char.IsAsciiDigit (c))
+					return false;
+			return true;
+		}
+
+		static byte[] Kcv (char alg, byte[] key) => Algorithm.Crypt (alg == 'D' ? 'T' : alg, key, true, false, null, new byte [alg is 'T' or 'D' ? 8 : 16]);
+
+		bool Store (int keyId, byte[] key)
+		{
+			Kcv (algorithm, key);
+			keys [keyId] = (algorithm, (byte[]) key.Clone ());
+			return true;
+		}
+
+		(char Alg, byte[] Key) Key (int keyId)
+		{
+			if (!opened)
+				throw new InvalidOperationException ();
+			return keys.TryGetValue (keyId, out var k) ? k : throw new KeyNotFoundException ();
+		}
+
+		byte[] Ksn (int keyId)
+		{
+			Key (keyId);
+			return ksns.TryGetValue (keyId, out var ksn) ? ksn : throw new KeyNotFoundException ();
+		}
+
+		bool Done (bool result)
+		{
+			lastError = ErrorNone;
+			return result;
+		}
+
+		bool Fail (int error)
+		{
+			lastError = error;
+			return false;
+		}
+
+		// Runs a step, setting getLastError from its outcome.
+		bool Run (Func<bool> step) => Get (() => step () ? Array.Empty<byte> () : null) != null;
+
+		byte[] Get (Func<byte[]> step)
+		{
+			lastError = ErrorNone;
+			try {
+				return step ();
+			} catch (InvalidOperationException) {
+				Fail (ErrorNotOpen);
+			} catch (KeyNotFoundException) {
+				Fail (ErrorNoKey);
+			} catch (ArgumentException) {
+				Fail (ErrorParam);
+			} catch (CryptographicException) {
+				Fail (ErrorParam);
+			}
+			return null;
+		}
+	}
+
+	[JavaClass ("com/usdk/apiservice/aidl/pinpad/UPinpad$Stub")]
+	public static class JUPinpadStub
+	{
+		public static object asInterface (object binder) => Device.AsInterface (binder, "com/usdk/apiservice/aidl/pinpad/UPinpad");
+	}
+}

@@ -180,7 +180,8 @@ namespace Usdk
 				return output;
 			}
 			using SymmetricAlgorithm sa = alg == 'A' ? Aes.Create () : key.Length == 8 ? DES.Create () : TripleDES.Create ();
-			sa.Key = key;
+			// A double-length key K1 K2 is given as K1 K2 K1, which every TDES provider takes.
+			sa.Key = alg == 'T' && key.Length == 16 ? Concat (key, key [..8]) : key;
 			if (cbc)
 				return encrypt ? sa.EncryptCbc (data, iv, PaddingMode.None) : sa.DecryptCbc (data, iv, PaddingMode.None);
 			return encrypt ? sa.EncryptEcb (data, PaddingMode.None) : sa.DecryptEcb (data, PaddingMode.None);

@@ -46,7 +46,8 @@ namespace Usdk
 
 		public int getLastError () => lastError;
 
-		public void setKeyAlgorithm (char alg) => algorithm = alg;
+		// DEA and TDEA keys both go to DES/TDES, told apart by their length.
+		public void setKeyAlgorithm (char alg) => algorithm = alg == 'D' ? 'T' : alg;
 
 		public void setEncKeyFormat (int format) => encKeyFormat = format;
 
@@ -71,8 +72,6 @@ namespace Usdk
 
 		public bool deleteKey (int keyId) => Run (() => { Key (keyId); ksns.Remove (keyId); return keys.Remove (keyId); });
 
-		public bool format () => Run (() => { keys.Clear (); ksns.Clear (); return true; });
-
 		public byte[] calcKCV (int keyId) => Get (() => { var k = Key (keyId); return Kcv (k.Alg, k.Key); });
 
 		public byte[] calcMAC (int keyId, int mode, int padding, byte[] iv, byte[] data)
@@ -81,7 +80,7 @@ namespace Usdk
 				var k = Key (keyId);
 				int alg = (mode | padding) & 0x0F;
 				char cipher = alg == 1 ? 'A' : alg == 3 ? 'M' : 'T';
-				if (cipher != k.Alg && !(cipher == 'T' && k.Alg == 'D'))
+				if (cipher != k.Alg)
 					throw new ArgumentException ();
 				byte[] d = Algorithm.Pad (data, cipher == 'T' ? 8 : 16, ((mode | padding) & 0x10) != 0);
 				if (alg != 0 || k.Key.Length != 16)
@@ -191,6 +190,8 @@ namespace Usdk
 		{
 			var k = Key (pinKeyId);
 			if (pinFormat == 4) {
+				if (k.Alg != 'A')
+					throw new ArgumentException ();
 				string field = "4" + pin.Length.ToString ("X") + pin + new string ('A', 14 - pin.Length);
 				byte[] pinField = Algorithm.Concat (Convert.FromHexString (field), RandomNumberGenerator.GetBytes (8));
 				byte[] panField = Convert.FromHexString (((pan.Length - 12).ToString ("X") + pan).PadRight (32, '0'));
@@ -208,7 +209,7 @@ namespace Usdk
 				for (int n = 0; n < 8; n++)
 					block [n] ^= panField [n];
 			}
-			return Algorithm.Crypt (k.Alg == 'D' ? 'T' : k.Alg, k.Key, true, false, null, block);
+			return Algorithm.Crypt (k.Alg, k.Key, true, false, null, block);
 		}
 
 		const string PanBlockKey = "panBlock", PinBlockFormatKey = "pinBlockFormat";
@@ -221,7 +222,7 @@ namespace Usdk
 			return true;
 		}
 
-		static byte[] Kcv (char alg, byte[] key) => Algorithm.Crypt (alg == 'D' ? 'T' : alg, key, true, false, null, new byte [alg is 'T' or 'D' ? 8 : 16]);
+		static byte[] Kcv (char alg, byte[] key) => Algorithm.Crypt (alg, key, true, false, null, new byte [alg == 'T' ? 8 : 16]);
 
 		bool Store (int keyId, byte[] key)
 		{

@@ -155,6 +155,7 @@ namespace EnterpriseApplications.Tests
             return UDeviceServiceStub.AsInterface(connection.Binder);
         }
 
+        /// <summary>TDES with a double-length key, given as K1 K2 K1 (this machine's OpenSSL takes no 16-byte key).</summary>
         static TripleDES Tdes(byte[] key)
         {
             var tdes = TripleDES.Create();

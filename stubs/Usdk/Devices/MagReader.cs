@@ -96,6 +96,7 @@ namespace Usdk
 		// Each enabled track is read; with the LRC check on, a track whose LRC differs is unreadable.
 		void Deliver (object l, string[] stripes)
 		{
+			SystemStatistics.Raise (SystemStatistics.MAG_CARD, SystemStatistics.TOTAL_SWIPE_TIMES);
 			var data = new string [3];
 			var states = new byte [3];
 			lock (gate) {

@@ -6,7 +6,7 @@ using JavaWorld;
 namespace Usdk
 {
 	/// <summary>
-	/// Counts what the devices did, by TagNo and FactorNo: devices of the stand-in raise their counts with Raise (cash
+	/// Counts what the devices did, by TagNo and FactorNo: devices of the stand-in raise their counts with Raise (swipes, cash
 	/// box openings, boots); the printer's are read from its pages (prints, cuts) and its state from getStatus.
 	/// getStatisticItem gives any item (0 for what never happened), getAllStatistics the counts that rose,
 	/// getAllStatus the states, getAllStatisticsAndStatus both.
@@ -15,8 +15,8 @@ namespace Usdk
 	public class SystemStatistics : Device
 	{
 		// TagNo and FactorNo values of the binding that the stand-in counts.
-		public const int PRINTER = 7, SYSTEM_SOFTWARE = 18, CASHBOX = 30;
-		public const int PRINTER_STATE = 5, PRINTER_TIMES = 6, CUT_PAPER_TIMES = 9, BOOT_TIMES = 1, OPEN_TIMES = 1;
+		public const int MAG_CARD = 3, PRINTER = 7, SYSTEM_SOFTWARE = 18, CASHBOX = 30;
+		public const int PRINTER_STATE = 5, PRINTER_TIMES = 6, CUT_PAPER_TIMES = 9, BOOT_TIMES = 1, OPEN_TIMES = 1, TOTAL_SWIPE_TIMES = 1;
 
 		static readonly Dictionary<(int, int), int> counts = new Dictionary<(int, int), int> ();
 

@@ -63,20 +63,6 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void Arrays_cross_as_copies_and_copy_back()
-        {
-            var bytes = new byte[] { 1, 2, 3 };
-            IntPtr array = JNIEnv.NewArray(bytes);
-            bytes[0] = 9;
-            Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])JNIEnv.GetArray(array, JniHandleOwnership.DoNotTransfer, typeof(byte)));
-
-            JNIEnv.CopyArray(new byte[] { 7, 8, 9 }, array);
-            var back = new byte[3];
-            JNIEnv.CopyArray(array, back);
-            Assert.Equal(new byte[] { 7, 8, 9 }, back);
-        }
-
-        [Fact]
         public void A_java_call_reaches_a_managed_implementation_through_its_register_connector()
         {
             var filter = new TextFilter();

@@ -44,7 +44,7 @@ namespace EnterpriseApplications.Tests
         }
 
         /// <summary>Binds the device service as an app does and returns its interface.</summary>
-        static IUDeviceService BindDeviceService()
+        internal static IUDeviceService BindDeviceService()
         {
             var connection = new Connection();
             Assert.True(Application.Context.BindService(new Intent(BuildConfig.ApplicationId), connection, Bind.AutoCreate));
@@ -118,19 +118,7 @@ namespace EnterpriseApplications.Tests
     [Collection("Apos card readers")]
     public class AposCardReaderTests
     {
-        class Connection : Java.Lang.Object, IServiceConnection
-        {
-            public IBinder Binder;
-            public void OnServiceConnected(ComponentName name, IBinder service) => Binder = service;
-            public void OnServiceDisconnected(ComponentName name) => Binder = null;
-        }
-
-        static IUDeviceService Service()
-        {
-            var connection = new Connection();
-            Application.Context.BindService(new Intent(BuildConfig.ApplicationId), connection, Bind.AutoCreate);
-            return UDeviceServiceStub.AsInterface(connection.Binder);
-        }
+        static IUDeviceService Service() => AposTests.BindDeviceService();
 
         // Records what a listener was told; Done is set by the first callback.
         class Listener : Java.Lang.Object, IOnSwipeListener, IOnInsertListener, IOnPassListener, IOnPassAndActiveListener, Com.Usdk.Apiservice.Aidl.Idcard.IOnSearchListener, ICommandListener
@@ -416,13 +404,6 @@ namespace EnterpriseApplications.Tests
     {
         const string Aid = "A0000000031010";
 
-        class Connection : Java.Lang.Object, IServiceConnection
-        {
-            public IBinder Binder;
-            public void OnServiceConnected(ComponentName name, IBinder service) => Binder = service;
-            public void OnServiceDisconnected(ComponentName name) => Binder = null;
-        }
-
         class Cardholder : SearchCardListenerStub
         {
             public string Found;
@@ -464,9 +445,7 @@ namespace EnterpriseApplications.Tests
         /// <summary>Binds the device service, loads the terminal's AID and CA key, and has a person insert a card holding the given application.</summary>
         static Handler InsertCardAndStart(string cardAid)
         {
-            var connection = new Connection();
-            Application.Context.BindService(new Intent(BuildConfig.ApplicationId), connection, Bind.AutoCreate);
-            var emv = UDeviceServiceStub.AsInterface(connection.Binder).EMV.JavaCast<IUEMV>();
+            var emv = AposTests.BindDeviceService().EMV.JavaCast<IUEMV>();
             emv.ManageAID(ActionFlag.Clear, null, false);
             Assert.Equal(0, emv.ManageAID(ActionFlag.Add, Aid, true));
             var caKey = new CAPublicKey();
@@ -543,13 +522,6 @@ namespace EnterpriseApplications.Tests
     /// <summary>A3-A5, A16-A25: peripherals and system devices, each reached from IUDeviceService as an app does.</summary>
     public class AposPeripheralTests
     {
-        class Connection : Java.Lang.Object, IServiceConnection
-        {
-            public IBinder Binder;
-            public void OnServiceConnected(ComponentName name, IBinder service) => Binder = service;
-            public void OnServiceDisconnected(ComponentName name) => Binder = null;
-        }
-
         /// <summary>The app's listener for the scanners, the signature panel, the TMS and the printer: it notes each answer.</summary>
         class Listener : Java.Lang.Object, IOnScanListener, IOnInnerScanListener, IOnExScanListener, IOnSignListener, IOnResultListener, IOnPrintListener
         {
@@ -574,14 +546,7 @@ namespace EnterpriseApplications.Tests
             public override void OnFail(int code) => Answer = "fail " + code;
         }
 
-        static readonly IUDeviceService service = Connect();
-
-        static IUDeviceService Connect()
-        {
-            var connection = new Connection();
-            Assert.True(Application.Context.BindService(new Intent(BuildConfig.ApplicationId), connection, Bind.AutoCreate));
-            return UDeviceServiceStub.AsInterface(connection.Binder);
-        }
+        static readonly IUDeviceService service = AposTests.BindDeviceService();
 
         static Bundle With(string key, object value)
         {
@@ -903,13 +868,6 @@ namespace EnterpriseApplications.Tests
         static readonly byte[] MasterKey = Convert.FromHexString("0123456789ABCDEFFEDCBA9876543210");
         static readonly byte[] WorkKey = Convert.FromHexString("3E4A5B6C7D8E9FA0A1B2C3D4E5F60718");
 
-        class Connection : Java.Lang.Object, IServiceConnection
-        {
-            public IBinder Binder;
-            public void OnServiceConnected(ComponentName name, IBinder service) => Binder = service;
-            public void OnServiceDisconnected(ComponentName name) => Binder = null;
-        }
-
         class PinListener : OnPinEntryListenerStub
         {
             public readonly List<int> Lengths = new List<int>();
@@ -929,12 +887,7 @@ namespace EnterpriseApplications.Tests
             public IBinder AsBinder() => null;
         }
 
-        static IUDeviceService Service()
-        {
-            var connection = new Connection();
-            Assert.True(Application.Context.BindService(new Intent(BuildConfig.ApplicationId), connection, Bind.AutoCreate));
-            return UDeviceServiceStub.AsInterface(connection.Binder);
-        }
+        static IUDeviceService Service() => AposTests.BindDeviceService();
 
         /// <summary>TDES with a double-length key, given as K1 K2 K1 (this machine's OpenSSL takes no 16-byte key).</summary>
         static TripleDES Tdes(byte[] key)

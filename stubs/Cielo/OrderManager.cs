@@ -52,6 +52,10 @@ namespace Stubs.Cielo
 
 		OrderService Service () => service ?? throw new JThrowable ("the order service is not bound: call bind first");
 
+		/// <summary>The bound order service, as IRemoteOrderService (null while unbound); the manager works on the one set.</summary>
+		public OrderService getRemoteOrderService () => service;
+		public void setRemoteOrderService (OrderService value) => service = value;
+
 		public Order createDraftOrder (string reference) => Service ().CreateDraft (reference);
 
 		public bool placeOrder (Order order)

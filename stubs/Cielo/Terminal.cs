@@ -6,13 +6,18 @@ using JavaWorld;
 
 namespace Stubs.Cielo
 {
-	/// <summary>The terminal's order service: keeps the orders the managers bound to it create and save.</summary>
+	/// <summary>
+	/// The terminal's order service: keeps the orders the managers bound to it create and save, and the payment
+	/// transactions saved for them; the same orders through IRemoteOrderService to an app that holds the service.
+	/// </summary>
 	[JavaService (OrderService.Action)]
-	public class OrderService
+	[JavaClass ("standin/cielo/OrderService", Implements = new[] { "cielo/orders/aidl/IRemoteOrderService" })]
+	public class OrderService : JBinder
 	{
 		internal const string Action = "cielo.orders.aidl.IRemoteOrderService";
 
 		readonly List<Order> orders = new List<Order> ();
+		readonly List<(ParcelableTransaction Transaction, string OrderId, long SavedAt)> transactions = new List<(ParcelableTransaction, string, long)> ();
 
 		internal Order CreateDraft (string reference)
 		{
@@ -56,6 +61,55 @@ namespace Stubs.Cielo
 				var results = orders.Skip (page * pageSize).Take (pageSize).Select (o => (object) o.Copy ()).ToList ();
 				return new ResultOrders (results, orders.Count, (orders.Count + pageSize - 1) / pageSize);
 			}
+		}
+
+		public ParcelableOrder createDraftOrder (string reference) => new ParcelableOrder (CreateDraft (reference));
+
+		/// <summary>The order by its id (the first string); the long and the other string say nothing a binding describes and go unused.</summary>
+		public ParcelableOrder findOrder (long p0, string orderId, string p2)
+		{
+			var order = Find (orderId)?.Copy ();
+			return order == null ? null : new ParcelableOrder (order);
+		}
+
+		public bool update (ParcelableOrder order) => Update (order.Order);
+
+		/// <summary>A page of the orders; the two strings say nothing a binding describes and go unused.</summary>
+		public ParcelableResultOrders retrieveOrders (int pageSize, int page, string p2, string p3)
+		{
+			var result = Page (pageSize, page);
+			return new ParcelableResultOrders (result.getResults ().Select (o => (object) new ParcelableOrder ((Order) o)).ToList (), page, result.getTotalItems (), result.getTotalPages ());
+		}
+
+		/// <summary>Keeps a payment transaction of an order the service keeps, with the time it is saved.</summary>
+		public bool saveTransaction (ParcelableTransaction transaction, string orderId)
+		{
+			if (Find (orderId) == null)
+				return false;
+			lock (transactions)
+				transactions.Add ((transaction.Copy (), orderId, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ()));
+			return true;
+		}
+
+		/// <summary>Keeps the cancellation of a payment transaction saved for the order.</summary>
+		public bool saveCancellation (ParcelableTransaction original, ParcelableTransaction cancellation, string orderId)
+		{
+			lock (transactions)
+				return transactions.Any (t => t.OrderId == orderId && t.Transaction.getId () == original.getId ()) && saveTransaction (cancellation, orderId);
+		}
+
+		/// <summary>A saved transaction by its id (the first string); the long and the other string say nothing a binding describes and go unused.</summary>
+		public ParcelableTransaction findPaymentTransaction (long p0, string id, string p2)
+		{
+			lock (transactions)
+				return transactions.FirstOrDefault (t => t.Transaction.getId () == id).Transaction?.Copy ();
+		}
+
+		/// <summary>The saved transactions with a discount (a promotion's) saved from one time to another, in milliseconds since 1970, both included.</summary>
+		public List<object> findPromoTransactionInRange (long from, long to)
+		{
+			lock (transactions)
+				return transactions.Where (t => t.SavedAt >= from && t.SavedAt <= to && t.Transaction.getDiscountedAmount () > 0).Select (t => (object) t.Transaction.Copy ()).ToList ();
 		}
 	}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Cielo.Orders.Aidl;
 using Cielo.Orders.Domain;
 using Cielo.Sdk.Order;
 using Cielo.Sdk.Order.Cancellation;
@@ -103,6 +104,29 @@ namespace EnterpriseApplications.Tests
 			var products = manager.RetrievePaymentType (activity);
 			Assert.Equal (PaymentCode.Values ().Length, products.Count);
 			Assert.Contains (products, p => p.Name == "CREDITO_AVISTA" && p.Code == PaymentCode.CreditoAvista.Code.ToString ());
+		}
+
+		/// <summary>An app's manager that hands on the order service it is bound to.</summary>
+		sealed class RemoteManager : Cielo.Sdk.Order.V1.OrderManagerImplv1
+		{
+			public RemoteManager () : base (new Credentials ("client-id", "access-token"), activity) { }
+			public IRemoteOrderService Remote => RemoteOrderService;
+		}
+
+		[Fact]
+		public void RemoteOrderServiceKeepsOrdersAndTransactions ()
+		{
+			var manager = new RemoteManager ();
+			manager.Bind (activity, new Recorder ());
+			var remote = manager.Remote;
+			var draft = remote.CreateDraftOrder ("remote");
+			Assert.True (remote.Update (draft));
+			Assert.Equal (draft.Id, remote.FindOrder (0, draft.Id, null).Id);
+			Assert.Equal ("remote", manager.RetrieveOrders (100, 0).Results.Single (o => o.Id == draft.Id).Reference);
+			var sale = new ParcelableTransaction ("t-" + draft.Id, null, "coffee", "000123", "123456", "VISA", "411111******1111", "terminal-1", 900, null, 0, null);
+			Assert.True (remote.SaveTransaction (sale, draft.Id));
+			var found = remote.FindPaymentTransaction (0, sale.Id, null);
+			Assert.Equal ((900L, "123456"), (found.Amount, found.AuthCode));
 		}
 
 		[Fact]

@@ -1,6 +1,7 @@
 // Stands for the terminal's thermal printer (384 dots wide), a device of the device service.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text;
 using JavaWorld;
@@ -9,8 +10,10 @@ namespace Usdk
 {
 	/// <summary>
 	/// Lays out the content it is sent (the first argument of each add call is the AlignMode: 0 left, 1 center,
-	/// 2 right) on a page, top to bottom in dots; startPrint prints that page and answers the listener. Control API:
-	/// TakePaperOut / LoadPaper, and Pages to read back what was printed.
+	/// 2 right) on a page, top to bottom in dots; startPrint prints that page at the gray level set and answers the
+	/// listener. Text is laid out in cells of the size and scale set, ASCII in the ASC cell, other characters (Chinese
+	/// characters, Hz) in the Hz cell, setXSpace dots between characters and setYSpace dots below each line. Control
+	/// API: TakePaperOut / LoadPaper, and Pages to read back what was printed.
 	/// </summary>
 	[JavaClass ("standin/usdk/Printer", Implements = new[] { "com/usdk/apiservice/aidl/printer/UPrinter" })]
 	public class Printer : Device
@@ -25,7 +28,8 @@ namespace Usdk
 
 		readonly object sync = new object ();
 		Page page = new Page ();
-		int size = 4, scale = 1;
+		(int W, int H) asc = sizes [4], hz = (sizes [4].H, sizes [4].H);
+		int scale = 1, hzScale = 1, xSpace, ySpace, gray;
 		bool paperOut;
 
 		/// <summary>Control API: the pages printed so far, oldest first.</summary>
@@ -39,20 +43,64 @@ namespace Usdk
 
 		public int getStatus () => paperOut ? ErrorPaperOut : 0;
 
-		public void setAscSize (int size) => this.size = size >= 1 && size < sizes.Length ? size : throw new JThrowable ("setAscSize: unknown ASCSize " + size);
+		public void setAscSize (int size) => asc = size >= 1 && size < sizes.Length ? sizes [size] : throw new JThrowable ("setAscSize: unknown ASCSize " + size);
 
 		public void setAscScale (int scale) => this.scale = scale >= 1 && scale < scales.Length ? scale : throw new JThrowable ("setAscScale: unknown ASCScale " + scale);
 
+		/// <summary>The binding names no Hz size codes: the printer takes the ASCSize codes, a Chinese character filling a square as high as that cell.</summary>
+		public void setHzSize (int size) => hz = size >= 1 && size < sizes.Length ? (sizes [size].H, sizes [size].H) : throw new JThrowable ("setHzSize: unknown size " + size);
+
+		/// <summary>The binding names no Hz scale codes: the printer takes the ASCScale codes.</summary>
+		public void setHzScale (int scale) => hzScale = scale >= 1 && scale < scales.Length ? scale : throw new JThrowable ("setHzScale: unknown scale " + scale);
+
+		/// <summary>Dots between the characters of a line; 0 or less is the least, 0.</summary>
+		public void setXSpace (int dots) => xSpace = Math.Max (0, dots);
+
+		/// <summary>Dots below each line; 0 or less is the least, 0.</summary>
+		public void setYSpace (int dots) => ySpace = Math.Max (0, dots);
+
+		/// <summary>
+		/// The binding names no values for FONT_SIZE_8 .. FONT_SIZE_32 and GAP_X_0 .. GAP_X_6: the printer takes them as
+		/// the font's height in dots (an ASCII cell half as wide, a Chinese character square) and the dots between characters.
+		/// </summary>
+		public void setPrintFormat (int fontSize, int gapX)
+		{
+			if (fontSize < 8 || fontSize > 32 || gapX < 0 || gapX > 6)
+				throw new JThrowable ("setPrintFormat: invalid font size " + fontSize + " or gap " + gapX);
+			asc = (fontSize / 2, fontSize);
+			hz = (fontSize, fontSize);
+			xSpace = gapX;
+		}
+
+		/// <summary>The shade of the pages printed from now on: PRN_GRAY_LEVEL_0 (lowest) to PRN_GRAY_LEVEL_5, taken as 0 to 5.</summary>
+		public void setPrnGray (int level) => gray = level >= 0 && level <= 5 ? level : throw new JThrowable ("setPrnGray: unknown gray level " + level);
+
 		public void addText (int align, string text)
 		{
-			var cellW = sizes [size].W * scales [scale].X;
-			var perLine = PaperWidth / cellW;
-			foreach (var para in (text ?? "").Split ('\n'))
-				for (int i = 0; i == 0 || i < para.Length; i += perLine) {
-					var line = para.Substring (i, Math.Min (perLine, para.Length - i));
-					Add (new PageItem ("text", align, line.Length * cellW, LineHeight, line) { CellWidth = cellW });
+			var pitch = Cell (' ').W + xSpace;
+			foreach (var para in (text ?? "").Split ('\n')) {
+				int start = 0, width = 0, height = 0;
+				void Line (int end) =>
+					Add (new PageItem ("text", align, width, (end == start ? Cell (' ').H : height) + ySpace, para.Substring (start, end - start)) { CellWidth = pitch });
+				for (int i = 0; i < para.Length; i++) {
+					var (w, h) = Cell (para [i]);
+					if (i > start && width + xSpace + w > PaperWidth) {
+						Line (i);
+						(start, width, height) = (i, 0, 0);
+					}
+					width += (i > start ? xSpace : 0) + w;
+					height = Math.Max (height, h);
 				}
+				Line (para.Length);
+			}
 		}
+
+		/// <summary>
+		/// A row of regions, left to right, laid out as text: the binding names the Bundle keys (KEY_CONTENT, KEY_BARCODE,
+		/// ...) but not their strings, so each region gives its string values.
+		/// </summary>
+		public void addMixText (int align, List<object> regions) =>
+			addText (align, string.Concat (regions.Cast<JBundle> ().SelectMany (r => r.Values.Values.OfType<string> ())));
 
 		/// <summary>A Code 128-B bar code: start, data, check and stop symbols are 11 modules each (stop 13) of codeWidth dots.</summary>
 		public void addBarCode (int align, int codeWidth, int codeHeight, string barCode) =>
@@ -64,7 +112,7 @@ namespace Usdk
 		public void addImage (int align, byte[] image)
 		{
 			int w, h;
-			if (image != null && image.Length >= 26 && image [0] == 'B' && image [1] == 'M') {
+			if (IsBmp (image)) {
 				w = BitConverter.ToInt32 (image, 18);
 				h = Math.Abs (BitConverter.ToInt32 (image, 22));
 			} else if (image != null && image.Length >= 24 && image [1] == 'P' && image [2] == 'N' && image [3] == 'G') {
@@ -75,11 +123,25 @@ namespace Usdk
 			Add (new PageItem ("image", align, Math.Min (w, PaperWidth), h, null) { Data = image });
 		}
 
+		/// <summary>A BMP image laid out as addImage lays one out, height dots high (the bitmap's height the caller gives).</summary>
+		public void addBmpImage (int align, int height, byte[] image)
+		{
+			if (!IsBmp (image))
+				throw new JThrowable ("addBmpImage: not a BMP image");
+			Add (new PageItem ("image", align, Math.Min (BitConverter.ToInt32 (image, 18), PaperWidth), height, null) { Data = image });
+		}
+
+		/// <summary>The BMP file at path (a path of the host here) laid out as addBmpImage lays one out.</summary>
+		public void addBmpPath (int align, int height, string path) =>
+			addBmpImage (align, height, File.Exists (path) ? File.ReadAllBytes (path) : throw new JThrowable ("addBmpPath: no file " + path));
+
 		public void feedLine (int lines) => Add (new PageItem ("feed", 0, 0, lines * LineHeight, null));
 
 		public void feedPix (int dots) => Add (new PageItem ("feed", 0, 0, dots, null));
 
 		public void cutPaper () => Add (new PageItem ("cut", 0, PaperWidth, 0, null));
+
+		public void autoCutPaper () => cutPaper ();
 
 		/// <summary>Prints the page laid out so far and starts a new one; without paper the page is lost and onError tells why.</summary>
 		public void startPrint (object listener)
@@ -87,6 +149,7 @@ namespace Usdk
 			bool printed;
 			lock (sync) {
 				printed = !paperOut;
+				page.Gray = gray;
 				if (printed)
 					Pages.Add (page);
 				page = new Page ();
@@ -97,7 +160,12 @@ namespace Usdk
 				Jvm.Call (listener, "onError", "(I)V", ErrorPaperOut);
 		}
 
-		int LineHeight => sizes [size].H * scales [scale].Y;
+		static bool IsBmp (byte[] image) => image != null && image.Length >= 26 && image [0] == 'B' && image [1] == 'M';
+
+		int LineHeight => Cell (' ').H + ySpace;
+
+		/// <summary>The cell a character takes: ASCII in the ASC size and scale, any other character in the Hz ones.</summary>
+		(int W, int H) Cell (char c) => c < 0x80 ? (asc.W * scales [scale].X, asc.H * scales [scale].Y) : (hz.W * scales [hzScale].X, hz.H * scales [hzScale].Y);
 
 		void Add (PageItem item)
 		{
@@ -135,6 +203,9 @@ namespace Usdk
 		public readonly List<PageItem> Items = new List<PageItem> ();
 
 		public int Height => Items.Count == 0 ? 0 : Items.Max (i => i.Y + i.Height);
+
+		/// <summary>The gray level (0 lowest .. 5) the page was printed at.</summary>
+		public int Gray { get; internal set; }
 
 		public IEnumerable<string> Texts => Items.Where (i => i.Kind == "text").Select (i => i.Text);
 

@@ -29,6 +29,9 @@ namespace Usdk
 
 		public int getLightNumber () => Lights;
 
+		/// <summary>The binding names no light types: the display answers its lights' numbers, 1 to 4.</summary>
+		public int[] getLightType () => Enumerable.Range (1, Lights).ToArray ();
+
 		public bool display (int line, int align, string text, float x)
 		{
 			text = text ?? "";

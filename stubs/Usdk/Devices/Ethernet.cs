@@ -7,7 +7,8 @@ using JavaWorld;
 namespace Usdk
 {
 	/// <summary>
-	/// open and close switch the port (getEthernetState 1 open, 0 closed). config keeps a Bundle whose "ip", "netmask",
+	/// open and close switch the port (getEthernetState 1 open, 0 closed; isEthernetEnabled and getEthernetEnabledState
+	/// true while open). config keeps a Bundle whose "ip", "netmask",
 	/// "gateway" and "dns" (the stand-in's keys) are IPv4 addresses, and refuses one that holds something else;
 	/// getConfigInfo gives it back, getInfo gives the port's "mac" and, while open, the address it uses.
 	/// </summary>
@@ -23,6 +24,8 @@ namespace Usdk
 		public bool isEthernetExist (string port) => port == Port;
 
 		public bool isEthernetEnabled () => isOpen;
+
+		public bool getEthernetEnabledState () => isOpen;
 
 		public int getEthernetState () => isOpen ? 1 : 0;
 

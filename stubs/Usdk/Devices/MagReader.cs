@@ -135,6 +135,8 @@ namespace Usdk
 	[JavaClass ("standin/usdk/MagReader", Implements = new[] { "com/usdk/apiservice/aidl/magreader/UMagReader" })]
 	public class MagReader : MagReaderBase
 	{
+		/// <summary>The binding names no track types: the reader reads its ISO tracks whatever type is set, as a reader without such types would.</summary>
+		public void setTrackType (int type) { }
 	}
 
 	[JavaClass ("com/usdk/apiservice/aidl/magreader/UMagReader$Stub")]

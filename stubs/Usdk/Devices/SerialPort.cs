@@ -39,6 +39,9 @@ namespace Usdk
 
 		public int close () { lock (input) { if (!isOpen) return ErrorNotOpen; isOpen = false; } return 0; }
 
+		/// <summary>The binding names no connection states: 1 while the port is open, 0 while closed.</summary>
+		public int getBaseConnState () { lock (input) return isOpen ? 1 : 0; }
+
 		public int init (int baudRate, int dataBit, int parityBit)
 		{
 			if (baudRate < 1 || baudRate > 14 || (dataBit != 7 && dataBit != 8) || !"ENO".Contains ((char) parityBit))

@@ -8,12 +8,13 @@ namespace Usdk
 	/// open, setParameter/getParameter (any id, kept until close), then startSign(options, listener) waits for a
 	/// signature: Sign (Control API, a person signs) answers onSuccess with its bytes, Cancel (a person presses cancel)
 	/// onCancel, the options' "timeout" (seconds) onTimeout. startSign on a closed panel answers onError(140,
-	/// SignPanelError's ERROR_HANDLE), while a signature is awaited onError(137, ERROR_DEVICE_USED).
+	/// SignPanelError's ERROR_HANDLE), while a signature is awaited onError(137, ERROR_DEVICE_USED); close while a
+	/// signature is awaited answers onError(50, ERROR_CANCEL: the client cancelled).
 	/// </summary>
 	[JavaClass ("standin/usdk/SignPanel", Implements = new[] { "com/usdk/apiservice/aidl/signpanel/USignPanel" })]
 	public class SignPanel : Device
 	{
-		public const int ErrorHandle = 140, ErrorDeviceUsed = 137;
+		public const int ErrorHandle = 140, ErrorDeviceUsed = 137, ErrorCancel = 50;
 
 		readonly Session session = new Session ();
 		readonly Dictionary<int, int> parameters = new Dictionary<int, int> ();
@@ -25,7 +26,7 @@ namespace Usdk
 		{
 			isOpen = false;
 			parameters.Clear ();
-			session.End (_ => { });
+			session.End (l => Jvm.Call (l, "onError", "(I)V", ErrorCancel));
 		}
 
 		public bool setParameter (int id, int value)

@@ -25,6 +25,8 @@ using Xunit;
 
 namespace EnterpriseApplications.Tests
 {
+    // The Apos classes that share device stand-ins (the printer; the statistics the readers and peripherals raise) share one collection.
+    [Collection("Apos devices")]
     public class AposTests
     {
         class Connection : Java.Lang.Object, IServiceConnection
@@ -112,10 +114,36 @@ namespace EnterpriseApplications.Tests
                 DeviceService.Get<Usdk.Printer>().LoadPaper();
             }
         }
+
+        [Fact]
+        public void A2_SpacingAndHzSizeSetTheLayout()
+        {
+            var printer = UPrinterStub.AsInterface(BindDeviceService().Printer);
+            printer.SetAscSize(ASCSize.DOT24x12);
+            printer.SetAscScale(ASCScale.SC1x1);
+            printer.SetHzSize(ASCSize.DOT16x8);
+            printer.SetHzScale(ASCScale.SC1x1);
+            printer.SetXSpace(2);
+            printer.SetYSpace(6);
+            try
+            {
+                printer.AddText(AlignMode.Right, "AB\u603b\u8ba1");
+                printer.AddText(AlignMode.Left, "C");
+                printer.StartPrint(new PrintListener());
+            }
+            finally
+            {
+                printer.SetXSpace(0);
+                printer.SetYSpace(0);
+            }
+            var page = DeviceService.Get<Usdk.Printer>().Pages.Last();
+            Assert.Equal(384 - (12 + 2 + 12 + 2 + 16 + 2 + 16), page.Items[0].X);
+            Assert.Equal(24 + 6, page.Items[1].Y);
+        }
     }
 
     // A6-A11: the card readers, reached from IUDeviceService as an app does; callbacks come back through the listeners' connectors.
-    [Collection("Apos card readers")]
+    [Collection("Apos devices")]
     public class AposCardReaderTests
     {
         static IUDeviceService Service() => AposTests.BindDeviceService();
@@ -399,7 +427,7 @@ namespace EnterpriseApplications.Tests
         }
     }
 
-    [Collection("Apos card readers")]
+    [Collection("Apos devices")]
     public class AposEmvTests
     {
         const string Aid = "A0000000031010";
@@ -520,6 +548,7 @@ namespace EnterpriseApplications.Tests
     using Com.Usdk.Apiservice.Aidl.Tms;
 
     /// <summary>A3-A5, A16-A25: peripherals and system devices, each reached from IUDeviceService as an app does.</summary>
+    [Collection("Apos devices")]
     public class AposPeripheralTests
     {
         /// <summary>The app's listener for the scanners, the signature panel, the TMS and the printer: it notes each answer.</summary>
@@ -732,7 +761,9 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("cancel", listener.Next());
             panel.StartSign(With(Usdk.Scanner.Timeout, 1), listener);
             Assert.Equal("timeout", listener.Next());
+            panel.StartSign(new Bundle(), listener);
             panel.Close();
+            Assert.Equal("error " + SignPanelError.ErrorCancel, listener.Next());
         }
 
         [Fact]
@@ -779,10 +810,11 @@ namespace EnterpriseApplications.Tests
             DeviceService.Get<Usdk.CashBox>().Shut();
             service.CashBox.JavaCast<IUCashBox>().Open(new BoxListener());
             Assert.Equal(opened + 1, statistics.GetStatisticItem(TagNo.Cashbox, FactorNoCASHBOX.OpenTimes).Value);
+            var prints = statistics.GetStatisticItem(TagNo.Printer, FactorNoPrinter.PrinterTimes).Value;
             var printed = new Listener();
             UPrinterStub.AsInterface(service.Printer).StartPrint(printed);
-            printed.Next();
-            Assert.Contains(statistics.AllStatistics, i => i.TagNo == TagNo.Printer && i.FactorNo == FactorNoPrinter.PrinterTimes && i.Value > 0);
+            Assert.Equal("finish", printed.Next());
+            Assert.Equal(prints + 1, statistics.GetStatisticItem(TagNo.Printer, FactorNoPrinter.PrinterTimes).Value);
             Assert.Contains(statistics.AllStatus, i => i.TagNo == TagNo.Printer && i.FactorNo == FactorNoPrinter.PrinterState);
             Assert.Equal(statistics.AllStatistics.Count + statistics.AllStatus.Count, statistics.AllStatisticsAndStatus.Count);
         }

@@ -208,6 +208,9 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(Hex("47 61 73 90"), read.Data);
             Assert.Equal(0x9000, Sw(read));
             Assert.Equal(0x6D00, Sw(reader.ExchangeApdu(Hex("00 CA 9F 17 00"))));
+            DeviceService.Get<ICCpuReader>().Insert(new CpuCard(Hex("3B 00")));
+            Assert.Null(reader.ExchangeApdu(Hex("00 84 00 00 08")));
+            Assert.Equal(0, reader.PowerUp(atr, protocol));
             Assert.Equal(0, reader.PowerDown());
 
             var psam = Service().PSamReader.JavaCast<IUPSamReader>();

@@ -1,6 +1,7 @@
 // Stands for the terminal's contact chip card reader (icreader.UICCpuReader), a device of the device service, and the chip card inserted in it.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Security.Cryptography;
 using JavaWorld;
 
@@ -104,14 +105,26 @@ namespace Usdk
 		public const int WrongCode = 4;
 		public const int Blocked = 5;
 		public const int NoAccess = 6;
+		public const int Mismatch = 7;
 	}
 
-	// What both contact slots do with the card in them.
+	// What both contact slots do with the card in them. A card put in is not powered: the app powers it up.
 	public abstract class ContactReaderBase : Device
 	{
 		protected readonly object gate = new object ();
 		protected CpuCard card;
-		bool powered;
+		protected bool powered;
+
+		// Restarts the slot's module at a Voltage.ICCpuCard code (the mode, which nothing here describes, is taken as is):
+		// power drops, the card must be powered up again.
+		public int initModule (int voltage, int mode)
+		{
+			if (voltage < 1 || voltage > 3)
+				return IcError.Param;
+			lock (gate)
+				powered = false;
+			return 0;
+		}
 
 		public int powerUp (JBytesValue atr, JIntValue protocol)
 		{
@@ -133,6 +146,39 @@ namespace Usdk
 					return null;
 				byte[] r = card.Process (apdu);
 				return new JApduResponse (r [..^2], r [^2], r [^1]);
+			}
+		}
+
+		// An APDU in two halves. incomingApdu (case 3): the header of comm, Lc and the first Lc bytes of data go in;
+		// outgoingApdu (case 2): the header of comm and Le go in, the response data comes back in data.
+		// resp gets the response data's length and the status word.
+		public int incomingApdu (JAPDUComm comm, byte[] data, JAPDUResp resp)
+		{
+			if (comm == null || resp == null || data == null || comm.lc > data.Length)
+				return IcError.Param;
+			return Exchange (new[] { comm.cla, comm.ins, comm.p1, comm.p2, (byte) comm.lc }.Concat (data.Take (comm.lc)).ToArray (), resp, null);
+		}
+
+		public int outgoingApdu (JAPDUComm comm, JAPDUResp resp, JBytesValue data)
+		{
+			if (comm == null || resp == null)
+				return IcError.Param;
+			return Exchange (new[] { comm.cla, comm.ins, comm.p1, comm.p2, (byte) comm.le }, resp, data);
+		}
+
+		int Exchange (byte[] apdu, JAPDUResp resp, JBytesValue data)
+		{
+			lock (gate) {
+				if (card == null)
+					return IcError.NoCard;
+				if (!powered)
+					return IcError.NotPowered;
+				byte[] r = card.Process (apdu);
+				data?.setData (r [..^2]);
+				resp.length = r.Length - 2;
+				resp.sw1 = r [^2];
+				resp.sw2 = r [^1];
+				return 0;
 			}
 		}
 
@@ -158,6 +204,7 @@ namespace Usdk
 			object l;
 			lock (gate) {
 				card = inserted;
+				powered = false;
 				l = listener;
 				listener = null;
 			}
@@ -180,6 +227,12 @@ namespace Usdk
 				}
 			}
 			Jvm.Call (insertListener, "onCardInsert", "()V");
+		}
+
+		public void stopSearch ()
+		{
+			lock (gate)
+				listener = null;
 		}
 	}
 }

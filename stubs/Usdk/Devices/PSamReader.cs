@@ -9,8 +9,10 @@ namespace Usdk
 		// Control API: the PSAM card in its slot.
 		public void Insert (CpuCard inserted)
 		{
-			lock (gate)
+			lock (gate) {
 				card = inserted;
+				powered = false;
+			}
 		}
 	}
 }

@@ -274,7 +274,7 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(3, left.Data);
             Assert.Equal(0, at1604.Verify(VerifyFlag.Scverfiy, Hex("3333"), left));
             Assert.Equal(0, at1604.Write(0, Hex("01")));
-            Assert.Equal(0, at1604.ChangeKey(VerifyFlag.Scverfiy, Hex("4444")));
+            Assert.Equal(0, at1604.ChangeKey(VerifyFlag.Writepwd, Hex("4444")));
 
             var secret = Hex("0102030405060708");
             var card1608 = new byte[8 * 256];

@@ -7,6 +7,8 @@ namespace Usdk
 	[JavaClass ("standin/usdk/AT1604Reader", Implements = new[] { "com/usdk/apiservice/aidl/icreader/UAT1604Reader" })]
 	public class AT1604Reader : MemoryCardReaderBase
 	{
+		int cardType;
+
 		public int powerUp (int voltage, JBytesValue atr) { return PowerUp (atr); }
 
 		public int read (int address, int length, JBytesValue data) { return Read (address, length, data); }
@@ -17,6 +19,13 @@ namespace Usdk
 
 		public int readError (int flag, JIntValue remaining) { return ReadError (flag, remaining); }
 
-		public int changeKey (int flag, byte[] code) { return ChangeKey (flag, code); }
+		public int changeKey (int flag, byte[] code) { return ChangeKey (flag, code, 2); }
+
+		// The card type, which nothing here describes, is kept as set.
+		public int setCardType (int type)
+		{
+			cardType = type;
+			return 0;
+		}
 	}
 }

@@ -6,7 +6,8 @@ using JavaWorld;
 namespace Usdk
 {
 	// A memory card: its ATR, its memory, its security codes (each with an error counter starting at maxTries),
-	// bytes whose protection bit is set, and for AT1608 the secret that answers the authentication challenge.
+	// bytes whose protection bit is set, and for AT1608 the secret that answers the authentication challenge
+	// and the configuration (access status, authentication attempt counter, fuse).
 	public class MemoryCard
 	{
 		public MemoryCard (byte[] atr, byte[] memory, int maxTries, params byte[][] codes)
@@ -25,7 +26,10 @@ namespace Usdk
 		internal byte[][] Codes { get; }
 		internal int[] Tries { get; }
 		internal bool[] Protected { get; }
-		internal byte[] Secret { get; private set; }
+		internal byte[] Secret { get; set; }
+		internal int Access { get; set; }
+		internal int AuthTries { get; set; }
+		internal bool Fused { get; set; }
 
 		// Control API: bytes written once and protected at issue.
 		public MemoryCard Protect (int address, int count)
@@ -145,13 +149,16 @@ namespace Usdk
 			}
 		}
 
-		protected int ChangeKey (int index, byte[] code)
+		// The code at index changes once the code at guard is verified.
+		protected int ChangeKey (int index, byte[] code, int guard)
 		{
 			lock (gate) {
 				int r = Check (0, 0);
 				if (r != 0)
 					return r;
-				if (!verified [index])
+				if (index < 0 || index >= card.Codes.Length)
+					return IcError.Param;
+				if (!verified [guard])
 					return IcError.NoAccess;
 				card.Codes [index] = code;
 				return 0;
@@ -159,7 +166,8 @@ namespace Usdk
 		}
 	}
 
-	// SLE4442 / SLE4428: one programmable security code guards writes; readStatus gives a byte's protection bit.
+	// SLE4442 / SLE4428: one programmable security code guards writes and lockCard, which protects every byte;
+	// readStatus gives a byte's protection bit; checkData compares a byte of the card with the caller's.
 	public abstract class SimReaderBase : MemoryCardReaderBase
 	{
 		public int powerUp (int voltage, JBytesValue atr) { return PowerUp (atr); }
@@ -170,7 +178,7 @@ namespace Usdk
 
 		public int readError (JIntValue remaining) { return ReadError (0, remaining); }
 
-		public int changeKey (byte[] code) { return ChangeKey (0, code); }
+		public int changeKey (byte[] code) { return ChangeKey (0, code, 0); }
 
 		public int readStatus (int address, JIntValue status)
 		{
@@ -178,6 +186,28 @@ namespace Usdk
 				int r = Check (address, 1);
 				if (r == 0)
 					status.setData (card.Protected [address] ? 1 : 0);
+				return r;
+			}
+		}
+
+		public int checkData (int address, sbyte data)
+		{
+			lock (gate) {
+				int r = Check (address, 1);
+				if (r == 0 && card.Memory [address] != (byte) data)
+					r = IcError.Mismatch;
+				return r;
+			}
+		}
+
+		public int lockCard ()
+		{
+			lock (gate) {
+				int r = Check (0, 0);
+				if (r == 0 && !verified [0])
+					r = IcError.NoAccess;
+				if (r == 0)
+					Array.Fill (card.Protected, true);
 				return r;
 			}
 		}

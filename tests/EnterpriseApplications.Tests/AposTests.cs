@@ -348,6 +348,13 @@ namespace EnterpriseApplications.Tests
             Assert.NotEqual(0, rf.ReadBlock(4, block));
 
             stand.Tap(RfCard.Cpu(Hex("08123456"), Hex("0578807002"), new CpuCard(Hex("3B 80 80 01 01")).WithFile("3F00", Hex("0102"))));
+            var found = new Listener();
+            rf.SearchCard(found);
+            Assert.True(found.Done.Wait(5000));
+            var ats = new BytesValue();
+            Assert.Equal(0, rf.Activate(0, ats));
+            Assert.Equal(Hex("0578807002"), ats.Data);
+            Assert.Equal(0x9000, Sw(rf.ExchangeApdu(Hex("00 A4 00 00 02 3F00"))));
             var active = new Listener();
             rf.SearchCardAndActivate(active);
             Assert.True(active.Done.Wait(5000));

@@ -1,5 +1,6 @@
 // Stands for the terminal's contactless card reader (rfreader.URFReader), a device of the device service, and the cards tapped on it.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using JavaWorld;
 
@@ -45,6 +46,7 @@ namespace Usdk
 		int register;
 		object listener;
 		bool activateOnPass;
+		readonly Dictionary<int, int> parameters = new Dictionary<int, int> ();
 
 		// Control API: a person taps a card on the reader.
 		public void Tap (RfCard tapped)
@@ -94,6 +96,28 @@ namespace Usdk
 			lock (gate)
 				active = true;
 			Jvm.Call (l, "onActivate", "([B)V", card.Ats ?? card.Uid);
+		}
+
+		public void stopSearch () { lock (gate) listener = null; }
+
+		// Activates the card found by a search: the answer is its ATS (chip card) or its serial number, as searchCardAndActivate gives.
+		public int activate (int type, JBytesValue response)
+		{
+			lock (gate) {
+				if (card == null || halted)
+					return NoTag;
+				active = true;
+				response.setData (card.Ats ?? card.Uid);
+				return 0;
+			}
+		}
+
+		// Parameters, which nothing here describes, are kept as set.
+		public bool setParameter (int name, int value)
+		{
+			lock (gate)
+				parameters [name] = value;
+			return true;
 		}
 
 		public byte[] getCardSerialNo (byte[] unused)

@@ -389,12 +389,15 @@ namespace EnterpriseApplications.Tests
             var felica = Service().FelicaReader.JavaCast<IUFelicaReader>();
             var idm = Hex("012E4CD5A1B2C3D4");
             var block = Enumerable.Range(0, 16).Select(i => (byte)(0xA0 + i)).ToArray();
-            DeviceService.Get<FelicaReader>().Present(new FelicaCard { IDm = idm, PMm = Hex("0120220427674EFF"), Blocks = new[] { new byte[16], block } });
+            DeviceService.Get<FelicaReader>().Present(new FelicaCard { IDm = idm, PMm = Hex("0120220427674EFF"), SystemCode = Hex("88B4"), Blocks = new[] { new byte[16], block } });
             Assert.Equal(0, felica.Open());
 
             var answer = new BytesValue();
             Assert.Equal(0, felica.CommandSyn(100, Hex("06 00 FFFF 01 0F"), answer));
             Assert.Equal(idm, answer.Data[2..10]);
+            Assert.Equal(Hex("88B4"), answer.Data[18..]);
+            Assert.Equal(FelicaReader.NoAnswer, felica.CommandSyn(100, Hex("06 00 0003 00 0F"), answer));
+            Assert.Equal(FelicaReader.NoAnswer, felica.CommandSyn(100, Hex("1F 08").Concat(idm).Concat(Hex("01 0900 01 8000")).Concat(new byte[15]).ToArray(), answer));
 
             var read = new Listener();
             felica.CommandAsyn(100, Hex("10 06").Concat(idm).Concat(Hex("01 0B00 01 8001")).ToArray(), read);

@@ -6,16 +6,18 @@ using JavaWorld;
 
 namespace Usdk
 {
-	// A FeliCa card: IDm, PMm and its 16-byte blocks (one service).
+	// A FeliCa card: IDm, PMm, system code and its 16-byte blocks (one service).
 	public class FelicaCard
 	{
-		public byte[] IDm, PMm;
+		public byte[] IDm, PMm, SystemCode;
 		public byte[][] Blocks;
 	}
 
 	// Commands are FeliCa frames (length byte, command code, ...): Polling (0x00), Read Without Encryption (0x06)
-	// and Write Without Encryption (0x08) with two-byte block list elements. A card gives no answer to any other command,
-	// nor to a frame naming another IDm: the command then fails with NoAnswer. Return codes: 0 done, NotOpen, NoAnswer.
+	// and Write Without Encryption (0x08) with two-byte block list elements. Polling names a system code (FF in a byte
+	// matches any) and a request code: 01 asks for the system code after IDm and PMm. A card gives no answer to any
+	// other command, to a polling for another system code, to a frame naming another IDm, nor to a frame shorter than
+	// its blocks: the command then fails with NoAnswer. Return codes: 0 done, NotOpen, NoAnswer.
 	[JavaClass ("standin/usdk/FelicaReader", Implements = new[] { "com/usdk/apiservice/aidl/felicareader/UFelicaReader" })]
 	public class FelicaReader : Device
 	{
@@ -60,8 +62,8 @@ namespace Usdk
 				if (card == null || cmd == null || cmd.Length < 2 || cmd [0] != cmd.Length)
 					return NoAnswer;
 				byte[] body;
-				if (cmd [1] == 0x00)
-					body = card.IDm.Concat (card.PMm).ToArray ();
+				if (cmd [1] == 0x00 && cmd.Length >= 6 && (cmd [2] == 0xFF || cmd [2] == card.SystemCode [0]) && (cmd [3] == 0xFF || cmd [3] == card.SystemCode [1]))
+					body = card.IDm.Concat (card.PMm).Concat (cmd [4] == 0x01 ? card.SystemCode : new byte [0]).ToArray ();
 				else if ((cmd [1] == 0x06 || cmd [1] == 0x08) && cmd.Length >= 11 && cmd.Skip (2).Take (8).SequenceEqual (card.IDm))
 					try {
 						body = card.IDm.Concat (Blocks (cmd)).ToArray ();
@@ -81,6 +83,8 @@ namespace Usdk
 			int i = 11 + 2 * cmd [10];
 			int count = cmd [i++];
 			var numbers = Enumerable.Range (0, count).Select (k => (int) cmd [i + 2 * k + 1]).ToArray ();
+			if (cmd [1] == 0x08 && cmd.Length < i + 18 * count)
+				throw new IndexOutOfRangeException ();
 			if (numbers.Any (n => n >= card.Blocks.Length))
 				return new byte[] { 0x01, 0xA8 };
 			if (cmd [1] == 0x06)

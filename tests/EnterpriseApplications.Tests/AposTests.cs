@@ -236,6 +236,9 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(Hex("47 61 73 90"), read.Data);
             Assert.Equal(0x9000, Sw(read));
             Assert.Equal(0x6D00, Sw(reader.ExchangeApdu(Hex("00 CA 9F 17 00"))));
+            DeviceService.Get<ICCpuReader>().Insert(new CpuCard(Hex("3B 00")));
+            Assert.Null(reader.ExchangeApdu(Hex("00 84 00 00 08")));
+            Assert.Equal(0, reader.PowerUp(atr, protocol));
             Assert.Equal(0, reader.PowerDown());
 
             var psam = Service().PSamReader.JavaCast<IUPSamReader>();
@@ -299,7 +302,7 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(3, left.Data);
             Assert.Equal(0, at1604.Verify(VerifyFlag.Scverfiy, Hex("3333"), left));
             Assert.Equal(0, at1604.Write(0, Hex("01")));
-            Assert.Equal(0, at1604.ChangeKey(VerifyFlag.Scverfiy, Hex("4444")));
+            Assert.Equal(0, at1604.ChangeKey(VerifyFlag.Writepwd, Hex("4444")));
 
             var secret = Hex("0102030405060708");
             var card1608 = new byte[8 * 256];
@@ -373,6 +376,13 @@ namespace EnterpriseApplications.Tests
             Assert.NotEqual(0, rf.ReadBlock(4, block));
 
             stand.Tap(RfCard.Cpu(Hex("08123456"), Hex("0578807002"), new CpuCard(Hex("3B 80 80 01 01")).WithFile("3F00", Hex("0102"))));
+            var found = new Listener();
+            rf.SearchCard(found);
+            Assert.True(found.Done.Wait(5000));
+            var ats = new BytesValue();
+            Assert.Equal(0, rf.Activate(0, ats));
+            Assert.Equal(Hex("0578807002"), ats.Data);
+            Assert.Equal(0x9000, Sw(rf.ExchangeApdu(Hex("00 A4 00 00 02 3F00"))));
             var active = new Listener();
             rf.SearchCardAndActivate(active);
             Assert.True(active.Done.Wait(5000));
@@ -407,12 +417,15 @@ namespace EnterpriseApplications.Tests
             var felica = Service().FelicaReader.JavaCast<IUFelicaReader>();
             var idm = Hex("012E4CD5A1B2C3D4");
             var block = Enumerable.Range(0, 16).Select(i => (byte)(0xA0 + i)).ToArray();
-            DeviceService.Get<FelicaReader>().Present(new FelicaCard { IDm = idm, PMm = Hex("0120220427674EFF"), Blocks = new[] { new byte[16], block } });
+            DeviceService.Get<FelicaReader>().Present(new FelicaCard { IDm = idm, PMm = Hex("0120220427674EFF"), SystemCode = Hex("88B4"), Blocks = new[] { new byte[16], block } });
             Assert.Equal(0, felica.Open());
 
             var answer = new BytesValue();
             Assert.Equal(0, felica.CommandSyn(100, Hex("06 00 FFFF 01 0F"), answer));
             Assert.Equal(idm, answer.Data[2..10]);
+            Assert.Equal(Hex("88B4"), answer.Data[18..]);
+            Assert.Equal(FelicaReader.NoAnswer, felica.CommandSyn(100, Hex("06 00 0003 00 0F"), answer));
+            Assert.Equal(FelicaReader.NoAnswer, felica.CommandSyn(100, Hex("1F 08").Concat(idm).Concat(Hex("01 0900 01 8000")).Concat(new byte[15]).ToArray(), answer));
 
             var read = new Listener();
             felica.CommandAsyn(100, Hex("10 06").Concat(idm).Concat(Hex("01 0B00 01 8001")).ToArray(), read);

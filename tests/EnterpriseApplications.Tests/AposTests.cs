@@ -955,15 +955,16 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A13_InjectedKeyReachesThePinpadAndCancelIsReported()
+        public void A13_InjectedKeyKeepsItsAlgorithmAndCancelIsReported()
         {
             var lki = Service().LKITool.JavaCast<IULKITool>();
-            var listener = new LkiListener();
-            lki.InjectLKey(listener);
-            DeviceService.Get<LKITool>().Inject(7, WorkKey);
-            Assert.Equal(LKITool.Success, listener.Result);
             var pinpad = UPinpadStub.AsInterface(Service().Pinpad);
             Assert.True(pinpad.Open());
+            pinpad.SetKeyAlgorithm(KeyAlgorithm.KaAes);
+            var listener = new LkiListener();
+            lki.InjectLKey(listener);
+            DeviceService.Get<LKITool>().Inject(7, KeyAlgorithm.KaTdea, WorkKey);
+            Assert.Equal(LKITool.Success, listener.Result);
             Assert.Equal(Tdes(WorkKey).EncryptEcb(new byte[8], PaddingMode.None), pinpad.CalcKCV(7));
 
             var cancelled = new LkiListener();

@@ -1,4 +1,4 @@
-// Stands for the terminal's key injection tool: a key the key loader hands in through Inject lands in the PIN pad, and the listener hears the result.
+// Stands for the terminal's key injection tool: a key the key loader hands in through Inject lands in the PIN pad in its own algorithm, and the listener hears the result.
 using JavaWorld;
 
 namespace Usdk
@@ -23,13 +23,13 @@ namespace Usdk
 			return l == null ? Failed : Success;
 		}
 
-		// Control API: the key loader hands in a plain key for the PIN pad's key id.
-		public void Inject (int keyId, byte[] key)
+		// Control API: the key loader hands in a plain key for the PIN pad's key id, with its algorithm (KeyAlgorithm: 'A', 'D', 'M', 'T').
+		public void Inject (int keyId, char algorithm, byte[] key)
 		{
 			var l = listener;
 			listener = null;
 			if (l != null)
-				Jvm.Call (l, "onResult", "(I)V", DeviceService.Get<Pinpad> ().Inject (keyId, key) ? Success : Failed);
+				Jvm.Call (l, "onResult", "(I)V", DeviceService.Get<Pinpad> ().Inject (keyId, algorithm, key) ? Success : Failed);
 		}
 	}
 }

@@ -46,12 +46,11 @@ namespace Usdk
 
 		public int getLastError () => lastError;
 
-		// DEA and TDEA keys both go to DES/TDES, told apart by their length.
-		public void setKeyAlgorithm (char alg) => algorithm = alg == 'D' ? 'T' : alg;
+		public void setKeyAlgorithm (char alg) => algorithm = Alg (alg);
 
 		public void setEncKeyFormat (int format) => encKeyFormat = format;
 
-		public bool loadPlainTextKey (int keyType, int keyId, byte[] key) => Run (() => Store (keyId, key));
+		public bool loadPlainTextKey (int keyType, int keyId, byte[] key) => Run (() => Store (keyId, algorithm, key));
 
 		public bool loadEncKey (int keyType, int masterKeyId, int keyId, byte[] encKey, byte[] kcv)
 		{
@@ -62,11 +61,12 @@ namespace Usdk
 				byte[] key = Algorithm.Crypt (master.Alg, master.Key, false, encKeyFormat == 4, null, encKey);
 				if (kcv != null && kcv.Length > 0 && !Kcv (algorithm, key).AsSpan (0, Math.Min (kcv.Length, 8)).SequenceEqual (kcv))
 					return Fail (ErrorKcv);
-				return Store (keyId, key);
+				return Store (keyId, algorithm, key);
 			});
 		}
 
-		internal bool Inject (int keyId, byte[] key) => Run (() => Store (keyId, key));
+		// A key from the key injection tool, in its own algorithm (KeyAlgorithm).
+		internal bool Inject (int keyId, char alg, byte[] key) => Run (() => Store (keyId, Alg (alg), key));
 
 		public bool isKeyExist (int keyId) => Done (opened && keys.ContainsKey (keyId));
 
@@ -224,10 +224,13 @@ namespace Usdk
 
 		static byte[] Kcv (char alg, byte[] key) => Algorithm.Crypt (alg, key, true, false, null, new byte [alg == 'T' ? 8 : 16]);
 
-		bool Store (int keyId, byte[] key)
+		// DEA and TDEA keys both go to DES/TDES, told apart by their length.
+		static char Alg (char alg) => alg == 'D' ? 'T' : alg;
+
+		bool Store (int keyId, char alg, byte[] key)
 		{
-			Kcv (algorithm, key);
-			keys [keyId] = (algorithm, (byte[]) key.Clone ());
+			Kcv (alg, key);
+			keys [keyId] = (alg, (byte[]) key.Clone ());
 			return true;
 		}
 

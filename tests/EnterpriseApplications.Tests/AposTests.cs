@@ -863,6 +863,7 @@ namespace EnterpriseApplications.Tests
     using Org.BouncyCastle.Crypto.Parameters;
     using Org.BouncyCastle.Crypto.Signers;
 
+    [Collection("Apos card readers")]
     public class AposPinpadTests
     {
         static readonly byte[] MasterKey = Convert.FromHexString("0123456789ABCDEFFEDCBA9876543210");
@@ -952,6 +953,25 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("FFFF9876543210E00400", Convert.ToHexString(pinpad.GetDukptCurKsn(3)));
             Assert.True(pinpad.DeleteKey(3));
             Assert.False(pinpad.IsKeyExist(3));
+        }
+
+        [Fact]
+        public void A12_OfflinePinIsVerifiedByTheChipCard()
+        {
+            var reader = Service().ICCpuReader.JavaCast<IUICCpuReader>();
+            DeviceService.Get<ICCpuReader>().Insert(new CpuCard(new byte[] { 0x3B, 0x00 }).WithPin("1234"));
+            Assert.Equal(0, reader.PowerUp(new BytesValue(), new IntValue()));
+            var pinpad = UPinpadStub.AsInterface(Service().Pinpad);
+            Assert.True(pinpad.Open());
+            foreach (var (pin, accepted) in new[] { ("4321", false), ("1234", true) })
+            {
+                var listener = new PinListener();
+                pinpad.StartOfflinePinEntry(new Bundle(), listener);
+                DeviceService.Get<Pinpad>().Press(pin + Pinpad.Enter);
+                Assert.True(listener.Confirmed);
+                Assert.Equal(accepted, pinpad.VerifyOfflinePin(null, null, null));
+            }
+            DeviceService.Get<ICCpuReader>().Insert(null);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
-// Stands for the AIDL library's device TusnData, the terminal's unique serial number with a digest over the caller's data.
+// Stands for the AIDL library's device TusnData, the terminal's unique serial number with a digest over the caller's data,
+// and for the pinpad TusnData, the same given by the PIN pad.
 using JavaWorld;
 
 namespace Usdk
@@ -11,5 +12,10 @@ namespace Usdk
 
 		public string getTUSN () => tusn;
 		public byte[] getMac () => mac;
+	}
+
+	[JavaClass ("com/usdk/apiservice/aidl/pinpad/TusnData")]
+	public class JPinpadTusnData : JTusnData
+	{
 	}
 }

@@ -7,11 +7,13 @@ using JavaWorld;
 namespace Usdk
 {
 	// A chip card: its ATR and its files, each reached by file id or application name (hex).
-	// It answers ISO 7816-4 SELECT, READ BINARY, UPDATE BINARY and GET CHALLENGE; other commands get an error status.
+	// It answers ISO 7816-4 SELECT, READ BINARY, UPDATE BINARY and GET CHALLENGE, and VERIFY of its PIN given in plain
+	// text (P2 80, the EMV PIN block: 2, the PIN length, the digits, F padding); other commands get an error status.
 	public class CpuCard
 	{
 		readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]> ();
 		byte[] current;
+		string pin;
 
 		public CpuCard (byte[] atr) { Atr = atr; }
 
@@ -21,6 +23,13 @@ namespace Usdk
 		public CpuCard WithFile (string idOrName, byte[] content)
 		{
 			files [idOrName.ToUpperInvariant ()] = content;
+			return this;
+		}
+
+		// Control API: the card's PIN (digits).
+		public CpuCard WithPin (string digits)
+		{
+			pin = digits;
 			return this;
 		}
 
@@ -87,6 +96,10 @@ namespace Usdk
 				r [le] = 0x90;
 				return r;
 			}
+			case 0x20:
+				if (pin == null || p2 != 0x80)
+					return Sw (0x6A88);
+				return Sw (Convert.ToHexString (body) == ("2" + pin.Length.ToString ("X") + pin).PadRight (16, 'F') ? 0x9000 : 0x6300);
 			default:
 				return Sw (0x6D00);
 			}

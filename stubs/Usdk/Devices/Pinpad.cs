@@ -1,6 +1,7 @@
 // Stands for the terminal's PIN pad: keeps loaded keys, computes KCV, MAC, DES and PIN blocks; the person's key presses come in through Press.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using JavaWorld;
@@ -14,15 +15,31 @@ namespace Usdk
 	/// null, data); calculateDes (id, DESMode, IV or null, data). startPinEntry (PIN key id, Bundle with PinpadData
 	/// PAN_BLOCK: the PAN digits, PIN_BLOCK_FORMAT: PinBlockFormat 0-4, listener): the key presses come back as
 	/// onInput (PIN length, '*' for a digit or the control key), Enter as onConfirm (the ISO 9564-1 PIN block encrypted
-	/// under the PIN key; no block and true when no digit was entered), Cancel or cancelPinEntry as onCancel.
+	/// under the PIN key; no block and true when no digit was entered), Cancel or cancelPinEntry as onCancel; sendKey
+	/// presses a key (its character, as Press takes it). startOfflinePinEntry (Bundle, listener) runs the entry without a
+	/// key: Enter gives onConfirm without a block and the pad keeps the PIN; verifyOfflinePin sends it to the card in the
+	/// ICCpuReader as a plain text VERIFY (P2 80, EMV PIN block) and answers whether the card took it (its three arguments
+	/// have no members in the binding and are left alone). encryptMagTrack (id, MagTrackEncMode 0 ECB or 1 CBC, track
+	/// zero-padded to blocks). format deletes the keys; reset cancels a waiting entry, clears the screen and the offline
+	/// PIN, and sets TDES and NORMAL again. display (line 0-3, text) and beep (ms): Control API Line and Beeps.
+	/// getPinpadInfo: PinpadData SERIAL_NUM (setPinpadSerialNum's bytes as ASCII), STORED_SYMMETRIC_KEY_NUM. getTUSN: the
+	/// device manager's. getExistentKeyIdsInKeySystem: KeySystem 0 (MK/SK) the keys without a KSN, 1 (DUKPT) those with
+	/// one, 2 (fixed) none. getExistentKapIds: the device manager's KAP ids of the app while the pad holds keys;
+	/// getAccessibleKapIds (region id): those of the region. getKapMode: 0, or 1 after switchToWorkMode (the binding names
+	/// no values). generatePineLabsRsa: a new 2048-bit RSA key (exponent 65537) as modulus, public and private exponent.
+	/// Vendor key schemes nothing describes (KMS certificates, remote key loading, signed root keys: authKMSCrt,
+	/// checkCIDandSignData, initRemoteKeyLoadProc, loadRKISv2RemoteKey, loadPineLabs*, updatePineLabsPKCertifacate) are
+	/// not in this pad: false, or -ErrorNoScheme (checkCIDandSignData: -255, its bind error), and ErrorNoScheme.
 	/// </summary>
 	[JavaClass ("standin/usdk/Pinpad", Implements = new[] { "com/usdk/apiservice/aidl/pinpad/UPinpad" })]
 	public class Pinpad : Device
 	{
 		/// <summary>Values of getLastError, also given to onError (the binding names no PIN pad codes; these are the stand-in's).</summary>
-		public const int ErrorNone = 0, ErrorParam = 1, ErrorNoKey = 2, ErrorKcv = 3, ErrorNotOpen = 4;
+		public const int ErrorNone = 0, ErrorParam = 1, ErrorNoKey = 2, ErrorKcv = 3, ErrorNotOpen = 4, ErrorNoScheme = 5, ErrorNoCard = 6;
 		/// <summary>Control keys for Press, besides the digits.</summary>
 		public const char Enter = 'E', Backspace = 'B', Cancel = 'C';
+		/// <summary>Lines of the pad's screen; getKapMode values.</summary>
+		public const int Lines = 4, KapModeInit = 0, KapModeWork = 1;
 
 		readonly Dictionary<int, (char Alg, byte[] Key)> keys = new Dictionary<int, (char, byte[])> ();
 		readonly Dictionary<int, byte[]> ksns = new Dictionary<int, byte[]> ();
@@ -34,6 +51,18 @@ namespace Usdk
 		int pinKeyId, pinFormat;
 		string pan;
 		readonly StringBuilder pin = new StringBuilder ();
+		bool offline;
+		string offlinePin;
+		readonly string[] screen = new string [Lines];
+		readonly List<int> beeps = new List<int> ();
+		byte[] serialNum;
+		int kapMode = KapModeInit;
+
+		/// <summary>Control API: what a person reads on a line of the pad's screen.</summary>
+		public string Line (int line) => screen [line] ?? "";
+
+		/// <summary>Control API: the beeps the pad sounded, in ms, oldest first.</summary>
+		public int[] Beeps => beeps.ToArray ();
 
 		public bool open () => Done (opened = true);
 
@@ -72,6 +101,32 @@ namespace Usdk
 
 		public bool deleteKey (int keyId) => Run (() => { Key (keyId); ksns.Remove (keyId); return keys.Remove (keyId); });
 
+		public bool format () => Run (() => { keys.Clear (); ksns.Clear (); return true; });
+
+		public bool reset ()
+		{
+			cancelPinEntry (0);
+			Array.Clear (screen);
+			offlinePin = null;
+			algorithm = 'T';
+			encKeyFormat = 0;
+			return Done (true);
+		}
+
+		public List<object> getExistentKeyIdsInKeySystem (sbyte keySystem)
+		{
+			return Get (() => {
+				Opened ();
+				if (keySystem < 0 || keySystem > 2)
+					throw new ArgumentException ();
+				return keys.Keys.Where (id => keySystem == 1 ? ksns.ContainsKey (id) : keySystem == 0 && !ksns.ContainsKey (id)).OrderBy (id => id).Select (id => (object) new JIntValue (id)).ToList ();
+			});
+		}
+
+		public List<object> getExistentKapIds () => Get (() => { Opened (); return keys.Count > 0 ? DeviceService.Get<DeviceManager> ().getAppKapIdList () : new List<object> (); });
+
+		public List<object> getAccessibleKapIds (int regionId) => getExistentKapIds ()?.Where (k => ((JKAPId) k).getRegionId () == regionId).ToList ();
+
 		public byte[] calcKCV (int keyId) => Get (() => { var k = Key (keyId); return Kcv (k.Alg, k.Key); });
 
 		public byte[] calcMAC (int keyId, int mode, int padding, byte[] iv, byte[] data)
@@ -98,6 +153,14 @@ namespace Usdk
 				if (mode == null)
 					throw new ArgumentException ();
 				return Algorithm.Crypt (k.Alg, k.Key, mode.getEncOrDec () == 0, mode.getOperateMode () == 1, iv, data);
+			});
+		}
+
+		public byte[] encryptMagTrack (int keyId, int mode, byte[] track)
+		{
+			return Get (() => {
+				var k = Key (keyId);
+				return Algorithm.Crypt (k.Alg, k.Key, true, mode == 1, null, Algorithm.Pad (track, k.Alg == 'T' ? 8 : 16, false));
 			});
 		}
 
@@ -136,14 +199,38 @@ namespace Usdk
 					throw new ArgumentException ();
 				return true;
 			});
+			if (Start (ok, entryListener, false))
+				pinKeyId = keyId;
+		}
+
+		public void startOfflinePinEntry (JBundle param, object entryListener) => Start (Run (() => { Opened (); return true; }), entryListener, true);
+
+		// Waits for key presses, or tells the listener why the entry could not start.
+		bool Start (bool ok, object entryListener, bool offlineEntry)
+		{
 			if (!ok) {
 				if (entryListener != null)
 					Jvm.Call (entryListener, "onError", "(I)V", lastError);
-				return;
+				return false;
 			}
-			pinKeyId = keyId;
+			offline = offlineEntry;
+			offlinePin = null;
 			pin.Clear ();
 			listener = entryListener;
+			return true;
+		}
+
+		public bool verifyOfflinePin (object verify, object publicKey, object result)
+		{
+			return Run (() => {
+				if (string.IsNullOrEmpty (offlinePin))
+					throw new ArgumentException ();
+				byte[] block = Convert.FromHexString (("2" + offlinePin.Length.ToString ("X") + offlinePin).PadRight (16, 'F'));
+				var answer = DeviceService.Get<ICCpuReader> ().exchangeApdu (Algorithm.Concat (new byte[] { 0x00, 0x20, 0x00, 0x80, 0x08 }, block));
+				if (answer == null)
+					return Fail (ErrorNoCard);
+				return (byte) answer.getSW1 () == 0x90 && answer.getSW2 () == 0;
+			});
 		}
 
 		public bool cancelPinEntry (int reason)
@@ -153,6 +240,13 @@ namespace Usdk
 			if (l != null)
 				Jvm.Call (l, "onCancel", "()V");
 			return Done (l != null);
+		}
+
+		public bool sendKey (int key)
+		{
+			bool waiting = listener != null;
+			Press (((char) key).ToString ());
+			return Done (waiting);
 		}
 
 		// Control API: the person's key presses during PIN entry: digits, Backspace, Enter, Cancel.
@@ -170,7 +264,9 @@ namespace Usdk
 						continue;
 					listener = null;
 					byte[] block = null;
-					if (pin.Length > 0 && !Run (() => (block = PinBlock ()) != null)) {
+					if (offline)
+						offlinePin = pin.ToString ();
+					else if (pin.Length > 0 && !Run (() => (block = PinBlock ()) != null)) {
 						Jvm.Call (l, "onError", "(I)V", lastError);
 						continue;
 					}
@@ -212,7 +308,73 @@ namespace Usdk
 			return Algorithm.Crypt (k.Alg, k.Key, true, false, null, block);
 		}
 
-		const string PanBlockKey = "panBlock", PinBlockFormatKey = "pinBlockFormat";
+		public bool display (int line, string text)
+		{
+			return Run (() => {
+				if (line < 0 || line >= Lines)
+					throw new ArgumentException ();
+				screen [line] = text ?? "";
+				return true;
+			});
+		}
+
+		public bool beep (int milliseconds) => Run (() => { beeps.Add (milliseconds > 0 ? milliseconds : throw new ArgumentException ()); return true; });
+
+		public bool setPinpadSerialNum (byte[] serial) => Run (() => (serialNum = serial?.Length > 0 ? (byte[]) serial.Clone () : throw new ArgumentException ()) != null);
+
+		public JBundle getPinpadInfo ()
+		{
+			var info = new JBundle ();
+			if (serialNum != null)
+				info.putString (SerialNumKey, Encoding.ASCII.GetString (serialNum));
+			info.putInt (StoredKeysKey, keys.Count);
+			return info;
+		}
+
+		public JPinpadTusnData getTUSN (int mode, byte[] random)
+		{
+			return Get (() => DeviceService.Get<DeviceManager> ().getTUSN (mode, random) is JTusnData t ? new JPinpadTusnData { tusn = t.tusn, mac = t.mac } : throw new ArgumentException ());
+		}
+
+		public bool getKapMode (JIntValue mode) => Run (() => { (mode ?? throw new ArgumentException ()).setData (kapMode); return true; });
+
+		public bool switchToWorkMode () => Run (() => { kapMode = KapModeWork; return true; });
+
+		public bool generatePineLabsRsa (JBytesValue modulus, JBytesValue exponent, JBytesValue privateExponent)
+		{
+			var key = new JRSAPrivateKey ();
+			return Run (() => {
+				if (modulus == null || exponent == null || privateExponent == null || DeviceService.Get<Algorithm> ().generateRSAKey (2048, 65537, key) != 0)
+					throw new ArgumentException ();
+				modulus.setData (key.getModulus ());
+				exponent.setData (key.getExponent ());
+				privateExponent.setData (key.getPrivateExponent ());
+				return true;
+			});
+		}
+
+		// Vendor key schemes this pad does not have.
+		public int authKMSCrt (int mode, object info, JAuthOut result) => NoScheme (-ErrorNoScheme);
+
+		public int checkCIDandSignData (int mode, byte[] cid, byte[] random, object result) => NoScheme (-255);
+
+		public int initRemoteKeyLoadProc (int mode, object info) => NoScheme (-ErrorNoScheme);
+
+		public int loadRKISv2RemoteKey (int keyId, int keyType, byte[] keyBlock) => NoScheme (-ErrorNoScheme);
+
+		public bool loadPineLabsRootPK (byte[] key) => Fail (ErrorNoScheme);
+
+		public bool loadPineLabsSignedKey (int keyId, byte[] key, byte[] signature) => Fail (ErrorNoScheme);
+
+		public bool updatePineLabsPKCertifacate (byte[] certificate) => Fail (ErrorNoScheme);
+
+		int NoScheme (int code)
+		{
+			Fail (ErrorNoScheme);
+			return code;
+		}
+
+		const string PanBlockKey = "panBlock", PinBlockFormatKey = "pinBlockFormat", SerialNumKey = "SerialNum", StoredKeysKey = "StoredSymmetricKeysNum";
 
 		static bool IsDigits (string s)
 		{
@@ -234,10 +396,15 @@ namespace Usdk
 			return true;
 		}
 
-		(char Alg, byte[] Key) Key (int keyId)
+		void Opened ()
 		{
 			if (!opened)
 				throw new InvalidOperationException ();
+		}
+
+		(char Alg, byte[] Key) Key (int keyId)
+		{
+			Opened ();
 			return keys.TryGetValue (keyId, out var k) ? k : throw new KeyNotFoundException ();
 		}
 
@@ -262,7 +429,7 @@ namespace Usdk
 		// Runs a step, setting getLastError from its outcome.
 		bool Run (Func<bool> step) => Get (() => step () ? Array.Empty<byte> () : null) != null;
 
-		byte[] Get (Func<byte[]> step)
+		T Get<T> (Func<T> step) where T : class
 		{
 			lastError = ErrorNone;
 			try {

@@ -908,6 +908,7 @@ namespace EnterpriseApplications.Tests
     using Org.BouncyCastle.Crypto.Parameters;
     using Org.BouncyCastle.Crypto.Signers;
 
+    [Collection("Apos card readers")]
     public class AposPinpadTests
     {
         static readonly byte[] MasterKey = Convert.FromHexString("0123456789ABCDEFFEDCBA9876543210");
@@ -1000,15 +1001,35 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A13_InjectedKeyReachesThePinpadAndCancelIsReported()
+        public void A12_OfflinePinIsVerifiedByTheChipCard()
         {
-            var lki = Service().LKITool.JavaCast<IULKITool>();
-            var listener = new LkiListener();
-            lki.InjectLKey(listener);
-            DeviceService.Get<LKITool>().Inject(7, WorkKey);
-            Assert.Equal(LKITool.Success, listener.Result);
+            var reader = Service().ICCpuReader.JavaCast<IUICCpuReader>();
+            DeviceService.Get<ICCpuReader>().Insert(new CpuCard(new byte[] { 0x3B, 0x00 }).WithPin("1234"));
+            Assert.Equal(0, reader.PowerUp(new BytesValue(), new IntValue()));
             var pinpad = UPinpadStub.AsInterface(Service().Pinpad);
             Assert.True(pinpad.Open());
+            foreach (var (pin, accepted) in new[] { ("4321", false), ("1234", true) })
+            {
+                var listener = new PinListener();
+                pinpad.StartOfflinePinEntry(new Bundle(), listener);
+                DeviceService.Get<Pinpad>().Press(pin + Pinpad.Enter);
+                Assert.True(listener.Confirmed);
+                Assert.Equal(accepted, pinpad.VerifyOfflinePin(null, null, null));
+            }
+            DeviceService.Get<ICCpuReader>().Insert(null);
+        }
+
+        [Fact]
+        public void A13_InjectedKeyKeepsItsAlgorithmAndCancelIsReported()
+        {
+            var lki = Service().LKITool.JavaCast<IULKITool>();
+            var pinpad = UPinpadStub.AsInterface(Service().Pinpad);
+            Assert.True(pinpad.Open());
+            pinpad.SetKeyAlgorithm(KeyAlgorithm.KaAes);
+            var listener = new LkiListener();
+            lki.InjectLKey(listener);
+            DeviceService.Get<LKITool>().Inject(7, KeyAlgorithm.KaTdea, WorkKey);
+            Assert.Equal(LKITool.Success, listener.Result);
             Assert.Equal(Tdes(WorkKey).EncryptEcb(new byte[8], PaddingMode.None), pinpad.CalcKCV(7));
 
             var cancelled = new LkiListener();

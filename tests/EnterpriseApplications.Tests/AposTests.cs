@@ -908,7 +908,7 @@ namespace EnterpriseApplications.Tests
     using Org.BouncyCastle.Crypto.Parameters;
     using Org.BouncyCastle.Crypto.Signers;
 
-    [Collection("Apos card readers")]
+    [Collection("Apos devices")]
     public class AposPinpadTests
     {
         static readonly byte[] MasterKey = Convert.FromHexString("0123456789ABCDEFFEDCBA9876543210");

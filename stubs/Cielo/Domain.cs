@@ -1,4 +1,4 @@
-// Stand-in for the order-manager SDK's domain classes (package cielo.orders.domain): credentials, orders, items, statuses, result pages, payment products.
+// Stand-in for the order-manager SDK's domain classes (package cielo.orders.domain): credentials, orders, items, statuses, settings, result pages, payment products.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,12 +20,18 @@ namespace Stubs.Cielo
 		internal bool IsValid => !string.IsNullOrEmpty (ClientId) && !string.IsNullOrEmpty (AccessToken);
 	}
 
+	/// <summary>
+	/// An order's status: DRAFT takes items, ENTERED is placed, PAID paid in full; CANCELED is called off before any
+	/// payment, CLOSED done once paid (the binding names the first three; the order's status changes reach the others).
+	/// </summary>
 	[JavaClass ("cielo/orders/domain/Status")]
 	public class Status : JavaEnum
 	{
 		public static readonly Status DRAFT = new Status ("DRAFT", 0);
 		public static readonly Status ENTERED = new Status ("ENTERED", 1);
 		public static readonly Status PAID = new Status ("PAID", 2);
+		public static readonly Status CANCELED = new Status ("CANCELED", 3);
+		public static readonly Status CLOSED = new Status ("CLOSED", 4);
 
 		Status (string name, int ordinal) : base (name, ordinal) { }
 	}
@@ -51,12 +57,18 @@ namespace Stubs.Cielo
 		public int getQuantity () => Quantity;
 	}
 
-	/// <summary>An order: items and payments with amounts in cents; DRAFT takes items, place() makes it ENTERED, full payment PAID.</summary>
+	/// <summary>
+	/// An order: items and payments with amounts in cents; DRAFT takes items, place() makes it ENTERED, full payment PAID.
+	/// An entered order with nothing paid can be cancelled and re-entered, one its payments cover marked paid, a paid one closed.
+	/// </summary>
 	[JavaClass ("cielo/orders/domain/Order")]
 	public class Order
 	{
 		readonly string id = Guid.NewGuid ().ToString ();
+		readonly OrderType type = OrderType.PAYMENT;
+		readonly DateTime createdAt = DateTime.UtcNow;
 		string reference, notes, number;
+		DateTime? updatedAt, releaseDate;
 		internal Status Status = Status.DRAFT;
 		internal List<Item> Items = new List<Item> ();
 		internal List<Payment> Payments = new List<Payment> ();
@@ -77,16 +89,30 @@ namespace Stubs.Cielo
 
 		public string getId () => id;
 		public string getReference () => reference;
+		public void setReference (string value) => reference = value;
 		public string getNotes () => notes;
 		public void setNotes (string value) => notes = value;
 		public string getNumber () => number;
 		public void setNumber (string value) => number = value;
 		public Status getStatus () => Status;
+		public OrderType getType () => type;
+		public DateTime getCreatedAt () => createdAt;
+		public DateTime? getUpdatedAt () => updatedAt;
+		public void setUpdatedAt (DateTime? value) => updatedAt = value;
+		/// <summary>When the order was placed (entered).</summary>
+		public DateTime? getReleaseDate () => releaseDate;
 		public List<object> getItems () => Items.ToList<object> ();
 		public List<object> getPayments () => Payments.ToList<object> ();
 		public long getPrice () => Items.Sum (i => i.UnitPrice * i.Quantity);
 		public long getPaidAmount () => Paid;
 		public long getPendingAmount () => getPrice () - Paid;
+
+		/// <summary>What the payments the order holds add up to, and what of the price they leave to pay.</summary>
+		public long paidAmount () => Payments.Sum (p => p.Amount);
+		public long pendingAmount () => getPrice () - paidAmount ();
+
+		/// <summary>Books the held payments' sum as the paid amount; the price always follows the items.</summary>
+		public void updateAmount () => Paid = paidAmount ();
 
 		public Item addItem (string sku, string name, long unitPrice, int quantity, string unitOfMeasure)
 		{
@@ -123,11 +149,42 @@ namespace Stubs.Cielo
 			return true;
 		}
 
+		public bool removeAllItems ()
+		{
+			RequireDraft ();
+			Items.Clear ();
+			return true;
+		}
+
 		public bool place ()
 		{
 			if (Status != Status.DRAFT || Items.Count == 0)
 				return false;
 			Status = Status.ENTERED;
+			releaseDate = DateTime.UtcNow;
+			return true;
+		}
+
+		public bool cancel () => Move (Status.CANCELED, o => o.Status == Status.ENTERED && o.Payments.Count == 0);
+		public bool reenter () => Move (Status.ENTERED, o => o.Status == Status.CANCELED);
+		public bool markAsPaid () => Move (Status.PAID, o => o.Status == Status.ENTERED && o.getPendingAmount () == 0);
+		public bool close () => Move (Status.CLOSED, o => o.Status == Status.PAID);
+
+		/// <summary>Approval and rejection end an AUTHORIZATION order; the orders drafted here are PAYMENT orders, so these answer false.</summary>
+		public bool markAsApproved () => false;
+		public bool markAsRejected () => false;
+
+		/// <summary>
+		/// A status change, made on the order as the service keeps it when its status and what it holds there allow it,
+		/// and so saved as checkouts and cancellations are; this copy follows.
+		/// </summary>
+		bool Move (Status to, Func<Order, bool> allowed)
+		{
+			var stored = ((OrderService) Jvm.Service (OrderService.Action)).Find (id);
+			if (stored == null || !allowed (stored))
+				return false;
+			stored.Status = Status = to;
+			stored.updatedAt = updatedAt = DateTime.UtcNow;
 			return true;
 		}
 
@@ -164,6 +221,12 @@ namespace Stubs.Cielo
 			Paid += paid;
 			Status = getPendingAmount () == 0 ? Status.PAID : Status.ENTERED;
 		}
+	}
+
+	/// <summary>The manager's settings; the binding reads none of them.</summary>
+	[JavaClass ("cielo/orders/domain/Settings")]
+	public class Settings
+	{
 	}
 
 	[JavaClass ("cielo/orders/domain/ResultOrders")]

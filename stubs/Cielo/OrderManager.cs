@@ -1,4 +1,4 @@
-// Stand-in for the order-manager SDK's managers (cielo.sdk.order.OrderManager, cielo.sdk.order.v1.OrderManagerImplv1): bind to the terminal's order service, draft, place, update, list, check out and cancel orders.
+// Stand-in for the order-manager SDK's managers (cielo.sdk.order.OrderManager, cielo.sdk.order.v1.OrderManagerImplv1): bind to the terminal's order service, draft, place, update, list, check out and cancel orders; and the app's registration they keep (ApplicationInfo).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,17 +10,33 @@ namespace Stubs.Cielo
 	public class OrderManagerImplv1
 	{
 		readonly Credentials credentials;
-		object bindListener, paymentListener, cancellationListener, boundListener;
+		readonly Settings settings = new Settings ();
+		object context, bindListener, paymentListener, cancellationListener, boundListener;
+		ApplicationInfo appInfo;
 		OrderService service;
 
 		public OrderManagerImplv1 (Credentials credentials, object context)
 		{
 			this.credentials = credentials;
+			this.context = context;
 		}
 
+		public Credentials getCredentials () => credentials;
+		public object getContext () => context;
+		public void setContext (object value) => context = value;
+		public ApplicationInfo getAppInfo () => appInfo;
+		public void setAppInfo (ApplicationInfo value) => appInfo = value;
+		public Settings getSettings () => settings;
+
+		/// <summary>The message for an operation the service did not answer in time.</summary>
+		public string getOPERATION_TIMED_OUT () => "the operation timed out";
+
 		/// <summary>The listener slots the event API fills.</summary>
+		public object getBindListener () => bindListener;
 		public void setBindListener (object value) => bindListener = value;
+		public object getPaymentListener () => paymentListener;
 		public void setPaymentListener (object value) => paymentListener = value;
+		public object getCancellationListener () => cancellationListener;
 		public void setCancellationListener (object value) => cancellationListener = value;
 
 		/// <summary>Calls the listener given to the call and the one set through the event API, if another.</summary>
@@ -92,7 +108,7 @@ namespace Stubs.Cielo
 			var order = s.Find (orderId);
 			long amount = value ?? order?.getPendingAmount () ?? 0;
 			string error = order == null ? "order " + orderId + " not found"
-				: order.Status == Status.DRAFT ? "order " + orderId + " is not placed"
+				: order.Status != Status.ENTERED ? "order " + orderId + " is " + order.Status.name () + ", not entered"
 				: amount <= 0 || amount > order.getPendingAmount () ? "amount " + amount + " is not within the pending " + order.getPendingAmount ()
 				: installments < 1 ? "installments must be at least 1" : null;
 			if (error != null) {
@@ -139,6 +155,36 @@ namespace Stubs.Cielo
 			order.CancelPayment (paid, value ?? paid.Amount);
 			Notify (listener, cancellationListener, "onSuccess", "(Lcielo/orders/domain/Order;)V", order.Copy ());
 		}
+	}
+
+	/// <summary>The app's registration with the access-token service.</summary>
+	[JavaClass ("cielo/sdk/repository/remote/retrofit/entity/ApplicationInfo")]
+	public class ApplicationInfo
+	{
+		readonly string accessToken, owner, status;
+		readonly DateTime? creationDate;
+		string clientId;
+
+		public ApplicationInfo (string clientId, string accessToken, string owner, string status, DateTime? creationDate)
+		{
+			this.clientId = clientId; this.accessToken = accessToken; this.owner = owner; this.status = status; this.creationDate = creationDate;
+		}
+
+		public string getClientId () => clientId;
+		public void setClientId (string value) => clientId = value;
+		public string getAccessToken () => accessToken;
+		public string getOwner () => owner;
+		public string getStatus () => status;
+		public DateTime? getCreationDate () => creationDate;
+
+		public string component1 () => clientId;
+		public string component2 () => accessToken;
+		public string component3 () => owner;
+		public string component4 () => status;
+		public DateTime? component5 () => creationDate;
+
+		public ApplicationInfo copy (string clientId, string accessToken, string owner, string status, DateTime? creationDate) =>
+			new ApplicationInfo (clientId, accessToken, owner, status, creationDate);
 	}
 
 	[JavaClass ("cielo/sdk/order/OrderManager")]

@@ -11,8 +11,8 @@ namespace EnterpriseApplications.Tests
 {
 	public class CieloTests
 	{
-		/// <summary>An app's listener for every callback the manager and the printer make; records them in order.</summary>
-		sealed class Recorder : Java.Lang.Object, IServiceBindListener, IPaymentListener, ICancellationListener, IPrinterListener
+		/// <summary>An app's listener for the binding, payment and printer callbacks; records them in order.</summary>
+		sealed class Recorder : Java.Lang.Object, IServiceBindListener, IPaymentListener, IPrinterListener
 		{
 			public readonly List<string> Calls = new List<string> ();
 			public Order Order;
@@ -23,12 +23,19 @@ namespace EnterpriseApplications.Tests
 			public void OnPayment (Order order) { Order = order; Calls.Add ("payment"); }
 			public void OnPaymentCancel () => Calls.Add ("cancel");
 			public void OnPaymentError (PaymentError error) => Calls.Add ("error: " + error.Description);
-			public void OnCancel () => Calls.Add ("cancel");
-			public void OnError (PaymentError error) => Calls.Add ("error: " + error.Description);
-			public void OnSuccess (Order canceledOrder) { Order = canceledOrder; Calls.Add ("success"); }
 			public void OnError (Java.Lang.Throwable e) => Calls.Add ("printError");
 			public void OnPrintSuccess () => Calls.Add ("printed");
 			public void OnWithoutPaper () => Calls.Add ("noPaper");
+		}
+
+		/// <summary>An app's listener for cancellations only, so that a callback meant for the payment listener does not count here.</summary>
+		sealed class Cancellations : Java.Lang.Object, ICancellationListener
+		{
+			public readonly List<string> Calls = new List<string> ();
+			public Order Order;
+			public void OnCancel () => Calls.Add ("cancel");
+			public void OnError (PaymentError error) => Calls.Add ("error: " + error.Description);
+			public void OnSuccess (Order canceledOrder) { Order = canceledOrder; Calls.Add ("success"); }
 		}
 
 		static readonly Android.App.Activity activity = new Android.App.Activity ();
@@ -88,6 +95,24 @@ namespace EnterpriseApplications.Tests
 			order.Number = "42";
 			Assert.True (manager.UpdateOrder (order).BooleanValue ());
 			Assert.Equal ("42", manager.RetrieveOrders (100, 0).Results.Single (o => o.Id == order.Id).Number);
+		}
+
+		[Fact]
+		public void OrderClosesOnlyPaidInFullAndIsCancelledOnlyUnpaid ()
+		{
+			var recorder = new Recorder ();
+			var manager = Bound ();
+			var order = Placed (manager, "close");
+			Assert.False (order.Close ());
+			Stubs.Cielo.Terminal.PresentCard ("VISA", "4111111111111111");
+			manager.CheckoutOrder (order.Id, recorder);
+			Assert.False (recorder.Order.Cancel ());
+			Assert.True (recorder.Order.Close ());
+			Assert.Equal ("CLOSED", manager.RetrieveOrders (100, 0).Results.Single (o => o.Id == order.Id).Status.ToString ());
+			var unpaid = Placed (manager, "call off");
+			Assert.True (unpaid.Cancel ());
+			manager.CheckoutOrder (unpaid.Id, recorder);
+			Assert.StartsWith ("error", recorder.Calls.Last ());
 		}
 
 		[Fact]
@@ -157,20 +182,22 @@ namespace EnterpriseApplications.Tests
 		public void PaymentIsCancelledWholeOrInPart ()
 		{
 			var recorder = new Recorder ();
+			var cancellations = new Cancellations ();
 			var manager = Bound ();
 			var order = Placed (manager, "cancel");
 			Stubs.Cielo.Terminal.PresentCard ("MASTER", "5500000000000004");
 			manager.CheckoutOrder (order.Id, 900, recorder);
 			var payment = recorder.Order.Payments.Single ();
-			manager.CancelOrder (activity, order.Id, payment, 1000, recorder);
-			manager.CancelOrder (activity, order.Id, payment, 300, recorder);
+			manager.CancelOrder (activity, order.Id, payment, 1000, cancellations);
+			manager.CancelOrder (activity, order.Id, payment, 300, cancellations);
 			Stubs.Cielo.Terminal.PresentCard ("MASTER", "5500000000000004");
-			manager.CancelOrder (activity, order.Id, payment, 300, recorder);
-			Assert.Equal ((600L, 300L, 600L), (recorder.Order.PaidAmount, recorder.Order.PendingAmount, recorder.Order.Payments.Single ().Amount));
+			manager.CancelOrder (activity, order.Id, payment, 300, cancellations);
+			Assert.Equal ((600L, 300L, 600L), (cancellations.Order.PaidAmount, cancellations.Order.PendingAmount, cancellations.Order.Payments.Single ().Amount));
 			Stubs.Cielo.Terminal.PresentCard ("MASTER", "5500000000000004");
-			manager.CancelOrder (activity, order.Id, recorder.Order.Payments.Single (), recorder);
-			Assert.Equal ((0L, 900L), (recorder.Order.PaidAmount, recorder.Order.PendingAmount));
-			Assert.Equal (new[] { "payment", "error", "cancel", "success", "success" }, recorder.Calls.Skip (1).Select (c => c.Split (':') [0]));
+			manager.CancelOrder (activity, order.Id, cancellations.Order.Payments.Single (), cancellations);
+			Assert.Equal ((0L, 900L), (cancellations.Order.PaidAmount, cancellations.Order.PendingAmount));
+			Assert.Equal (new[] { "start", "payment" }, recorder.Calls);
+			Assert.Equal (new[] { "error", "cancel", "success", "success" }, cancellations.Calls.Select (c => c.Split (':') [0]));
 		}
 
 		[Fact]

@@ -1,16 +1,19 @@
 // Stands for the terminal's contact chip card reader (icreader.UICCpuReader), a device of the device service, and the chip card inserted in it.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Security.Cryptography;
 using JavaWorld;
 
 namespace Usdk
 {
-	// A chip card: its ATR and its files, each reached by file id or application name (hex).
-	// It answers ISO 7816-4 SELECT, READ BINARY, UPDATE BINARY and GET CHALLENGE; other commands get an error status.
+	// A chip card: its ATR, its files, each reached by file id or application name (hex), and its record files.
+	// It answers ISO 7816-4 SELECT, READ BINARY, UPDATE BINARY, READ RECORD and GET CHALLENGE, and EMV's GET DATA
+	// (80 CA) on the data objects (BER-TLV) of the selected file; other commands get an error status.
 	public class CpuCard
 	{
 		readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]> ();
+		readonly Dictionary<int, byte[][]> records = new Dictionary<int, byte[][]> ();
 		byte[] current;
 
 		public CpuCard (byte[] atr) { Atr = atr; }
@@ -21,6 +24,13 @@ namespace Usdk
 		public CpuCard WithFile (string idOrName, byte[] content)
 		{
 			files [idOrName.ToUpperInvariant ()] = content;
+			return this;
+		}
+
+		// Control API: the records of a file reached by its short file id (READ RECORD), e.g. a transaction log.
+		public CpuCard WithRecords (int sfi, params byte[][] content)
+		{
+			records [sfi] = content;
 			return this;
 		}
 
@@ -45,6 +55,8 @@ namespace Usdk
 		{
 			if (apdu == null || apdu.Length < 4)
 				return Sw (0x6700);
+			if (apdu [0] == 0x80 && apdu [1] == 0xCA)
+				return GetData (apdu [2] << 8 | apdu [3]);
 			if (apdu [0] != 0x00)
 				return Sw (0x6E00);
 			int p1 = apdu [2], p2 = apdu [3];
@@ -55,11 +67,15 @@ namespace Usdk
 			byte[] body = new byte [lc];
 			Array.Copy (apdu, 5, body, 0, lc);
 			switch (apdu [1]) {
-			case 0xA4:
-				if (!files.TryGetValue (Convert.ToHexString (body), out var file))
+			case 0xA4: {
+				// By name (P1 04) the start of a name selects the first file so named; the answer (FCI) names it (tag 84).
+				var name = Convert.ToHexString (body);
+				var key = files.ContainsKey (name) ? name : p1 == 0x04 ? files.Keys.FirstOrDefault (k => k.StartsWith (name, StringComparison.Ordinal)) : null;
+				if (key == null)
 					return Sw (0x6A82);
-				current = file;
-				return Sw (0x9000);
+				current = files [key];
+				return p1 == 0x04 ? Convert.FromHexString (EMV.Tlv.Encode ("6F", EMV.Tlv.Encode ("84", key)) + "9000") : Sw (0x9000);
+			}
 			case 0xB0: {
 				if (current == null)
 					return Sw (0x6986);
@@ -81,6 +97,11 @@ namespace Usdk
 				Array.Copy (body, 0, current, offset, lc);
 				return Sw (0x9000);
 			}
+			case 0xB2:
+				// Record P1 of the record file P2 names (short file id in its upper five bits).
+				if (!records.TryGetValue (p2 >> 3, out var file) || p1 < 1 || p1 > file.Length)
+					return Sw (0x6A83);
+				return file [p1 - 1].Concat (Sw (0x9000)).ToArray ();
 			case 0x84: {
 				var r = new byte [le + 2];
 				RandomNumberGenerator.Fill (r.AsSpan (0, le));
@@ -90,6 +111,13 @@ namespace Usdk
 			default:
 				return Sw (0x6D00);
 			}
+		}
+
+		byte[] GetData (int tag)
+		{
+			var name = tag > 0xFF ? tag.ToString ("X4") : tag.ToString ("X2");
+			var objects = current == null ? null : EMV.Tlv.Parse (Convert.ToHexString (current));
+			return objects != null && objects.TryGetValue (name, out var value) ? Convert.FromHexString (EMV.Tlv.Encode (name, value) + "9000") : Sw (0x6A88);
 		}
 
 		static byte[] Sw (int sw) { return new[] { (byte) (sw >> 8), (byte) sw }; }

@@ -430,7 +430,7 @@ namespace EnterpriseApplications.Tests
             {
                 var aid = Convert.ToHexString(p1.Single().GetAID());
                 Steps.Add("select " + aid);
-                Emv.RespondEvent("4F07" + aid);
+                Emv.RespondEvent("4F" + (aid.Length / 2).ToString("X2") + aid);
             }
             public override void OnFinalSelect(FinalData p0) { Steps.Add("final " + Convert.ToHexString(p0.GetAID())); Emv.RespondEvent("9F0206000000001250" + "9C0100"); }
             public override void OnReadRecord(CardRecord p0) { Steps.Add("record " + Convert.ToHexString(p0.GetPAN())); Emv.RespondEvent(null); }
@@ -442,8 +442,8 @@ namespace EnterpriseApplications.Tests
             public override void OnSendOut(int p0, byte[] p1) { }
         }
 
-        /// <summary>Binds the device service, loads the terminal's AID and CA key, and has a person insert a card holding the given application.</summary>
-        static Handler InsertCardAndStart(string cardAid)
+        /// <summary>Binds the device service, loads the terminal's AID (for partial selection) and CA key, and has a person insert, or tap, a card holding the given application.</summary>
+        static Handler PresentCardAndStart(string cardAid, bool tap = false)
         {
             var emv = AposTests.BindDeviceService().EMV.JavaCast<IUEMV>();
             emv.ManageAID(ActionFlag.Clear, null, false);
@@ -454,29 +454,35 @@ namespace EnterpriseApplications.Tests
             caKey.SetModulus(RandomNumberGenerator.GetBytes(128));
             Assert.Equal(0, emv.SetCAPubKey(caKey));
 
-            var chipOnly = new Bundle();
-            chipOnly.PutBoolean(EMVData.SupportRfCard, false);
-            chipOnly.PutBoolean(EMVData.SupportMagCard, false);
+            var oneReader = new Bundle();
+            oneReader.PutBoolean(tap ? EMVData.SupportIcCard : EMVData.SupportRfCard, false);
+            oneReader.PutBoolean(EMVData.SupportMagCard, false);
             var cardholder = new Cardholder();
-            emv.SearchCard(chipOnly, 30, cardholder);
+            emv.SearchCard(oneReader, 30, cardholder);
             var card = new CpuCard(new byte[] { 0x3B, 0x00 })
                 .WithFile(cardAid, Convert.FromHexString("7013" + "5A084761739001010119" + "5F2403271231" + "8F0109"));
-            DeviceService.Get<ICCpuReader>().Insert(card);
-            Assert.Equal("insert", cardholder.Found);
+            if (tap)
+                DeviceService.Get<RFReader>().Tap(RfCard.Cpu(new byte[] { 1, 2, 3, 4 }, new byte[] { 0x05, 0x78 }, card));
+            else
+                DeviceService.Get<ICCpuReader>().Insert(card);
+            Assert.Equal(tap ? "pass" : "insert", cardholder.Found);
 
             var handler = new Handler { Emv = emv };
-            Assert.Equal(0, emv.StartEMV(chipOnly, handler));
+            Assert.Equal(0, emv.StartEMV(oneReader, handler));
             Assert.True(handler.Ended.Wait(5000));
             DeviceService.Get<ICCpuReader>().Insert(null);
+            DeviceService.Get<RFReader>().Tap(null);
             return handler;
         }
 
-        [Fact]
-        public void A15_ApprovedOnlineTransaction()
+        [Theory]
+        [InlineData(Aid)]
+        [InlineData(Aid + "01")]
+        public void A15_ApprovedOnlineTransaction(string cardAid)
         {
-            var handler = InsertCardAndStart(Aid);
+            var handler = PresentCardAndStart(cardAid);
 
-            Assert.Equal(new[] { "init", "wait", "checked 1", "select " + Aid, "final " + Aid, "record 4761739001010119", "cvm 0", "online" }, handler.Steps);
+            Assert.Equal(new[] { "init", "wait", "checked 1", "select " + cardAid, "final " + cardAid, "record 4761739001010119", "cvm 0", "online" }, handler.Steps);
             Assert.Equal(0, handler.Result);
             Assert.Equal(ACType.EmvActionTc, handler.Data.ACType);
             Assert.Equal("4761739001010119", handler.Emv.GetTLV("5A"));
@@ -485,9 +491,20 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void A15_TappedCardRunsTheTransactionOverTheContactlessReader()
+        {
+            var handler = PresentCardAndStart(Aid, tap: true);
+
+            Assert.Equal(new[] { "init", "wait", "checked 2", "select " + Aid, "final " + Aid, "record 4761739001010119", "cvm 0", "online" }, handler.Steps);
+            Assert.Equal(0, handler.Result);
+            Assert.Equal(ACType.EmvActionTc, handler.Data.ACType);
+            Assert.Equal("271231", Convert.ToHexString(handler.Data.GetExpiry()));
+        }
+
+        [Fact]
         public void A15_CardWithoutALoadedAidEndsWithNoApp()
         {
-            var handler = InsertCardAndStart("A0000000041010");
+            var handler = PresentCardAndStart("A0000000041010");
 
             Assert.Equal(new[] { "init", "wait", "checked 1" }, handler.Steps);
             Assert.Equal(EMVError.ErrorEmvResultNoapp, handler.Result);

@@ -437,13 +437,13 @@ namespace Usdk
 			Jvm.Call (f.Handler, "onEndProcess", "(ILcom/usdk/apiservice/aidl/emv/TransData;)V", result, data);
 		}
 
-		/// <summary>The APDU channel to the card of a CardType: the chip card powered up, or the tapped card (activated when
-		/// the search found it); null when no such card is there.</summary>
+		/// <summary>The APDU channel to the card of a CardType: the chip card powered up, or the tapped card activated;
+		/// null when no such card is there.</summary>
 		static Func<byte[], byte[]> Open (int type)
 		{
 			if (type == CardRf) {
 				var rf = Reader<RFReader> ();
-				return rf.isExist () ? apdu => Bytes (rf.exchangeApdu (apdu)) : null;
+				return rf.isExist () && rf.activate (0, new JBytesValue ()) == 0 ? apdu => Bytes (rf.exchangeApdu (apdu)) : null;
 			}
 			var ic = Reader<ICCpuReader> ();
 			return ic.isCardIn () && ic.powerUp (new JBytesValue (), new JIntValue ()) == 0 ? apdu => Bytes (ic.exchangeApdu (apdu)) : null;

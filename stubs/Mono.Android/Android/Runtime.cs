@@ -183,6 +183,9 @@ namespace Android.Runtime
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
+		/// <summary>A new, empty java.util.List; a Java call that fills it fills this list.</summary>
+		public JavaList () : this (Jvm.HandleOf (new List<object> ()), JniHandleOwnership.DoNotTransfer) { }
+
 		IList Java => (IList) Jvm.ObjectOf (Handle);
 
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>

@@ -143,6 +143,8 @@ namespace Usdk
 		{
 			lock (gate) {
 				int r = Check (0, 0);
+				if (r == 0 && (index < 0 || index >= card.Codes.Length))
+					r = IcError.Param;
 				if (r == 0)
 					remaining.setData (card.Tries [index]);
 				return r;

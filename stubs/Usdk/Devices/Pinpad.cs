@@ -101,7 +101,7 @@ namespace Usdk
 
 		public bool deleteKey (int keyId) => Run (() => { Key (keyId); ksns.Remove (keyId); return keys.Remove (keyId); });
 
-		public bool format () => Run (() => { keys.Clear (); ksns.Clear (); return true; });
+		public bool format () => Run (() => { Opened (); keys.Clear (); ksns.Clear (); return true; });
 
 		public bool reset ()
 		{
@@ -311,6 +311,7 @@ namespace Usdk
 		public bool display (int line, string text)
 		{
 			return Run (() => {
+				Opened ();
 				if (line < 0 || line >= Lines)
 					throw new ArgumentException ();
 				screen [line] = text ?? "";
@@ -318,7 +319,7 @@ namespace Usdk
 			});
 		}
 
-		public bool beep (int milliseconds) => Run (() => { beeps.Add (milliseconds > 0 ? milliseconds : throw new ArgumentException ()); return true; });
+		public bool beep (int milliseconds) => Run (() => { Opened (); beeps.Add (milliseconds > 0 ? milliseconds : throw new ArgumentException ()); return true; });
 
 		public bool setPinpadSerialNum (byte[] serial) => Run (() => (serialNum = serial?.Length > 0 ? (byte[]) serial.Clone () : throw new ArgumentException ()) != null);
 

@@ -45,7 +45,7 @@ namespace CyvoTro.DataLayer.Errors
         {
             // Trailing dots are trimmed so the text never ends with a doubled period. For example,
             // "Falha." with Id "2x00" becomes "Falha. Cód Erro: 2x00.".
-            return Message.TrimEnd(new[] { '.' }) + ". Cód Erro: " + Id + ".";
+            return (Message ?? string.Empty).TrimEnd(new[] { '.' }) + ". Cód Erro: " + Id + ".";
         }
     }
 }

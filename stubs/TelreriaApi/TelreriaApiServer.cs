@@ -93,7 +93,7 @@ namespace TelreriaApi
                 else if (kind.Contains("form-urlencoded"))
                 {
                     var fields = HttpUtility.ParseQueryString(body);
-                    record = (new JObject(fields.AllKeys.Select(k => new JProperty(k, JToken.Parse(fields[k])))), "Object");
+                    record = (new JObject(fields.AllKeys.Select(k => new JProperty(k, fields[k]))), "Object");
                 }
                 else
                     record = (JToken.Parse(body), "Object");

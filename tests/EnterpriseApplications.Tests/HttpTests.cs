@@ -100,8 +100,8 @@ namespace EnterpriseApplications.Tests
             Assert.Equal((false, ex.Message), (safe.Status, safe.Message));
         }
 
-        [Fact] // form parameters go out JSON-encoded and are read back as their values
-        public void FormParametersAreSentAsJsonValues()
+        [Fact] // a string form parameter goes out as its text, other values JSON-encoded; both are read back as their values
+        public void FormParametersAreReadBackAsTheirValues()
         {
             var sent = new TelreriaRestClient.Builder(Url("produtos/6")).AddParameter("nome", "Cerveja").AddParameter("preco", 7.5m).Build().GetResponse<ProductParam>();
             Assert.Equal(("Cerveja", 7.5m), (sent.ReturnData.Name, sent.ReturnData.Price));

@@ -306,8 +306,8 @@ namespace CyvoTro.Standard.Http.Clients
             /// <returns>O próprio builder</returns>
             public Builder AddParameter(string key, object value)
             {
-                // Throws on a duplicate parameter name. The value is kept as an object and only
-                // serialized in Build, using the message type current at that moment.
+                // Throws on a duplicate parameter name. The value is kept as an object and, unless
+                // it is a string, only serialized in Build, using the message type current at that moment.
                 this.parameters.Add(key, value);
                 return this;
             }
@@ -364,7 +364,7 @@ namespace CyvoTro.Standard.Http.Clients
                     foreach (var file in this.filesRaw)
                         request.AddFile(file.Key, file.Value.Item2, file.Value.Item1);
                     foreach (var parameter in this.parameters)
-                        request.AddParameter(parameter.Key, this.Serialize(parameter.Value));
+                        request.AddParameter(parameter.Key, parameter.Value as string ?? this.Serialize(parameter.Value));
                     // A null body adds nothing. Any other value is handed to RestSharp's own JSON
                     // or XML body serializer, not to Serialize.
                     if (this.body != null)
@@ -418,7 +418,7 @@ namespace CyvoTro.Standard.Http.Clients
                 stringFiles.AddRange(this.filesPaths.Select(f => $"[{f.Key} | {f.Value}]"));
                 stringFiles.AddRange(this.filesRaw.Select(f => $"[{f.Key} | {f.Value.Item1}]"));
                 // Body and parameters are shown as Serialize renders them, which is the same form
-                // Build sends for parameters.
+                // Build sends for non-string parameters.
                 return $"Requisition to [{this.url}] - Method: {this.method}, Headers: {string.Join(" & ", this.headers.Select(h => $"[{h.Key} | {h.Value}]"))}, Body: {this.Serialize(this.body)}, Params: {string.Join(" & ", this.parameters.Select(p => $"[{p.Key} | {this.Serialize(p.Value)}]"))}, Files: {string.Join(" & ", stringFiles)}";
             }
         }

@@ -316,8 +316,8 @@ namespace CyvoTro.Standard.Http.Clients
             /// <returns>O próprio builder</returns>
             public Builder AddParameter(string key, object value)
             {
-                // Throws on a repeated key. The value is serialized only in Build, using the
-                // message type set at that time.
+                // Throws on a repeated key. A string is sent as it is; any other value is serialized
+                // only in Build, using the message type set at that time.
                 this.parameters.Add(key, value);
                 return this;
             }
@@ -371,7 +371,7 @@ namespace CyvoTro.Standard.Http.Clients
                     foreach (var file in this.filesRaw)
                         request.AddFile(file.Key, file.Value.Item2, file.Value.Item1);
                     foreach (var parameter in this.parameters)
-                        request.AddParameter(parameter.Key, this.Serialize(parameter.Value));
+                        request.AddParameter(parameter.Key, parameter.Value as string ?? this.Serialize(parameter.Value));
                     // Only a non-null body is added.
                     if (this.body != null)
                         switch (this.messageType)

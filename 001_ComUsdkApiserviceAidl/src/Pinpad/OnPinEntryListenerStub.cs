@@ -87,8 +87,8 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 
 			// Passing GetType() makes a managed subclass get its own Java peer class, not the
 			// plain stub.
-			var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// The handle is set before the Java constructor runs, so any callback made during
 			// construction already finds this managed object.
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

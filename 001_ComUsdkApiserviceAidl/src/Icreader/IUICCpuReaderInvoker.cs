@@ -134,19 +134,19 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 			{
 				this.id_exchangeApdu_arrayB = JNIEnv.GetMethodID(this.class_ref, "exchangeApdu", "([B)Lcom/usdk/apiservice/aidl/data/ApduResponse;");
 			}
-			IntPtr intPtr = JNIEnv.NewArray(p0);
-			JValue* ptr = stackalloc JValue[1];
-			*ptr = new JValue(intPtr);
+			IntPtr native_p0 = JNIEnv.NewArray(p0);
+			JValue* __args = stackalloc JValue[1];
+			*__args = new JValue(native_p0);
 			// TransferLocalRef hands the returned local reference to the managed wrapper, so no
 			// separate DeleteLocalRef follows for it.
-			global::Com.Usdk.Apiservice.Aidl.Data.ApduResponse result = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.ApduResponse>(JNIEnv.CallObjectMethod(base.Handle, this.id_exchangeApdu_arrayB, ptr), JniHandleOwnership.TransferLocalRef);
+			global::Com.Usdk.Apiservice.Aidl.Data.ApduResponse result = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.ApduResponse>(JNIEnv.CallObjectMethod(base.Handle, this.id_exchangeApdu_arrayB, __args), JniHandleOwnership.TransferLocalRef);
 			// The Java array is copied back into p0 so any bytes the Java side wrote reach the
 			// caller. The copy has to come before the local reference is deleted. A null p0 skips
 			// both steps.
 			if (p0 != null)
 			{
-				JNIEnv.CopyArray(intPtr, p0);
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.CopyArray(native_p0, p0);
+				JNIEnv.DeleteLocalRef(native_p0);
 			}
 			return result;
 		}
@@ -164,17 +164,17 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 		{
 			// In the n_ callbacks every argument is a reference owned by the Java caller, hence
 			// DoNotTransfer throughout.
-			global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader @object = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			byte[] array = (byte[])JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
+			global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			byte[] p0 = (byte[])JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
 			// ToLocalJniHandle returns a new local reference, which the Java caller receives as
 			// the method result.
-			IntPtr result = JNIEnv.ToLocalJniHandle(@object.ExchangeApdu(array));
-			if (array != null)
+			IntPtr result = JNIEnv.ToLocalJniHandle(__this.ExchangeApdu(p0));
+			if (p0 != null)
 			{
 				// This copies the managed array back into the Java array so changes made by the
 				// managed implementation are visible to the Java caller. The Java array itself
 				// stays owned by the caller and is not released here.
-				JNIEnv.CopyArray(array, native_p0);
+				JNIEnv.CopyArray(p0, native_p0);
 			}
 			return result;
 		}
@@ -185,18 +185,18 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 			{
 				this.id_incomingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_arrayBLcom_usdk_apiservice_aidl_icreader_APDUResp_ = JNIEnv.GetMethodID(this.class_ref, "incomingApdu", "(Lcom/usdk/apiservice/aidl/icreader/APDUComm;[BLcom/usdk/apiservice/aidl/icreader/APDUResp;)I");
 			}
-			IntPtr intPtr = JNIEnv.NewArray(p1);
+			IntPtr native_p1 = JNIEnv.NewArray(p1);
 			// Slot 1 holds the array copy made above, between the two object references, matching
 			// the signature order APDUComm, byte[], APDUResp.
-			JValue* ptr = stackalloc JValue[3];
-			*ptr = new JValue((p0 == null) ? IntPtr.Zero : p0.Handle);
-			ptr[1] = new JValue(intPtr);
-			ptr[2] = new JValue((p2 == null) ? IntPtr.Zero : p2.Handle);
-			int result = JNIEnv.CallIntMethod(base.Handle, this.id_incomingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_arrayBLcom_usdk_apiservice_aidl_icreader_APDUResp_, ptr);
+			JValue* __args = stackalloc JValue[3];
+			*__args = new JValue((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args[1] = new JValue(native_p1);
+			__args[2] = new JValue((p2 == null) ? IntPtr.Zero : p2.Handle);
+			int result = JNIEnv.CallIntMethod(base.Handle, this.id_incomingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_arrayBLcom_usdk_apiservice_aidl_icreader_APDUResp_, __args);
 			if (p1 != null)
 			{
-				JNIEnv.CopyArray(intPtr, p1);
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.CopyArray(native_p1, p1);
+				JNIEnv.DeleteLocalRef(native_p1);
 			}
 			return result;
 		}
@@ -212,14 +212,14 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 
 		private static int n_IncomingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_arrayBLcom_usdk_apiservice_aidl_icreader_APDUResp_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader @object = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm object2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm>(native_p0, JniHandleOwnership.DoNotTransfer);
-			byte[] array = (byte[])JNIEnv.GetArray(native_p1, JniHandleOwnership.DoNotTransfer, typeof(byte));
-			global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp object3 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp>(native_p2, JniHandleOwnership.DoNotTransfer);
-			int result = @object.IncomingApdu(object2, array, object3);
-			if (array != null)
+			global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm>(native_p0, JniHandleOwnership.DoNotTransfer);
+			byte[] p1 = (byte[])JNIEnv.GetArray(native_p1, JniHandleOwnership.DoNotTransfer, typeof(byte));
+			global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp p2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp>(native_p2, JniHandleOwnership.DoNotTransfer);
+			int result = __this.IncomingApdu(p0, p1, p2);
+			if (p1 != null)
 			{
-				JNIEnv.CopyArray(array, native_p1);
+				JNIEnv.CopyArray(p1, native_p1);
 			}
 			return result;
 		}
@@ -232,10 +232,10 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 			}
 			// Slots must follow the parameter order of the JNI signature. For "(II)I", p0 goes in
 			// slot 0 and p1 in slot 1.
-			JValue* ptr = stackalloc JValue[2];
-			*ptr = new JValue(p0);
-			ptr[1] = new JValue(p1);
-			return JNIEnv.CallIntMethod(base.Handle, this.id_initModule_II, ptr);
+			JValue* __args = stackalloc JValue[2];
+			*__args = new JValue(p0);
+			__args[1] = new JValue(p1);
+			return JNIEnv.CallIntMethod(base.Handle, this.id_initModule_II, __args);
 		}
 
 		private static Delegate GetInitModule_IIHandler()
@@ -258,11 +258,11 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 			{
 				this.id_outgoingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_Lcom_usdk_apiservice_aidl_icreader_APDUResp_Lcom_usdk_apiservice_aidl_data_BytesValue_ = JNIEnv.GetMethodID(this.class_ref, "outgoingApdu", "(Lcom/usdk/apiservice/aidl/icreader/APDUComm;Lcom/usdk/apiservice/aidl/icreader/APDUResp;Lcom/usdk/apiservice/aidl/data/BytesValue;)I");
 			}
-			JValue* ptr = stackalloc JValue[3];
-			*ptr = new JValue((p0 == null) ? IntPtr.Zero : p0.Handle);
-			ptr[1] = new JValue((p1 == null) ? IntPtr.Zero : p1.Handle);
-			ptr[2] = new JValue((p2 == null) ? IntPtr.Zero : p2.Handle);
-			return JNIEnv.CallIntMethod(base.Handle, this.id_outgoingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_Lcom_usdk_apiservice_aidl_icreader_APDUResp_Lcom_usdk_apiservice_aidl_data_BytesValue_, ptr);
+			JValue* __args = stackalloc JValue[3];
+			*__args = new JValue((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args[1] = new JValue((p1 == null) ? IntPtr.Zero : p1.Handle);
+			__args[2] = new JValue((p2 == null) ? IntPtr.Zero : p2.Handle);
+			return JNIEnv.CallIntMethod(base.Handle, this.id_outgoingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_Lcom_usdk_apiservice_aidl_icreader_APDUResp_Lcom_usdk_apiservice_aidl_data_BytesValue_, __args);
 		}
 
 		private static Delegate GetOutgoingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_Lcom_usdk_apiservice_aidl_icreader_APDUResp_Lcom_usdk_apiservice_aidl_data_BytesValue_Handler()
@@ -276,11 +276,11 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 
 		private static int n_OutgoingApdu_Lcom_usdk_apiservice_aidl_icreader_APDUComm_Lcom_usdk_apiservice_aidl_icreader_APDUResp_Lcom_usdk_apiservice_aidl_data_BytesValue_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader @object = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm object2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm>(native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp object3 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp>(native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Com.Usdk.Apiservice.Aidl.Data.BytesValue object4 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.BytesValue>(native_p2, JniHandleOwnership.DoNotTransfer);
-			return @object.OutgoingApdu(object2, object3, object4);
+			global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUComm>(native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.APDUResp>(native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Usdk.Apiservice.Aidl.Data.BytesValue p2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.BytesValue>(native_p2, JniHandleOwnership.DoNotTransfer);
+			return __this.OutgoingApdu(p0, p1, p2);
 		}
 
 		/// <summary>
@@ -315,10 +315,10 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 			{
 				this.id_powerUp_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_IntValue_ = JNIEnv.GetMethodID(this.class_ref, "powerUp", "(Lcom/usdk/apiservice/aidl/data/BytesValue;Lcom/usdk/apiservice/aidl/data/IntValue;)I");
 			}
-			JValue* ptr = stackalloc JValue[2];
-			*ptr = new JValue((p0 == null) ? IntPtr.Zero : p0.Handle);
-			ptr[1] = new JValue((p1 == null) ? IntPtr.Zero : p1.Handle);
-			return JNIEnv.CallIntMethod(base.Handle, this.id_powerUp_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_IntValue_, ptr);
+			JValue* __args = stackalloc JValue[2];
+			*__args = new JValue((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args[1] = new JValue((p1 == null) ? IntPtr.Zero : p1.Handle);
+			return JNIEnv.CallIntMethod(base.Handle, this.id_powerUp_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_IntValue_, __args);
 		}
 
 		private static Delegate GetPowerUp_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_IntValue_Handler()
@@ -332,10 +332,10 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 
 		private static int n_PowerUp_Lcom_usdk_apiservice_aidl_data_BytesValue_Lcom_usdk_apiservice_aidl_data_IntValue_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader @object = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Usdk.Apiservice.Aidl.Data.BytesValue object2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.BytesValue>(native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Usdk.Apiservice.Aidl.Data.IntValue object3 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.IntValue>(native_p1, JniHandleOwnership.DoNotTransfer);
-			return @object.PowerUp(object2, object3);
+			global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Usdk.Apiservice.Aidl.Data.BytesValue p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.BytesValue>(native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Usdk.Apiservice.Aidl.Data.IntValue p1 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Data.IntValue>(native_p1, JniHandleOwnership.DoNotTransfer);
+			return __this.PowerUp(p0, p1);
 		}
 
 		/// <summary>
@@ -348,9 +348,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 			{
 				this.id_searchCard_Lcom_usdk_apiservice_aidl_icreader_OnInsertListener_ = JNIEnv.GetMethodID(this.class_ref, "searchCard", "(Lcom/usdk/apiservice/aidl/icreader/OnInsertListener;)V");
 			}
-			JValue* ptr = stackalloc JValue[1];
-			*ptr = new JValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-			JNIEnv.CallVoidMethod(base.Handle, this.id_searchCard_Lcom_usdk_apiservice_aidl_icreader_OnInsertListener_, ptr);
+			JValue* __args = stackalloc JValue[1];
+			*__args = new JValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+			JNIEnv.CallVoidMethod(base.Handle, this.id_searchCard_Lcom_usdk_apiservice_aidl_icreader_OnInsertListener_, __args);
 		}
 
 		private static Delegate GetSearchCard_Lcom_usdk_apiservice_aidl_icreader_OnInsertListener_Handler()
@@ -364,9 +364,9 @@ namespace Com.Usdk.Apiservice.Aidl.Icreader
 
 		private static void n_SearchCard_Lcom_usdk_apiservice_aidl_icreader_OnInsertListener_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader @object = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Usdk.Apiservice.Aidl.Icreader.IOnInsertListener object2 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IOnInsertListener>(native_p0, JniHandleOwnership.DoNotTransfer);
-			@object.SearchCard(object2);
+			global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IUICCpuReader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Usdk.Apiservice.Aidl.Icreader.IOnInsertListener p0 = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Icreader.IOnInsertListener>(native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SearchCard(p0);
 		}
 
 		public void StopSearch()

@@ -268,10 +268,10 @@ namespace Com.Usdk.Apiservice.Aidl.Pinpad {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Usdk.Apiservice.Aidl.Pinpad.AuthOut> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The managed override works on a copy. After it returns, its edits are copied back so
 			// the Java caller sees them; a null array skips the copy.
-			var native_r_array = (byte[]) JNIEnv.GetArray (native_r, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			__this.SetR (native_r_array);
-			if (native_r_array != null)
-				JNIEnv.CopyArray (native_r_array, native_r);
+			var r = (byte[]) JNIEnv.GetArray (native_r, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			__this.SetR (r);
+			if (r != null)
+				JNIEnv.CopyArray (r, native_r);
 		}
 #pragma warning restore 0169
 

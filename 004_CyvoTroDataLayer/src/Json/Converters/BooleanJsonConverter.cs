@@ -24,12 +24,12 @@ namespace CyvoTro.DataLayer.Json.Converters
                 case "yes":
                 case "y":
                 case "1":
-                    return (bool)true;
+                    return true;
                 case "false":
                 case "no":
                 case "n":
                 case "0":
-                    return (bool)false;
+                    return false;
             }
             // Otherwise, let the base serializer handle it.
             return new Newtonsoft.Json.JsonSerializer().Deserialize(reader, objectType);

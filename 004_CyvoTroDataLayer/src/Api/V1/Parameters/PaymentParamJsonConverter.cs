@@ -1,3 +1,4 @@
+using CyvoTro.DataLayer.Constants;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -36,11 +37,11 @@ namespace CyvoTro.DataLayer.Api.V1.Parameters
             long tipo = jp.Value<long>("tipo");
             switch (tipo)
             {
-                case 1: pp = new PaymentCashParam(); break;
-                case 2: pp = new PaymentCardParam(); break;
-                case 3: pp = new PaymentGiftParam(); break;
-                case 4: pp = new PaymentExchangeParam(); break;
-                case 5: pp = new PaymentCashlessParam(); break;
+                case PaymentTypes.Cash: pp = new PaymentCashParam(); break;
+                case PaymentTypes.Card: pp = new PaymentCardParam(); break;
+                case PaymentTypes.Gift: pp = new PaymentGiftParam(); break;
+                case PaymentTypes.Exchange: pp = new PaymentExchangeParam(); break;
+                case PaymentTypes.Cashless: pp = new PaymentCashlessParam(); break;
                 default: pp = new PaymentUndefinedParam(); break;
 
             }

@@ -1,3 +1,4 @@
+using CyvoTro.DataLayer.Constants;
 using CyvoTro.DataLayer.Constants.Enums;
 using CyvoTro.DataLayer.Exceptions;
 
@@ -37,10 +38,10 @@ namespace CyvoTro.DataLayer.Api.V1.Parameters
             long tipo = jp.Value<long>(key: "tipo");
             switch (tipo)
             {
-                case 1: { ip = new SaleItemChangeOccurrenceParam(); break; }
-                case 2: { ip = new SaleItemCancelOccurrenceParam(); break; }
-                case 3: { ip = new SaleItemReprintOccurrenceParam(); break; }
-                case 4: { ip = new SaleItemTransferOccurrenceParam(); break; }
+                case SaleItemOccurrenceTypes.Change: { ip = new SaleItemChangeOccurrenceParam(); break; }
+                case SaleItemOccurrenceTypes.Cancel: { ip = new SaleItemCancelOccurrenceParam(); break; }
+                case SaleItemOccurrenceTypes.Reprint: { ip = new SaleItemReprintOccurrenceParam(); break; }
+                case SaleItemOccurrenceTypes.Transfer: { ip = new SaleItemTransferOccurrenceParam(); break; }
                 // Unlike payments, an unknown occurrence type is rejected rather than kept.
                 default: { throw new TelreriaException(ErrorStatusCode.DataProcess, $"Json: tipo de ocorrencia do item [{tipo}] incorreto", "IJsnP", null); }
             }

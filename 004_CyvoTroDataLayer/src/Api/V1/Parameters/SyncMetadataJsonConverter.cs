@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using CyvoTro.DataLayer.Constants;
 using CyvoTro.DataLayer.Exceptions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -30,13 +31,13 @@ namespace CyvoTro.DataLayer.Api.V1.Parameters
             var tipo = jObject.Value<long>("tipo");
             switch (tipo)
             {
-                case 0:
+                case SyncParamTypes.Operation:
                     syncType.Metadata = new OperationSyncMetadataParam();
                     break;
-                case 1:
+                case SyncParamTypes.Sale:
                     syncType.Metadata = new SaleSyncMetadataParam();
                     break;
-                case 2:
+                case SyncParamTypes.ItemOccurrence:
                     syncType.Metadata = new SaleItemOcurrenceSyncMetadataParam();
                     break;
                 default:

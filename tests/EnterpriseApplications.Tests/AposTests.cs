@@ -142,7 +142,7 @@ namespace EnterpriseApplications.Tests
         }
     }
 
-    // A6-A11: the card readers, reached from IUDeviceService as an app does; callbacks come back through the listeners' connectors.
+    // The card readers, reached from IUDeviceService as an app does; callbacks come back through the listeners' connectors.
     [Collection("Apos devices")]
     public class AposCardReaderTests
     {
@@ -577,7 +577,7 @@ namespace EnterpriseApplications.Tests
     using Com.Usdk.Apiservice.Aidl.Systemstatistics;
     using Com.Usdk.Apiservice.Aidl.Tms;
 
-    /// <summary>A3-A5, A16-A25: peripherals and system devices, each reached from IUDeviceService as an app does.</summary>
+    /// <summary>Peripherals and system devices, each reached from IUDeviceService as an app does.</summary>
     [Collection("Apos devices")]
     public class AposPeripheralTests
     {

@@ -24,7 +24,7 @@ namespace EnterpriseApplications.Tests
 
         public class Beer { public string Name { get; set; } public decimal Price { get; set; } }
 
-        [Fact] // H1 in JSON: the generic client sends its body with RestSharp's serializer and reads the reply typed
+        [Fact] // the generic client sends its body with RestSharp's serializer and reads the reply typed
         public async Task CustomClientSendsAndReadsJson()
         {
             var client = new CustomRestClient.Builder(Url("produtos/1")).SetBody(new Beer { Name = "Cerveja", Price = 7.5m }).Build();
@@ -35,7 +35,7 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("Cerveja", read.SafeGetResponse<DefaultTelreriaApiResponse<Beer>>().ReturnData.Name);
         }
 
-        [Fact] // H1 in XML
+        [Fact] // the same in XML
         public async Task CustomClientSendsAndReadsXml()
         {
             var client = new CustomRestClient.Builder(Url("produtos/2")).SetMessageType(ClientMessageType.Xml).SetBody(beer).Build();
@@ -46,7 +46,7 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("Cerveja", (await read.SafeGetResponseAsync<DefaultTelreriaApiResponse<ProductParam>>()).ReturnData.Name);
         }
 
-        [Fact] // H2: the record sent is stored, then read back typed through the envelope
+        [Fact] // the record sent is stored, then read back typed through the envelope
         public async Task TelreriaClientStoresAndReadsARecord()
         {
             var sent = new TelreriaRestClient.Builder(Url("produtos/3")).SetBody(beer).Build().GetResponse<ProductParam>();
@@ -58,7 +58,7 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("Cerveja", (await read.SafeGetResponseAsync<ProductParam>()).ReturnData.Name);
         }
 
-        [Fact] // H2 in XML
+        [Fact] // the record sent is stored, in XML
         public void TelreriaClientStoresARecordInXml()
         {
             var sent = new TelreriaRestClient.Builder(Url("produtos/4")).SetMessageType(ClientMessageType.Xml).SetBody(beer).Build().SafeGetResponse<ProductParam>();

@@ -54,7 +54,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A1_EachGetterGivesItsOwnDevicesBinder()
+        public void EachGetterGivesItsOwnDevicesBinder()
         {
             var service = BindDeviceService();
             var getters = typeof(IUDeviceService).GetProperties();
@@ -70,7 +70,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A2_PrintsAReceiptAndReportsPaperOut()
+        public void PrintsAReceiptAndReportsPaperOut()
         {
             var printer = UPrinterStub.AsInterface(BindDeviceService().Printer);
             printer.SetAscSize(ASCSize.DOT24x12);
@@ -116,7 +116,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A2_SpacingAndHzSizeSetTheLayout()
+        public void SpacingAndHzSizeSetTheLayout()
         {
             var printer = UPrinterStub.AsInterface(BindDeviceService().Printer);
             printer.SetAscSize(ASCSize.DOT24x12);
@@ -179,7 +179,7 @@ namespace EnterpriseApplications.Tests
         static byte[] Hex(string s) => Convert.FromHexString(s.Replace(" ", ""));
 
         [Fact]
-        public void A6_SwipeGivesTheEnabledTracksAndTimesOutWithoutACard()
+        public void SwipeGivesTheEnabledTracksAndTimesOutWithoutACard()
         {
             var reader = UMagReaderStub.AsInterface(Service().MagReader);
             var stripe3 = MagReaderBase.Encode(3, "0123456789");
@@ -216,7 +216,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A7_ChipCardAndPsamAnswerApdusFromTheirContent()
+        public void ChipCardAndPsamAnswerApdusFromTheirContent()
         {
             var reader = Service().ICCpuReader.JavaCast<IUICCpuReader>();
             var inserted = new Listener();
@@ -253,7 +253,7 @@ namespace EnterpriseApplications.Tests
         static int Sw(ApduResponse r) => (byte)r.SW1 << 8 | (byte)r.SW2;
 
         [Fact]
-        public void A8_MemoryCardsAreReadAndWrittenBehindTheirCodes()
+        public void MemoryCardsAreReadAndWrittenBehindTheirCodes()
         {
             var service = Service();
             var data = new BytesValue();
@@ -324,7 +324,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A8_WrongCodesCountDownUntilTheCodeIsBlocked()
+        public void WrongCodesCountDownUntilTheCodeIsBlocked()
         {
             DeviceService.Get<SIM4442Reader>().Insert(new MemoryCard(Hex("A2131091"), new byte[256], 3, Hex("FFFFFF")));
             var sim = Service().SIM4442Reader.JavaCast<IUSIM4442Reader>();
@@ -341,7 +341,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A9_ContactlessCardBlocksValuesAndApdus()
+        public void ContactlessCardBlocksValuesAndApdus()
         {
             var rf = URFReaderStub.AsInterface(Service().RFReader);
             var stand = DeviceService.Get<RFReader>();
@@ -393,7 +393,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A10_IdCardIsSearchedSelectedAndRead()
+        public void IdCardIsSearchedSelectedAndRead()
         {
             var reader = UIDCardReaderStub.AsInterface(Service().IDCardReader);
             var found = new Listener();
@@ -412,7 +412,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A11_FelicaCommandsAnsweredSyncAndAsync()
+        public void FelicaCommandsAnsweredSyncAndAsync()
         {
             var felica = Service().FelicaReader.JavaCast<IUFelicaReader>();
             var idm = Hex("012E4CD5A1B2C3D4");
@@ -519,7 +519,7 @@ namespace EnterpriseApplications.Tests
         [Theory]
         [InlineData(Aid)]
         [InlineData(Aid + "01")]
-        public void A15_ApprovedOnlineTransaction(string cardAid)
+        public void ApprovedOnlineTransaction(string cardAid)
         {
             var handler = PresentCardAndStart(cardAid);
 
@@ -532,7 +532,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A15_TappedCardRunsTheTransactionOverTheContactlessReader()
+        public void TappedCardRunsTheTransactionOverTheContactlessReader()
         {
             var handler = PresentCardAndStart(Aid, tap: true);
 
@@ -543,7 +543,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A15_CardWithoutALoadedAidEndsWithNoApp()
+        public void CardWithoutALoadedAidEndsWithNoApp()
         {
             var handler = PresentCardAndStart("A0000000041010");
 
@@ -615,7 +615,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A3_BeepsForATimeOrUntilStopped()
+        public void BeepsForATimeOrUntilStopped()
         {
             var beeper = service.Beeper.JavaCast<IUBeeper>();
             var heard = DeviceService.Get<Usdk.Beeper>();
@@ -631,7 +631,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A4_TurnsLedsOnAndOff()
+        public void TurnsLedsOnAndOff()
         {
             var led = service.Led.JavaCast<IULed>();
             led.TurnOn(1);
@@ -642,7 +642,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A5_ShowsTextSegmentsAndLightsOnTheDigitalDisplay()
+        public void ShowsTextSegmentsAndLightsOnTheDigitalDisplay()
         {
             var digled = service.Digled.JavaCast<IUDigled>();
             var shown = DeviceService.Get<Usdk.Digled>();
@@ -658,7 +658,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A16_EachScannerHandsTheScannedCodeToItsListener()
+        public void EachScannerHandsTheScannedCodeToItsListener()
         {
             var scanner = service.Scanner.JavaCast<IUScanner>();
             var listener = new Listener();
@@ -680,7 +680,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A16_ScansEndByTimeoutCancelStopOrBusy()
+        public void ScansEndByTimeoutCancelStopOrBusy()
         {
             var scanner = service.Scanner.JavaCast<IUScanner>();
             var listener = new Listener();
@@ -715,7 +715,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A17_TalksToTheOtherEndOfTheSerialPort()
+        public void TalksToTheOtherEndOfTheSerialPort()
         {
             var port = service.SerialPort.JavaCast<IUSerialPort>();
             var otherEnd = DeviceService.Get<Usdk.SerialPort>();
@@ -735,7 +735,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A17_SerialPortRefusesBadSettingsAndAClosedPort()
+        public void SerialPortRefusesBadSettingsAndAClosedPort()
         {
             var port = service.SerialPort.JavaCast<IUSerialPort>();
             port.Open();
@@ -747,7 +747,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A18_OpensTheCashBox()
+        public void OpensTheCashBox()
         {
             var box = service.CashBox.JavaCast<IUCashBox>();
             DeviceService.Get<Usdk.CashBox>().Shut();
@@ -760,7 +760,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A19_TakesASignature()
+        public void TakesASignature()
         {
             var panel = service.SignPanel.JavaCast<IUSignPanel>();
             Assert.True(panel.Open());
@@ -776,7 +776,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A19_SignatureEndsByCancelTimeoutOrAClosedPanel()
+        public void SignatureEndsByCancelTimeoutOrAClosedPanel()
         {
             var panel = service.SignPanel.JavaCast<IUSignPanel>();
             var listener = new Listener();
@@ -797,7 +797,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A20_WritesAndReadsBackFiscalData()
+        public void WritesAndReadsBackFiscalData()
         {
             var fiscal = service.Fiscal.JavaCast<IUFiscal>();
             Assert.Equal(0, fiscal.Open(0));
@@ -811,7 +811,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A21_ReadsTheTerminalsIdentitySetsItsClockAndReboots()
+        public void ReadsTheTerminalsIdentitySetsItsClockAndReboots()
         {
             var manager = service.DeviceManager.JavaCast<IUDeviceManager>();
             var terminal = DeviceService.Get<Usdk.DeviceManager>();
@@ -833,7 +833,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A22_CountsWhatTheDevicesDid()
+        public void CountsWhatTheDevicesDid()
         {
             var statistics = service.SystemStatistics.JavaCast<IUSystemStatistics>();
             var opened = statistics.GetStatisticItem(TagNo.Cashbox, FactorNoCASHBOX.OpenTimes).Value;
@@ -850,7 +850,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A23_ConfiguresTheEthernetPort()
+        public void ConfiguresTheEthernetPort()
         {
             var ethernet = service.Ethernet.JavaCast<IUEthernet>();
             Assert.True(ethernet.IsEthernetExist(Usdk.Ethernet.Port));
@@ -869,7 +869,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A24_ReadsTheParameterFile()
+        public void ReadsTheParameterFile()
         {
             var file = Path.GetTempFileName();
             File.WriteAllText(file, "merchant = Shop\ntips=true\nreceipt=yes\n");
@@ -886,7 +886,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A25_InstallsAndUninstallsAPackage()
+        public void InstallsAndUninstallsAPackage()
         {
             var tms = service.TMS.JavaCast<IUTMS>();
             var package = Path.Combine(Path.GetTempPath(), "a25shop.apk");
@@ -985,7 +985,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A12_PinEntryGivesThePinBlockUnderThePinKey()
+        public void PinEntryGivesThePinBlockUnderThePinKey()
         {
             var (_, listener) = StartPinEntry(2);
             DeviceService.Get<Pinpad>().Press("12345B4E");
@@ -998,7 +998,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A12_MacDesKcvAndDukptWithLoadedKeys()
+        public void MacDesKcvAndDukptWithLoadedKeys()
         {
             var pinpad = PinpadWithWorkKey(KeyType.MacKey, 3);
             Assert.Equal(Tdes(WorkKey).EncryptEcb(new byte[8], PaddingMode.None), pinpad.CalcKCV(3));
@@ -1018,7 +1018,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A12_OfflinePinIsVerifiedByTheChipCard()
+        public void OfflinePinIsVerifiedByTheChipCard()
         {
             var reader = Service().ICCpuReader.JavaCast<IUICCpuReader>();
             DeviceService.Get<ICCpuReader>().Insert(new CpuCard(new byte[] { 0x3B, 0x00 }).WithPin("1234"));
@@ -1037,7 +1037,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A13_InjectedKeyKeepsItsAlgorithmAndCancelIsReported()
+        public void InjectedKeyKeepsItsAlgorithmAndCancelIsReported()
         {
             var lki = Service().LKITool.JavaCast<IULKITool>();
             var pinpad = UPinpadStub.AsInterface(Service().Pinpad);
@@ -1063,7 +1063,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A14_EachFamilyGivesTheKnownAnswer()
+        public void EachFamilyGivesTheKnownAnswer()
         {
             var alg = Service().Algorithm.JavaCast<IUAlgorithm>();
             var abc = Encoding.ASCII.GetBytes("abc");
@@ -1112,7 +1112,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A12_ErrorsReachGetLastErrorAndTheListener()
+        public void ErrorsReachGetLastErrorAndTheListener()
         {
             var pinpad = PinpadWithWorkKey(KeyType.MacKey, 5);
             Assert.Null(pinpad.CalcMAC(9, MacMode.MacAlgTdesCbc, MacMode.MacPaddingMode2, null, new byte[8]));
@@ -1128,7 +1128,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A12_CancelledEntryAnswersOnCancel()
+        public void CancelledEntryAnswersOnCancel()
         {
             var (pinpad, byKey) = StartPinEntry(2);
             DeviceService.Get<Pinpad>().Press("12C");
@@ -1143,7 +1143,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void A14_BadInputAnswersAlgError()
+        public void BadInputAnswersAlgError()
         {
             var alg = Service().Algorithm.JavaCast<IUAlgorithm>();
             var result = new BytesValue();

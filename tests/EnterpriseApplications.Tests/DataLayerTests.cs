@@ -64,7 +64,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void D1_SchemaIsBuiltFromTheModel()
+        public void SchemaIsBuiltFromTheModel()
         {
             using var connection = OpenDb();
             Assert.Equal(77, Query(connection, "select name from sqlite_master where type = 'table' and name not like 'sqlite_%'").Count);
@@ -80,7 +80,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void D2_SaleWithItemsAndSplitPaymentsIsRecordedAndReadBack()
+        public void SaleWithItemsAndSplitPaymentsIsRecordedAndReadBack()
         {
             using var connection = OpenDb();
             using (var db = new SqliteDb(connection))
@@ -110,7 +110,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void D3_CashOperationOccurrencesAndSyncRowsAreRecorded()
+        public void CashOperationOccurrencesAndSyncRowsAreRecorded()
         {
             using var connection = OpenDb();
             using (var db = new SqliteDb(connection))
@@ -146,7 +146,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void D4_TenantSetUpAndReferenceDataAreReadBack()
+        public void TenantSetUpAndReferenceDataAreReadBack()
         {
             using var connection = OpenDb();
             using (var db = new SqliteDb(connection))
@@ -187,7 +187,7 @@ namespace EnterpriseApplications.Tests
         static string OccurrencePayload(int type) => "{\"tipo\":2,\"id_terminal\":7,\"metadados\":{\"tipo\":" + type + ",\"chave_item\":\"6f1c1c1e-0000-4000-8000-000000000003\",\"valor\":10,\"id_pagamento\":8,\"origem\":1,\"destino\":2}}";
 
         [Fact]
-        public void D5_SyncPayloadsAreReadIntoTheirClassesAndWrittenBackTheSame()
+        public void SyncPayloadsAreReadIntoTheirClassesAndWrittenBackTheSame()
         {
             var sale = Assert.IsType<SaleSyncMetadataParam>(JsonConvert.DeserializeObject<SyncParam>(SalePayload).Metadata);
             Assert.Equal(new[] { typeof(PaymentCashParam), typeof(PaymentCardParam), typeof(PaymentGiftParam), typeof(PaymentExchangeParam), typeof(PaymentCashlessParam), typeof(PaymentUndefinedParam) }, sale.Payments.Select(p => p.GetType()));
@@ -214,7 +214,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void D6_RequestBodiesAreReadAndValidated()
+        public void RequestBodiesAreReadAndValidated()
         {
             const string establishment = "{\"tipo\":1,\"dns\":\"bardoze\",\"endereco\":{\"estado\":\"SP\",\"cidade\":\"São Paulo\",\"bairro\":\"Sé\",\"logradouro\":\"Rua A\",\"cep\":\"01001-000\"},";
             var legal = JsonConvert.DeserializeObject<EditEstablishmentParam>(establishment + "\"pessoa\":{\"nome\":\"Bar\",\"nome_fantasia\":\"Bar do Zé\",\"ramo_atividade\":\"Bares\"}}");
@@ -243,7 +243,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void D7_ExceptionsCarryMessageAndErrorCode()
+        public void ExceptionsCarryMessageAndErrorCode()
         {
             Assert.Equal("A busca pelo objeto do tipo [Produto] não encontrou resultados. Cód Erro: 2xRegNf.", new NotFoundException("Produto").Message);
             Assert.Equal("Sem acesso à API. Verifique conexão. Cód Erro: 2xQCnn.", new ApiUnreachedException().Message);
@@ -261,7 +261,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void D8_JsonHelperConverters()
+        public void JsonHelperConverters()
         {
             var settings = new JsonSerializerSettings { Converters = { new BooleanJsonConverter(), new DateFormatJsonConverter("dd/MM/yyyy") } };
             var flags = JsonConvert.DeserializeObject<Flags>("{\"On\":\" Yes \",\"Day\":\"01/05/2024\"}", settings);
@@ -274,7 +274,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void D9_BoundedQueueDropsOldestWithEvents()
+        public void BoundedQueueDropsOldestWithEvents()
         {
             var queue = new FixedSizedObservableQueue<int>(3);
             var events = new List<string>();

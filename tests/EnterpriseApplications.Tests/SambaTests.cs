@@ -27,7 +27,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void S1_Lmhosts_resolves_the_hosts_of_the_file_it_is_pointed_at()
+        public void Lmhosts_resolves_the_hosts_of_the_file_it_is_pointed_at()
         {
             WriteLmhosts(new DateTime(2026, 1, 1), "127.0.0.1  FILESERVER  #PRE", "# 127.0.0.9 HIDDEN", "127.0.0.2 printhost", "not-an-ip OTHER");
 
@@ -42,7 +42,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void S2_Name_fields_are_read_and_written_on_the_java_object()
+        public void Name_fields_are_read_and_written_on_the_java_object()
         {
             var name = new Name("fileserver", 0x20, "corp");
             Assert.Equal(("fileserver", 0x20, "corp"), (name.NewName, name.HexCode, name.Scope));
@@ -56,7 +56,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void S3_BuildConfig_reads_debug_from_java()
+        public void BuildConfig_reads_debug_from_java()
         {
             Assert.Equal("debug", BuildConfig.BuildType);
             Assert.True(BuildConfig.Debug);

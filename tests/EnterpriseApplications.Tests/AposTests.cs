@@ -889,15 +889,15 @@ namespace EnterpriseApplications.Tests
         public void InstallsAndUninstallsAPackage()
         {
             var tms = service.TMS.JavaCast<IUTMS>();
-            var package = Path.Combine(Path.GetTempPath(), "a25shop.apk");
+            var package = Path.Combine(Path.GetTempPath(), "shop.apk");
             File.WriteAllBytes(package, new byte[] { 0x50, 0x4B });
             var listener = new Listener();
             tms.Install(With("filePath", package), listener);
             Assert.Equal("success", listener.Next());
-            Assert.Contains("a25shop", DeviceService.Get<Usdk.TMS>().Installed);
-            tms.Uninstall(With("packageName", "a25shop"), listener);
+            Assert.Contains("shop", DeviceService.Get<Usdk.TMS>().Installed);
+            tms.Uninstall(With("packageName", "shop"), listener);
             Assert.Equal("success", listener.Next());
-            tms.Uninstall(With("packageName", "a25shop"), listener);
+            tms.Uninstall(With("packageName", "shop"), listener);
             Assert.Equal("error " + Usdk.TMS.ErrorNotInstalled, listener.Next());
             File.Delete(package);
             tms.Install(With("filePath", package), listener);
